@@ -1,0 +1,191 @@
+using Selvavel.HibaseNeo.Models.Properties;
+using System;
+using System.Linq;
+using System.Reflection;
+
+namespace Selvavel.HibaseNeo.Models
+{
+    public sealed partial class Master : IDisposable
+    {
+        public void UpdateColumnBaseDetail(ColumnDatum column)
+        {
+            // Pin bases are kept in different tables, so they take their own lookup, and the
+            // return keeps the regular query from also running for them.
+            if (IsPin(column.Base.Method.Name))
+            {
+                this.UpdateColumnPinBaseDetail(column);
+                return;
+            }
+
+            // The query is deferred, so it runs again at each Count() and at First(). The ID
+            // columns are strings parsed to double, so "1" and "1.0" join as equal. A non-numeric
+            // ID makes double.Parse throw, and the result of parsing depends on the current
+            // culture.
+            var match =
+                from b in this.TableColumnBase
+                join bn in this.TableColumnBaseName on double.Parse(b.柱脚工法ID) equals double.Parse(bn.ID)
+                join h in this.TableHibaseData on bn.柱脚工法CD equals h.柱脚工法CD
+                join cb in this.TableClearbaseData on h.柱脚工法ID equals double.Parse(cb.柱脚工法ID) into clearbases
+                from c in clearbases
+                where 
+                    column.ApplicableBoltStrengthMinColumn <= c.鉄骨コラムMIN許容最小値 &&
+                    column.ApplicableBoltStrengthMinColumn <= c.ベースプレートMIN許容最小値 &&
+                    column.ApplicableBoltStrengthMinColumn <= c.回転抑制プレートMIN許容最小値 &&
+                    column.ApplicableBoltStrengthMinColumn <= c.定着筋MIN許容最小値 
+                select new
+                {
+                    // Each entry's property name is what PropertyCopy matches against column.Base,
+                    // so renaming one changes which property is filled.
+                    Method = new ColumnBaseMethod(bn.柱脚工法CD, bn.柱脚工法名),
+                    ColumnSize = new ToppleXY<decimal>(c.柱せいX, c.柱せいY),
+                    BasePlateSize = new ToppleXY<decimal>(c.ベースプレート幅X, c.ベースプレート幅Y),
+                    AnchorBoltPitch = new ToppleXY<decimal>(c.アンカーボルトピッチX, c.アンカーボルトピッチY),
+                    AnchorBoltEdgeDistance = new ToppleXY<decimal>(c.アンカーボルト縁端距離X, c.アンカーボルト縁端距離Y),
+                    FoundationSize = new ToppleXY<decimal>(c.基礎幅X, c.基礎幅Y),
+                    BasePlateThickness = c.ベースプレート厚,
+                    AnchorBoltCount = c.アンカーボルト本数,
+                    AnchorBoltDiameter = c.アンカーボルト径,
+                    AnchorBoltLength = c.アンカーボルト長さ,
+                    AnchorBoltStrength = c.アンカーボルト強度,
+                    AnchorBoltEffectiveArea = c.アンカーボルト有効断面積,
+                    BasePlateStrength = c.ベースプレート強度,
+                    MortarThickness = c.モルタル厚,
+                    ConcreteStrength = c.コンクリート強度,
+                    AnchorBoltArrangement = new AnchorBoltArrangementSpec(c.アンカーボルト配置),
+                    SectionNumber = c.番号,
+                    AnchorBoltPositions = new[] { c.アンカーボルト位置1, c.アンカーボルト位置2 },
+                    RotationalStiffness = new ConsiderationKindVar<ToppleXY<decimal>>(
+                        new ToppleXY<decimal>(c.回転剛性長期X, c.回転剛性長期Y),
+                        new ToppleXY<decimal>(c.回転剛性短期X, c.回転剛性短期Y)),
+                    AllowableBendingMoment = new ConsiderationKindVar<ToppleXY<decimal>>(
+                        new ToppleXY<decimal>(c.許容曲げ長期X, c.許容曲げ長期Y),
+                        new ToppleXY<decimal>(c.許容曲げ短期X, c.許容曲げ短期Y)),
+                    AllowableShearForce = new ToppleXY<decimal>(c.許容せん断力X, c.許容せん断力Y),
+                    UltimateBendingMoment = new ConsiderationKindVar<ToppleXY<decimal>>(
+                        new ToppleXY<decimal>(c.終局曲げ長期X, c.終局曲げ長期Y),
+                        new ToppleXY<decimal>(c.終局曲げ短期X, c.終局曲げ短期Y)),
+                    FullPlasticMoment = new ConsiderationKindVar<ToppleXY<decimal>>(
+                        new ToppleXY<decimal>(c.全塑性モーメント長期X, c.全塑性モーメント長期Y),
+                        new ToppleXY<decimal>(c.全塑性モーメント短期X, c.全塑性モーメント短期Y)),
+                    AllowableTensileForce = c.許容引張力,
+                    AllowableCompressiveForce = c.許容圧縮力,
+                    ShearCoefficient = c.せん断係数,
+                    FrictionCoefficient = c.摩擦係数,
+                    Weight = c.重量,
+                    AllowableAxialForce = new ConsiderationKindVar<decimal>(c.許容軸力長期, c.許容軸力短期),
+                    DisplayOrder = c.表示順,
+                };
+            // Exactly one row must survive. Zero rows give the not-found error, and two or more
+            // give the multiple-found error. Nothing is copied in either case.
+            if (match.Count() == 0)
+            {
+                throw new System.ArgumentException(Resources.ErrorMasterColumnBaseNotFound);
+            }
+            else if (match.Count() != 1)
+            {
+                throw new System.ArgumentException(Resources.ErrorMasterColumnBaseMultipleFound);
+            }
+
+            var record = match.First();
+            // The empty array excludes no property. The flags limit the copy to public instance
+            // properties declared on the anonymous record type.
+            BRARERIX.Common.Utilities.Utilities.PropertyCopy(column.Base, record, new string[0], BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public);
+        }
+
+        /// <summary>
+        /// This works like UpdateColumnBaseDetail, but the rows come from the pin table. The result
+        /// also fills column.PinBase as well as column.Base.
+        /// </summary>
+        public void UpdateColumnPinBaseDetail(ColumnDatum column)
+        {
+            // Here the clear-base row is joined by PIN番号 to 番号, not by method ID. Only three
+            // minimums are checked, because the rotation-suppression plate value is not tested.
+            // The group join followed by "from c in clearbases" drops pin rows that have no
+            // clear-base row, the same as an inner join.
+            var match =
+                from b in this.TablePINData 
+                join bn in this.TableColumnBaseName on double.Parse(b.PINDataID) equals double.Parse(bn.ID)
+                join cb in this.TableClearbaseData on b.PIN番号 equals cb.番号 into clearbases
+                from c in clearbases
+                where 
+                    column.ApplicableBoltStrengthMinColumn <= c.鉄骨コラムMIN許容最小値 &&
+                    column.ApplicableBoltStrengthMinColumn <= c.ベースプレートMIN許容最小値 &&
+                    column.ApplicableBoltStrengthMinColumn <= c.定着筋MIN許容最小値 
+                select new
+                {
+                    // The values are split into two anonymous groups so that each can be copied
+                    // into its own target. This group has no FullPlasticMoment, so column.Base
+                    // keeps whatever value it had before for that property.
+                    recordsBase = new
+                    {
+                        Method = new ColumnBaseMethod(bn.柱脚工法CD, bn.柱脚工法名),
+                        ColumnSize = new ToppleXY<decimal>(c.柱せいX, c.柱せいY),
+                        BasePlateSize = new ToppleXY<decimal>(c.ベースプレート幅X, c.ベースプレート幅Y),
+                        AnchorBoltPitch = new ToppleXY<decimal>(c.アンカーボルトピッチX, c.アンカーボルトピッチY),
+                        AnchorBoltEdgeDistance = new ToppleXY<decimal>(c.アンカーボルト縁端距離X, c.アンカーボルト縁端距離Y),
+                        FoundationSize = new ToppleXY<decimal>(c.基礎幅X, c.基礎幅Y),
+                        BasePlateThickness = c.ベースプレート厚,
+                        AnchorBoltCount = c.アンカーボルト本数,
+                        AnchorBoltDiameter = c.アンカーボルト径,
+                        AnchorBoltLength = c.アンカーボルト長さ,
+                        AnchorBoltStrength = c.アンカーボルト強度,
+                        AnchorBoltEffectiveArea = c.アンカーボルト有効断面積,
+                        BasePlateStrength = c.ベースプレート強度,
+                        MortarThickness = c.モルタル厚,
+                        ConcreteStrength = c.コンクリート強度,
+                        AnchorBoltArrangement = new AnchorBoltArrangementSpec(c.アンカーボルト配置),
+                        SectionNumber = c.番号,
+                        AnchorBoltPositions = new[] { c.アンカーボルト位置1, c.アンカーボルト位置2 },
+                        RotationalStiffness = new ConsiderationKindVar<ToppleXY<decimal>>(
+                            new ToppleXY<decimal>(c.回転剛性長期X, c.回転剛性長期Y),
+                            new ToppleXY<decimal>(c.回転剛性短期X, c.回転剛性短期Y)),
+                        AllowableBendingMoment = new ConsiderationKindVar<ToppleXY<decimal>>(
+                            new ToppleXY<decimal>(c.許容曲げ長期X, c.許容曲げ長期Y),
+                            new ToppleXY<decimal>(c.許容曲げ短期X, c.許容曲げ短期Y)),
+                        AllowableShearForce = new ToppleXY<decimal>(c.許容せん断力X, c.許容せん断力Y),
+                        UltimateBendingMoment = new ConsiderationKindVar<ToppleXY<decimal>>(
+                            new ToppleXY<decimal>(c.終局曲げ長期X, c.終局曲げ長期Y),
+                            new ToppleXY<decimal>(c.終局曲げ短期X, c.終局曲げ短期Y)),
+                        AllowableTensileForce = c.許容引張力,
+                        AllowableCompressiveForce = c.許容圧縮力,
+                        ShearCoefficient = c.せん断係数,
+                        FrictionCoefficient = c.摩擦係数,
+                        Weight = c.重量,
+                        AllowableAxialForce = new ConsiderationKindVar<decimal>(c.許容軸力長期, c.許容軸力短期),
+                        DisplayOrder = c.表示順,
+                    },
+                    recordsPinBase = new
+                    {
+                        PinDiameter = b.ピン径,
+                        PinLength = b.ピン長さ,
+                        PinStrength = b.ピン強度,
+                        PinPlateThickness = b.ピンプレート厚,
+                        PinPlateWidth = b.ピンプレート幅,
+                        PinPlateHeight = b.ピンプレート高さ,
+                        PinHoleDiameter = b.ピン孔径,
+                        PinEdgeDistance = b.ピン縁端距離,
+                        AllowableShearLongTerm = b.許容せん断力長期,
+                        AllowableShearShortTerm = b.許容せん断力短期,
+                        AllowableBearingLongTerm = b.許容支圧力長期,
+                        AllowableBearingShortTerm = b.許容支圧力短期,
+                    },
+                };
+            // As with the regular base, exactly one match is required before anything is copied.
+            if (match.Count() == 0)
+            {
+                throw new System.ArgumentException(Resources.ErrorMasterColumnBaseNotFound);
+            }
+            else if (match.Count() != 1)
+            {
+                throw new System.ArgumentException(Resources.ErrorMasterColumnBaseMultipleFound);
+            }
+
+            var record = match.First();
+            // The shared base values are copied before the pin values. If the second copy throws,
+            // column.Base is already updated.
+            BRARERIX.Common.Utilities.Utilities.PropertyCopy(column.Base, record.recordsBase, new string[0], BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public);
+            // Only the pin-specific fields from the pin table reach column.PinBase.
+            BRARERIX.Common.Utilities.Utilities.PropertyCopy(column.PinBase, record.recordsPinBase, new string[0], BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public);
+        }
+    }
+}

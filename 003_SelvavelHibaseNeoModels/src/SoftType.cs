@@ -1,0 +1,51 @@
+namespace Selvavel.HibaseNeo.Models {
+    /// <summary>
+    /// 応力を読み込むソフトの種類
+    /// </summary>
+    public enum SoftType {
+        /// <summary>
+        /// NONE
+        /// </summary>
+        NONE = 0,
+
+        /// <summary>
+        /// SS
+        /// </summary>
+        SS = 1,
+
+        /// <summary>
+        /// BUILD
+        /// </summary>
+        BUILD = 2,
+
+        /// <summary>
+        /// ASCAL
+        /// </summary>
+        ASCAL = 3,
+
+        /// <summary>
+        /// MIDAS
+        /// </summary>
+        MIDAS = 4,
+
+        /// <summary>
+        /// BUS
+        /// </summary>
+        BUS = 5,
+
+        /// <summary>
+        /// BUS4
+        /// </summary>
+        BUS4 = 6,
+
+        /// <summary>
+        /// SEIN
+        /// </summary>
+        SEIN = 7,
+
+        /// <summary>
+        /// BRAIN
+        /// </summary>
+        BRAIN = 8
+    }
+}
