@@ -51,7 +51,7 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
             // A and B are the overall plate extents; C1/D1, C2/D2 and C3/D3 are the Dt1, Dt2 and
             // Dt3 bolt spans in drawing units. Each drawing method halves them to get offsets from
             // the centre.
-            if (column.Base.AnchorBoltArrangement == Selvavel.HibaseNeo.Models.AnchorBoltArrangementSpec.INSIDE_COLUMN)
+            if (column.Base.AnchorBoltArrangement == Selvavel.HibaseNeo.Models.AnchorBoltArrangementSpec.Normal)
             {
                 //引き抜き（内側５本）
                 if (Eccentric)
@@ -779,7 +779,7 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
 
             // Two inside-column bolts need a taller gusset mark (3.75 instead of 2.75) to clear
             // the bolt positions.
-            float y = Column.Base.AnchorBoltArrangement == Selvavel.HibaseNeo.Models.AnchorBoltArrangementSpec.INSIDE_COLUMN && Column.Base.TensionAnchorBoltNumber == 2 ? 3.75f : 2.75f;
+            float y = Column.Base.AnchorBoltArrangement == Selvavel.HibaseNeo.Models.AnchorBoltArrangementSpec.Normal && Column.Base.TensionAnchorBoltNumber == 2 ? 3.75f : 2.75f;
            
             dt.SetStep(OriginX, OriginY);
             dt.LineStep(4.5, y, 0.5, -0.5);
@@ -892,7 +892,7 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
             }
             drawY(yPos.x, yPos.y, 13, Column.Base.Dt1.Y.ToString());
 
-            if (Column.Base.AnchorBoltArrangement == Selvavel.HibaseNeo.Models.AnchorBoltArrangementSpec.OUTSIDE_COLUMN)
+            if (Column.Base.AnchorBoltArrangement == Selvavel.HibaseNeo.Models.AnchorBoltArrangementSpec.Special)
             {
                 switch (Column.Base.TensionAnchorBoltNumber)
                 {

@@ -61,11 +61,11 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
             base.SetColumn(column);
 
             // 引抜あり
-            if (column.Base.AnchorBoltArrangement == AnchorBoltArrangementSpec.Y)
+            if (column.Base.AnchorBoltArrangement == AnchorBoltArrangementSpec.Normal)
             {
                 if (Column.Base.CanRotate)
                 {
-                    if (Column.Column.Type == ColumnType.H)
+                    if (Column.Column.Type == ColumnType.Universal)
                     {
                         // For an H column, a non-square foundation is drawn as 23 by 16 and a
                         // square one as 20 by 20.
@@ -193,7 +193,7 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
             }
             else
             {
-                if (Column.Base.AnchorBoltArrangement == AnchorBoltArrangementSpec.Y)
+                if (Column.Base.AnchorBoltArrangement == AnchorBoltArrangementSpec.Normal)
                 {
                     // 引抜あり
                     r = 0.8;

@@ -45,7 +45,7 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
 
         public override bool IsSupport(ColumnDatum column)
         {
-            return column.Column.Type == ColumnType.Pole ||
+            return column.Column.Type == ColumnType.Round ||
                 column.Column.Type == ColumnType.Square;
         }
 
@@ -121,7 +121,7 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
             // 化粧柱
             else if (Column.Base.Method.IsNeo && Column.Base.Model.Name.StartsWith("LB"))
             {
-                if (Column.Base.AnchorBoltArrangement == AnchorBoltArrangementSpec.Y)
+                if (Column.Base.AnchorBoltArrangement == AnchorBoltArrangementSpec.Normal)
                 {
                     // ボルトを作る
                     DrawBolt(dt);
@@ -135,7 +135,7 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
             }
             else
             {
-                if (Column.Base.AnchorBoltArrangement == AnchorBoltArrangementSpec.Y)
+                if (Column.Base.AnchorBoltArrangement == AnchorBoltArrangementSpec.Normal)
                 {
                     // 引抜あり
                     // ボルトを作る

@@ -42,7 +42,7 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
         public override bool IsSupport(ColumnDatum column)
         {
             // Only universal poles are handled here, and the column datum must not be null.
-            return column.Column.Type == ColumnType.UNIVERSAL_POLE;
+            return column.Column.Type == ColumnType.Universal;
         }
 
         protected void PaintColumn(TransplantingDrawTools dt)
