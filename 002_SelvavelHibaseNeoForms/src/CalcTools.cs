@@ -201,14 +201,14 @@ namespace Selvavel.HibaseNeo.Forms
                             // Seismic values are increments over the long load, so long plus
                             // seismic equals the short NList entry. For example, a short entry of
                             // 900 with a long force of 600 gives a seismic value of 300.
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.None].NListX[1] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.PlusX].NListX[1] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.PlusY].NListY[1] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.MinusY].NListY[1] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.None].NListX[1];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusX].NListX[1];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].NListY[1];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.MinusY].NListY[1];
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.XL].NListX[1] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.XR].NListX[1] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.YL].NListY[1] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.YR].NListY[1] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].NListX[1];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.XR].NListX[1];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].NListY[1];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.YR].NListY[1];
                             // This recalculation must come after the axial forces are set. The
                             // moment strengths read below depend on the new N.
                             DocModel.Columns[j].RunCalc(DocModel.CalcParam, false, DocModel.CalcParamGeneration + 1);
@@ -219,22 +219,22 @@ namespace Selvavel.HibaseNeo.Forms
                             // The seismic moment is a quarter of the short-minus-long strength
                             // gap, so long plus seismic equals a quarter of the short strength.
                             // For example, (600 − 400) / 4 = 50, and 100 + 50 = 150 = 600 / 4.
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].BendingMomentX = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.None].MStrengthX - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX) / 4;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].BendingMomentY = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.None].MStrengthY - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY) / 4;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].BendingMomentX = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusX].MStrengthX - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX) / 4;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].BendingMomentY = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusX].MStrengthY - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY) / 4;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].BendingMomentX = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusY].MStrengthX - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX) / 4;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].BendingMomentY = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusY].MStrengthY - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY) / 4;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].BendingMomentX = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.MinusY].MStrengthX - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX) / 4;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].BendingMomentY = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.MinusY].MStrengthY - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY) / 4;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].BendingMomentX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.None].MStrengthX / 4;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.None].MStrengthY / 4;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].BendingMomentX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusX].MStrengthX / 4;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusX].MStrengthY / 4;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].BendingMomentX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusY].MStrengthX / 4;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusY].MStrengthY / 4;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].BendingMomentX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.MinusY].MStrengthX / 4;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.MinusY].MStrengthY / 4;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].BendingMomentX = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XL].MStrengthX - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX) / 4;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].BendingMomentY = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XL].MStrengthY - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY) / 4;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].BendingMomentX = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XR].MStrengthX - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX) / 4;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].BendingMomentY = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XR].MStrengthY - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY) / 4;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].BendingMomentX = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YL].MStrengthX - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX) / 4;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].BendingMomentY = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YL].MStrengthY - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY) / 4;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].BendingMomentX = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YR].MStrengthX - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX) / 4;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].BendingMomentY = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YR].MStrengthY - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY) / 4;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].BendingMomentX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XL].MStrengthX / 4;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XL].MStrengthY / 4;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].BendingMomentX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XR].MStrengthX / 4;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XR].MStrengthY / 4;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].BendingMomentX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YL].MStrengthX / 4;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YL].MStrengthY / 4;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].BendingMomentX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YR].MStrengthX / 4;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YR].MStrengthY / 4;
                             break;
 
                         // Recipe B: strengths are sampled at the second NList entry and again at
@@ -244,14 +244,14 @@ namespace Selvavel.HibaseNeo.Forms
                             // Long N = N 0 X
                             DocModel.Columns[j].ColumnStress.Long.AxialForce = colDatum.CalcResult.OutputList.Long.NListX[1] < colDatum.CalcResult.OutputList.Long.NListY[1] ? colDatum.CalcResult.OutputList.Long.NListX[1] : colDatum.CalcResult.OutputList.Long.NListY[1];
                             DocModel.Columns[j].InputStress.Long.AxialForce = DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.None].NListX[1] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.PlusX].NListX[1] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.PlusY].NListY[1] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.MinusY].NListY[1] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.None].NListX[1];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusX].NListX[1];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].NListY[1];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.MinusY].NListY[1];
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.XL].NListX[1] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.XR].NListX[1] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.YL].NListY[1] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.YR].NListY[1] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].NListX[1];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.XR].NListX[1];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].NListY[1];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.YR].NListY[1];
                             // The result of this calculation under the index-1 forces is saved in
                             // colBMx1 before the index-2 forces replace them.
                             DocModel.Columns[j].RunCalc(DocModel.CalcParam, false, DocModel.CalcParamGeneration + 1);
@@ -261,22 +261,22 @@ namespace Selvavel.HibaseNeo.Forms
                             decimal[] colBMx1 = new decimal[18];
                             colBMx1[0] = DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX;
                             colBMx1[1] = DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY;
-                            colBMx1[2] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.None].MStrengthX;
-                            colBMx1[3] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.None].MStrengthY;
-                            colBMx1[4] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusX].MStrengthX;
-                            colBMx1[5] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusX].MStrengthY;
-                            colBMx1[6] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusY].MStrengthX;
-                            colBMx1[7] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusY].MStrengthY;
-                            colBMx1[8] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.MinusY].MStrengthX;
-                            colBMx1[9] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.MinusY].MStrengthY;
-                            colBMx1[10] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.None].MStrengthX;
-                            colBMx1[11] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.None].MStrengthY;
-                            colBMx1[12] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusX].MStrengthX;
-                            colBMx1[13] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusX].MStrengthY;
-                            colBMx1[14] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusY].MStrengthX;
-                            colBMx1[15] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusY].MStrengthY;
-                            colBMx1[16] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.MinusY].MStrengthX;
-                            colBMx1[17] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.MinusY].MStrengthY;
+                            colBMx1[2] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XL].MStrengthX;
+                            colBMx1[3] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XL].MStrengthY;
+                            colBMx1[4] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XR].MStrengthX;
+                            colBMx1[5] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XR].MStrengthY;
+                            colBMx1[6] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YL].MStrengthX;
+                            colBMx1[7] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YL].MStrengthY;
+                            colBMx1[8] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YR].MStrengthX;
+                            colBMx1[9] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YR].MStrengthY;
+                            colBMx1[10] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XL].MStrengthX;
+                            colBMx1[11] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XL].MStrengthY;
+                            colBMx1[12] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XR].MStrengthX;
+                            colBMx1[13] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XR].MStrengthY;
+                            colBMx1[14] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YL].MStrengthX;
+                            colBMx1[15] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YL].MStrengthY;
+                            colBMx1[16] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YR].MStrengthX;
+                            colBMx1[17] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YR].MStrengthY;
                             // This extra calculation repeats the previous one with unchanged
                             // stresses. The index-2 values below are then read from CalcResult.
                             DocModel.Columns[j].RunCalc(DocModel.CalcParam, false, DocModel.CalcParamGeneration + 1);
@@ -284,57 +284,57 @@ namespace Selvavel.HibaseNeo.Forms
                             // use the refreshed result rather than the first one.
                             DocModel.Columns[j].ColumnStress.Long.AxialForce = colDatum.CalcResult.OutputList.Long.NListX[2] < colDatum.CalcResult.OutputList.Long.NListY[2] ? colDatum.CalcResult.OutputList.Long.NListX[2] : colDatum.CalcResult.OutputList.Long.NListY[2];
                             DocModel.Columns[j].InputStress.Long.AxialForce = DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.None].NListX[2] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.PlusX].NListX[2] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.PlusY].NListY[2] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.MinusY].NListY[2] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.None].NListX[2];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusX].NListX[2];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].NListY[2];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.MinusY].NListY[2];
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.XL].NListX[2] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.XR].NListX[2] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.YL].NListY[2] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.YR].NListY[2] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].NListX[2];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.XR].NListX[2];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].NListY[2];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.YR].NListY[2];
                             // This recalculation under the index-2 forces fills colBMx2.
                             DocModel.Columns[j].RunCalc(DocModel.CalcParam, false, DocModel.CalcParamGeneration + 1);
                             decimal[] colBMx2 = new decimal[18];
                             colBMx2[0] = DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX;
                             colBMx2[1] = DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY;
-                            colBMx2[2] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.None].MStrengthX;
-                            colBMx2[3] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.None].MStrengthY;
-                            colBMx2[4] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusX].MStrengthX;
-                            colBMx2[5] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusX].MStrengthY;
-                            colBMx2[6] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusY].MStrengthX;
-                            colBMx2[7] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusY].MStrengthY;
-                            colBMx2[8] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.MinusY].MStrengthX;
-                            colBMx2[9] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.MinusY].MStrengthY;
-                            colBMx2[10] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.None].MStrengthX;
-                            colBMx2[11] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.None].MStrengthY;
-                            colBMx2[12] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusX].MStrengthX;
-                            colBMx2[13] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusX].MStrengthY;
-                            colBMx2[14] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusY].MStrengthX;
-                            colBMx2[15] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusY].MStrengthY;
-                            colBMx2[16] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.MinusY].MStrengthX;
-                            colBMx2[17] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.MinusY].MStrengthY;
+                            colBMx2[2] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XL].MStrengthX;
+                            colBMx2[3] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XL].MStrengthY;
+                            colBMx2[4] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XR].MStrengthX;
+                            colBMx2[5] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XR].MStrengthY;
+                            colBMx2[6] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YL].MStrengthX;
+                            colBMx2[7] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YL].MStrengthY;
+                            colBMx2[8] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YR].MStrengthX;
+                            colBMx2[9] = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YR].MStrengthY;
+                            colBMx2[10] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XL].MStrengthX;
+                            colBMx2[11] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XL].MStrengthY;
+                            colBMx2[12] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XR].MStrengthX;
+                            colBMx2[13] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XR].MStrengthY;
+                            colBMx2[14] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YL].MStrengthX;
+                            colBMx2[15] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YL].MStrengthY;
+                            colBMx2[16] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YR].MStrengthX;
+                            colBMx2[17] = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YR].MStrengthY;
                             // Dividing the sum by 20 gives 10% of the mean. For example, (300 +
                             // 500) / 20 = 40, which is 10% of 400.
                             DocModel.Columns[j].ColumnStress.Long.BendingMomentX = (colBMx1[0] + colBMx2[0]) / 20;
                             DocModel.Columns[j].ColumnStress.Long.BendingMomentY = (colBMx1[1] + colBMx2[1]) / 20;
                             // The seismic moment is again stored as the increment over the long
                             // moment, so the sum matches 10% of the short mean.
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].BendingMomentX = (colBMx1[2] + colBMx2[2]) / 20 - DocModel.Columns[j].ColumnStress.Long.BendingMomentX;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].BendingMomentY = (colBMx1[3] + colBMx2[3]) / 20 - DocModel.Columns[j].ColumnStress.Long.BendingMomentY;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].BendingMomentX = (colBMx1[4] + colBMx2[4]) / 20 - DocModel.Columns[j].ColumnStress.Long.BendingMomentX;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].BendingMomentY = (colBMx1[5] + colBMx2[5]) / 20 - DocModel.Columns[j].ColumnStress.Long.BendingMomentY;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].BendingMomentX = (colBMx1[6] + colBMx2[6]) / 20 - DocModel.Columns[j].ColumnStress.Long.BendingMomentX;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].BendingMomentY = (colBMx1[7] + colBMx2[7]) / 20 - DocModel.Columns[j].ColumnStress.Long.BendingMomentY;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].BendingMomentX = (colBMx1[8] + colBMx2[8]) / 20 - DocModel.Columns[j].ColumnStress.Long.BendingMomentX;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].BendingMomentY = (colBMx1[9] + colBMx2[9]) / 20 - DocModel.Columns[j].ColumnStress.Long.BendingMomentY;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].BendingMomentX = (colBMx1[10] + colBMx2[10]) / 20;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].BendingMomentY = (colBMx1[11] + colBMx2[11]) / 20;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].BendingMomentX = (colBMx1[12] + colBMx2[12]) / 20;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].BendingMomentY = (colBMx1[13] + colBMx2[13]) / 20;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].BendingMomentX = (colBMx1[14] + colBMx2[14]) / 20;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].BendingMomentY = (colBMx1[15] + colBMx2[15]) / 20;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].BendingMomentX = (colBMx1[16] + colBMx2[16]) / 20;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].BendingMomentY = (colBMx1[17] + colBMx2[17]) / 20;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].BendingMomentX = (colBMx1[2] + colBMx2[2]) / 20 - DocModel.Columns[j].ColumnStress.Long.BendingMomentX;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].BendingMomentY = (colBMx1[3] + colBMx2[3]) / 20 - DocModel.Columns[j].ColumnStress.Long.BendingMomentY;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].BendingMomentX = (colBMx1[4] + colBMx2[4]) / 20 - DocModel.Columns[j].ColumnStress.Long.BendingMomentX;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].BendingMomentY = (colBMx1[5] + colBMx2[5]) / 20 - DocModel.Columns[j].ColumnStress.Long.BendingMomentY;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].BendingMomentX = (colBMx1[6] + colBMx2[6]) / 20 - DocModel.Columns[j].ColumnStress.Long.BendingMomentX;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].BendingMomentY = (colBMx1[7] + colBMx2[7]) / 20 - DocModel.Columns[j].ColumnStress.Long.BendingMomentY;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].BendingMomentX = (colBMx1[8] + colBMx2[8]) / 20 - DocModel.Columns[j].ColumnStress.Long.BendingMomentX;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].BendingMomentY = (colBMx1[9] + colBMx2[9]) / 20 - DocModel.Columns[j].ColumnStress.Long.BendingMomentY;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].BendingMomentX = (colBMx1[10] + colBMx2[10]) / 20;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].BendingMomentY = (colBMx1[11] + colBMx2[11]) / 20;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].BendingMomentX = (colBMx1[12] + colBMx2[12]) / 20;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].BendingMomentY = (colBMx1[13] + colBMx2[13]) / 20;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].BendingMomentX = (colBMx1[14] + colBMx2[14]) / 20;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].BendingMomentY = (colBMx1[15] + colBMx2[15]) / 20;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].BendingMomentX = (colBMx1[16] + colBMx2[16]) / 20;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].BendingMomentY = (colBMx1[17] + colBMx2[17]) / 20;
                             break;
 
                         // Recipe C: the forces come from the third NList entry, then everything is
@@ -345,14 +345,14 @@ namespace Selvavel.HibaseNeo.Forms
                             // strengths read below depend on them.
                             DocModel.Columns[j].ColumnStress.Long.AxialForce = colDatum.CalcResult.OutputList.Long.NListX[2] < colDatum.CalcResult.OutputList.Long.NListY[2] ? colDatum.CalcResult.OutputList.Long.NListX[2] : colDatum.CalcResult.OutputList.Long.NListY[2];
                             DocModel.Columns[j].InputStress.Long.AxialForce = DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.None].NListX[2] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.PlusX].NListX[2] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.PlusY].NListY[2] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.MinusY].NListY[2] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.None].NListX[2];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusX].NListX[2];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].NListY[2];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.MinusY].NListY[2];
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.XL].NListX[2] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.XR].NListX[2] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.YL].NListY[2] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.YR].NListY[2] - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].NListX[2];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.XR].NListX[2];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].NListY[2];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].AxialForce = colDatum.CalcResult.OutputList.Ultimate[PressDir.YR].NListY[2];
                             DocModel.Columns[j].RunCalc(DocModel.CalcParam, false, DocModel.CalcParamGeneration + 1);
                             // Each Qx entry is N / M / 2 at the unscaled force. A zero MStrength
                             // throws DivideByZeroException here, and a zero Qx throws in the
@@ -361,23 +361,23 @@ namespace Selvavel.HibaseNeo.Forms
                             {
                             colDatum.CalcResult.OutputList.Long.NListX[2] / DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX / 2.0m,
                             colDatum.CalcResult.OutputList.Long.NListY[2] / DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY / 2.0m,
-                            colDatum.CalcResult.OutputList.Short[PressDir.None].NListX[2] / DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.None].MStrengthX / 2.0m,
-                            colDatum.CalcResult.OutputList.Short[PressDir.PlusY].NListY[2] / DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusY].MStrengthY / 2.0m,
-                            colDatum.CalcResult.OutputList.Ultimate[PressDir.None].NListX[2] / DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.None].MStrengthX / 2.0m,
-                            colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].NListY[2] / DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusY].MStrengthY / 2.0m
+                            colDatum.CalcResult.OutputList.Short[PressDir.XL].NListX[2] / DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XL].MStrengthX / 2.0m,
+                            colDatum.CalcResult.OutputList.Short[PressDir.YL].NListY[2] / DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YL].MStrengthY / 2.0m,
+                            colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].NListX[2] / DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XL].MStrengthX / 2.0m,
+                            colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].NListY[2] / DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YL].MStrengthY / 2.0m
                             };
                             // Scaling happens after Qx is taken, so Qx still reflects the unscaled
                             // force.
                             DocModel.Columns[j].ColumnStress.Long.AxialForce *= k;
                             DocModel.Columns[j].InputStress.Long.AxialForce *= k;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.None].NListX[2] * k - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.PlusX].NListX[2] * k - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.PlusY].NListY[2] * k - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.PlusX].NListY[2] * k - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].AxialForce *= k;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].AxialForce *= k;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].AxialForce *= k;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].AxialForce *= k;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.XL].NListX[2] * k - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.XR].NListX[2] * k - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.YL].NListY[2] * k - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.XR].NListY[2] * k - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].AxialForce *= k;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].AxialForce *= k;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].AxialForce *= k;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].AxialForce *= k;
                             // N' / Qx = k · 2 · M. For example, N = 1000 and M = 500 give Qx = 1;
                             // with k = 0.2, N' = 200 and the moment is 200, which is 0.4 × M.
                             DocModel.Columns[j].ColumnStress.Long.BendingMomentX = DocModel.Columns[j].ColumnStress.Long.AxialForce / Qx[0];
@@ -385,24 +385,24 @@ namespace Selvavel.HibaseNeo.Forms
                             // The short values are rebuilt from the unscaled NList times k, not
                             // from the stored seismic values, and then the long moment is taken
                             // off to give an increment.
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].BendingMomentX = colDatum.CalcResult.OutputList.Short[PressDir.None].NListX[2] * k / Qx[2] - DocModel.Columns[j].ColumnStress.Long.BendingMomentX;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].BendingMomentY = colDatum.CalcResult.OutputList.Short[PressDir.None].NListY[2] * k / Qx[2] - DocModel.Columns[j].ColumnStress.Long.BendingMomentY;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].BendingMomentX = colDatum.CalcResult.OutputList.Short[PressDir.PlusX].NListX[2] * k / Qx[2] - DocModel.Columns[j].ColumnStress.Long.BendingMomentX;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].BendingMomentY = colDatum.CalcResult.OutputList.Short[PressDir.PlusX].NListY[2] * k / Qx[2] - DocModel.Columns[j].ColumnStress.Long.BendingMomentY;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].BendingMomentX = colDatum.CalcResult.OutputList.Short[PressDir.PlusY].NListX[2] * k / Qx[3] - DocModel.Columns[j].ColumnStress.Long.BendingMomentX;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].BendingMomentY = colDatum.CalcResult.OutputList.Short[PressDir.PlusY].NListY[2] * k / Qx[3] - DocModel.Columns[j].ColumnStress.Long.BendingMomentY;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].BendingMomentX = colDatum.CalcResult.OutputList.Short[PressDir.MinusY].NListX[2] * k / Qx[3] - DocModel.Columns[j].ColumnStress.Long.BendingMomentX;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].BendingMomentY = colDatum.CalcResult.OutputList.Short[PressDir.MinusY].NListY[2] * k / Qx[3] - DocModel.Columns[j].ColumnStress.Long.BendingMomentY;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].BendingMomentX = colDatum.CalcResult.OutputList.Short[PressDir.XL].NListX[2] * k / Qx[2] - DocModel.Columns[j].ColumnStress.Long.BendingMomentX;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].BendingMomentY = colDatum.CalcResult.OutputList.Short[PressDir.XL].NListY[2] * k / Qx[2] - DocModel.Columns[j].ColumnStress.Long.BendingMomentY;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].BendingMomentX = colDatum.CalcResult.OutputList.Short[PressDir.XR].NListX[2] * k / Qx[2] - DocModel.Columns[j].ColumnStress.Long.BendingMomentX;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].BendingMomentY = colDatum.CalcResult.OutputList.Short[PressDir.XR].NListY[2] * k / Qx[2] - DocModel.Columns[j].ColumnStress.Long.BendingMomentY;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].BendingMomentX = colDatum.CalcResult.OutputList.Short[PressDir.YL].NListX[2] * k / Qx[3] - DocModel.Columns[j].ColumnStress.Long.BendingMomentX;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].BendingMomentY = colDatum.CalcResult.OutputList.Short[PressDir.YL].NListY[2] * k / Qx[3] - DocModel.Columns[j].ColumnStress.Long.BendingMomentY;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].BendingMomentX = colDatum.CalcResult.OutputList.Short[PressDir.YR].NListX[2] * k / Qx[3] - DocModel.Columns[j].ColumnStress.Long.BendingMomentX;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].BendingMomentY = colDatum.CalcResult.OutputList.Short[PressDir.YR].NListY[2] * k / Qx[3] - DocModel.Columns[j].ColumnStress.Long.BendingMomentY;
                             // Ultimate moments use the already scaled ultimate force. The same
                             // value goes to both X and Y.
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].BendingMomentX = DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].AxialForce / Qx[4];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].BendingMomentY = DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].AxialForce / Qx[4];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].BendingMomentX = DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].AxialForce / Qx[4];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].BendingMomentY = DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].AxialForce / Qx[4];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].BendingMomentX = DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].AxialForce / Qx[5];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].BendingMomentY = DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].AxialForce / Qx[5];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].BendingMomentX = DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].AxialForce / Qx[5];
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].BendingMomentY = DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].AxialForce / Qx[5];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].BendingMomentX = DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].AxialForce / Qx[4];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].BendingMomentY = DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].AxialForce / Qx[4];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].BendingMomentX = DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].AxialForce / Qx[4];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].BendingMomentY = DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].AxialForce / Qx[4];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].BendingMomentX = DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].AxialForce / Qx[5];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].BendingMomentY = DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].AxialForce / Qx[5];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].BendingMomentX = DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].AxialForce / Qx[5];
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].BendingMomentY = DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].AxialForce / Qx[5];
                             break;
 
                         // Recipe D: forces are the mean of the fourth and fifth NList entries.
@@ -412,14 +412,14 @@ namespace Selvavel.HibaseNeo.Forms
                             // Long N = N 0 X
                             DocModel.Columns[j].ColumnStress.Long.AxialForce = (colDatum.CalcResult.OutputList.Long.NListX[4] + colDatum.CalcResult.OutputList.Long.NListX[3]) / new decimal(2) < (colDatum.CalcResult.OutputList.Long.NListY[4] + colDatum.CalcResult.OutputList.Long.NListY[3]) / new decimal(2) ? (colDatum.CalcResult.OutputList.Long.NListX[4] + colDatum.CalcResult.OutputList.Long.NListX[3]) / new decimal(2) : (colDatum.CalcResult.OutputList.Long.NListY[4] + colDatum.CalcResult.OutputList.Long.NListY[3]) / new decimal(2);
                             DocModel.Columns[j].InputStress.Long.AxialForce = DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].AxialForce = (colDatum.CalcResult.OutputList.Short[PressDir.None].NListX[4] + colDatum.CalcResult.OutputList.Short[PressDir.None].NListX[3]) / 2 - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].AxialForce = (colDatum.CalcResult.OutputList.Short[PressDir.PlusX].NListX[4] + colDatum.CalcResult.OutputList.Short[PressDir.PlusX].NListX[3]) / 2 - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].AxialForce = (colDatum.CalcResult.OutputList.Short[PressDir.PlusY].NListY[4] + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].NListY[3]) / 2 - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].AxialForce = (colDatum.CalcResult.OutputList.Short[PressDir.MinusY].NListY[4] + colDatum.CalcResult.OutputList.Short[PressDir.MinusY].NListY[3]) / 2 - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].AxialForce = (colDatum.CalcResult.OutputList.Ultimate[PressDir.None].NListX[4] + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].NListX[3]) / 2;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].AxialForce = (colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusX].NListX[4] + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusX].NListX[3]) / 2;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].AxialForce = (colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].NListY[4] + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].NListY[3]) / 2;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].AxialForce = (colDatum.CalcResult.OutputList.Ultimate[PressDir.MinusY].NListY[4] + colDatum.CalcResult.OutputList.Ultimate[PressDir.MinusY].NListY[3]) / 2;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].AxialForce = (colDatum.CalcResult.OutputList.Short[PressDir.XL].NListX[4] + colDatum.CalcResult.OutputList.Short[PressDir.XL].NListX[3]) / 2 - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].AxialForce = (colDatum.CalcResult.OutputList.Short[PressDir.XR].NListX[4] + colDatum.CalcResult.OutputList.Short[PressDir.XR].NListX[3]) / 2 - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].AxialForce = (colDatum.CalcResult.OutputList.Short[PressDir.YL].NListY[4] + colDatum.CalcResult.OutputList.Short[PressDir.YL].NListY[3]) / 2 - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].AxialForce = (colDatum.CalcResult.OutputList.Short[PressDir.YR].NListY[4] + colDatum.CalcResult.OutputList.Short[PressDir.YR].NListY[3]) / 2 - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].AxialForce = (colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].NListX[4] + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].NListX[3]) / 2;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].AxialForce = (colDatum.CalcResult.OutputList.Ultimate[PressDir.XR].NListX[4] + colDatum.CalcResult.OutputList.Ultimate[PressDir.XR].NListX[3]) / 2;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].AxialForce = (colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].NListY[4] + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].NListY[3]) / 2;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].AxialForce = (colDatum.CalcResult.OutputList.Ultimate[PressDir.YR].NListY[4] + colDatum.CalcResult.OutputList.Ultimate[PressDir.YR].NListY[3]) / 2;
                             // The moment strengths below need a recalculation under the averaged
                             // forces.
                             DocModel.Columns[j].RunCalc(DocModel.CalcParam, false, DocModel.CalcParamGeneration + 1);
@@ -428,22 +428,22 @@ namespace Selvavel.HibaseNeo.Forms
                             DocModel.Columns[j].ColumnStress.Long.BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY * 0.4m;
                             // The seismic moment is 40% of the short-minus-long gap, so long plus
                             // seismic equals 40% of the short strength.
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].BendingMomentX = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.None].MStrengthX - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX) * 0.4m;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].BendingMomentY = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.None].MStrengthY - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY) * 0.4m;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].BendingMomentX = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusX].MStrengthX - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX) * 0.4m;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].BendingMomentY = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusX].MStrengthY - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY) * 0.4m;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].BendingMomentX = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusY].MStrengthX - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX) * 0.4m;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].BendingMomentY = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusY].MStrengthY - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY) * 0.4m;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].BendingMomentX = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.MinusY].MStrengthX - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX) * 0.4m;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].BendingMomentY = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.MinusY].MStrengthY - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY) * 0.4m;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].BendingMomentX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.None].MStrengthX * 0.4m;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.None].MStrengthY * 0.4m;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].BendingMomentX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusX].MStrengthX * 0.4m;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusX].MStrengthY * 0.4m;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].BendingMomentX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusY].MStrengthX * 0.4m;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusY].MStrengthY * 0.4m;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].BendingMomentX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.MinusY].MStrengthX * 0.4m;
-                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.MinusY].MStrengthY * 0.4m;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].BendingMomentX = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XL].MStrengthX - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX) * 0.4m;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].BendingMomentY = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XL].MStrengthY - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY) * 0.4m;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].BendingMomentX = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XR].MStrengthX - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX) * 0.4m;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].BendingMomentY = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XR].MStrengthY - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY) * 0.4m;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].BendingMomentX = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YL].MStrengthX - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX) * 0.4m;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].BendingMomentY = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YL].MStrengthY - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY) * 0.4m;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].BendingMomentX = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YR].MStrengthX - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthX) * 0.4m;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].BendingMomentY = (DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YR].MStrengthY - DocModel.Columns[j].CalcResult.OutputList.Long.MStrengthY) * 0.4m;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].BendingMomentX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XL].MStrengthX * 0.4m;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XL].MStrengthY * 0.4m;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].BendingMomentX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XR].MStrengthX * 0.4m;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XR].MStrengthY * 0.4m;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].BendingMomentX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YL].MStrengthX * 0.4m;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YL].MStrengthY * 0.4m;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].BendingMomentX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YR].MStrengthX * 0.4m;
+                            DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].BendingMomentY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YR].MStrengthY * 0.4m;
                             break;
                     }
                 }
@@ -452,32 +452,32 @@ namespace Selvavel.HibaseNeo.Forms
                 // 123.456 becomes 123.46 (banker's rounding on ties).
                 DocModel.Columns[j].ColumnStress.Long.AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Long.AxialForce, 2); ;
                 DocModel.Columns[j].InputStress.Long.AxialForce = Math.Round(DocModel.Columns[j].InputStress.Long.AxialForce, 2);
-                DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].AxialForce, 2);
-                DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].AxialForce, 2);
-                DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].AxialForce, 2);
-                DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].AxialForce, 2);
-                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].AxialForce, 2);
-                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].AxialForce, 2);
-                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].AxialForce, 2);
-                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].AxialForce, 2);
+                DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].AxialForce, 2);
+                DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].AxialForce, 2);
+                DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].AxialForce, 2);
+                DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].AxialForce, 2);
+                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].AxialForce, 2);
+                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].AxialForce, 2);
+                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].AxialForce, 2);
+                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].AxialForce = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].AxialForce, 2);
                 DocModel.Columns[j].ColumnStress.Long.BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Long.BendingMomentX, 2);
                 DocModel.Columns[j].ColumnStress.Long.BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Long.BendingMomentY, 2);
-                DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].BendingMomentX, 2);
-                DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.None].BendingMomentY, 2);
-                DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].BendingMomentX, 2);
-                DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusX].BendingMomentY, 2);
-                DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].BendingMomentX, 2);
-                DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.PlusY].BendingMomentY, 2);
-                DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].BendingMomentX, 2);
-                DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.MinusY].BendingMomentY, 2);
-                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].BendingMomentX, 2);
-                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].BendingMomentY, 2);
-                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].BendingMomentX, 2);
-                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].BendingMomentY, 2);
-                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].BendingMomentX, 2);
-                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].BendingMomentY, 2);
-                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].BendingMomentX, 2);
-                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].BendingMomentY, 2);
+                DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].BendingMomentX, 2);
+                DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].BendingMomentY, 2);
+                DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].BendingMomentX, 2);
+                DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].BendingMomentY, 2);
+                DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].BendingMomentX, 2);
+                DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].BendingMomentY, 2);
+                DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].BendingMomentX, 2);
+                DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].BendingMomentY, 2);
+                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].BendingMomentX, 2);
+                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].BendingMomentY, 2);
+                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].BendingMomentX, 2);
+                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].BendingMomentY, 2);
+                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].BendingMomentX, 2);
+                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].BendingMomentY, 2);
+                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].BendingMomentX = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].BendingMomentX, 2);
+                DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].BendingMomentY = Math.Round(DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].BendingMomentY, 2);
                 // This recalculation picks up the rounded stresses before the options change.
                 DocModel.Columns[j].RunCalc(DocModel.CalcParam, false, DocModel.CalcParamGeneration + 1);
 
@@ -570,18 +570,18 @@ namespace Selvavel.HibaseNeo.Forms
                         // The loads are set 100 above the X strength and 200 above the Y strength.
                         // For example, a QStrengthX of 800 gives a shear force of 900. This must
                         // follow the option switch, because those strengths depend on the flags.
-                        DocModel.Columns[j].ColumnStress.Long.ShearForceX = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.None].QStrengthX + 100m;
+                        DocModel.Columns[j].ColumnStress.Long.ShearForceX = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.XL].QStrengthX + 100m;
                         // The long Y shear is taken from the PlusY short result, while the long X
                         // shear is taken from the None result.
-                        DocModel.Columns[j].ColumnStress.Long.ShearForceY = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.PlusY].QStrengthY + 200m;
-                        DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].ShearForceX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.None].QStrengthX + 100m;
-                        DocModel.Columns[j].ColumnStress.Ultimate[PressDir.None].ShearForceY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.None].QStrengthY + 200m;
-                        DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].ShearForceX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusX].QStrengthX + 100m;
-                        DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusX].ShearForceY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusX].QStrengthY + 200m;
-                        DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].ShearForceX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusY].QStrengthX + 100m;
-                        DocModel.Columns[j].ColumnStress.Ultimate[PressDir.PlusY].ShearForceY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.PlusY].QStrengthY + 200m;
-                        DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].ShearForceX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.MinusY].QStrengthX + 100m;
-                        DocModel.Columns[j].ColumnStress.Ultimate[PressDir.MinusY].ShearForceY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.MinusY].QStrengthY + 200m;
+                        DocModel.Columns[j].ColumnStress.Long.ShearForceY = DocModel.Columns[j].CalcResult.OutputList.Short[PressDir.YL].QStrengthY + 200m;
+                        DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].ShearForceX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XL].QStrengthX + 100m;
+                        DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].ShearForceY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XL].QStrengthY + 200m;
+                        DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].ShearForceX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XR].QStrengthX + 100m;
+                        DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].ShearForceY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.XR].QStrengthY + 200m;
+                        DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].ShearForceX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YL].QStrengthX + 100m;
+                        DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].ShearForceY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YL].QStrengthY + 200m;
+                        DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].ShearForceX = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YR].QStrengthX + 100m;
+                        DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YR].ShearForceY = DocModel.Columns[j].CalcResult.OutputList.Ultimate[PressDir.YR].QStrengthY + 200m;
                         // This final recalculation brings CalcResult in line with the new shear
                         // loads.
                         DocModel.Columns[j].RunCalc(DocModel.CalcParam, false, DocModel.CalcParamGeneration + 1);
@@ -607,171 +607,171 @@ namespace Selvavel.HibaseNeo.Forms
                 colResult.Add(headInfo + @"ColumnSize : " + colDatum.Column.Size.Info);
                 colResult.Add(headInfo + @"Long|X|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Long.NListX));
                 colResult.Add(headInfo + @"Long|Y|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Long.NListY));
-                // "XL" lines read the None direction and "YL" lines read PlusY. PlusX and MinusY
+                // "XL" lines read the XL direction and "YL" lines read YL. XR and YR
                 // are computed but never logged.
-                colResult.Add(headInfo + @"Short|XL|X|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Short[PressDir.None].NListX));
-                colResult.Add(headInfo + @"Short|XL|Y|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Short[PressDir.None].NListY));
-                colResult.Add(headInfo + @"Short|YL|X|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Short[PressDir.PlusY].NListX));
-                colResult.Add(headInfo + @"Short|YL|Y|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Short[PressDir.PlusY].NListY));
-                colResult.Add(headInfo + @"Ultimate|XL|X|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Ultimate[PressDir.None].NListX));
-                colResult.Add(headInfo + @"Ultimate|XL|Y|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Ultimate[PressDir.None].NListY));
-                colResult.Add(headInfo + @"Ultimate|YL|X|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].NListX));
-                colResult.Add(headInfo + @"Ultimate|YL|Y|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].NListY));
+                colResult.Add(headInfo + @"Short|XL|X|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Short[PressDir.XL].NListX));
+                colResult.Add(headInfo + @"Short|XL|Y|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Short[PressDir.XL].NListY));
+                colResult.Add(headInfo + @"Short|YL|X|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Short[PressDir.YL].NListX));
+                colResult.Add(headInfo + @"Short|YL|Y|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Short[PressDir.YL].NListY));
+                colResult.Add(headInfo + @"Ultimate|XL|X|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].NListX));
+                colResult.Add(headInfo + @"Ultimate|XL|Y|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].NListY));
+                colResult.Add(headInfo + @"Ultimate|YL|X|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].NListX));
+                colResult.Add(headInfo + @"Ultimate|YL|Y|NList : " + string.Join("\t", colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].NListY));
                 colResult.Add(headInfo + @"Long|N : " + colDatum.InputStress.Long.AxialForce);
                 // Short and ultimate loads are logged differently. Short N is the long value plus
                 // the seismic increment, giving the total. Ultimate N is logged as stored, because
                 // the recipes store it as a total.
-                colResult.Add(headInfo + @"Short|XL|N : " + (colDatum.InputStress.Long.AxialForce + colDatum.InputStress.Seismic[PressDir.None].AxialForce));
-                colResult.Add(headInfo + @"Short|YL|N : " + (colDatum.InputStress.Long.AxialForce + colDatum.InputStress.Seismic[PressDir.PlusY].AxialForce));
-                colResult.Add(headInfo + @"Ultimate|XL|N : " + colDatum.InputStress.Ultimate[PressDir.None].AxialForce);
-                colResult.Add(headInfo + @"Ultimate|YL|N : " + colDatum.InputStress.Ultimate[PressDir.PlusY].AxialForce);
+                colResult.Add(headInfo + @"Short|XL|N : " + (colDatum.InputStress.Long.AxialForce + colDatum.InputStress.Seismic[PressDir.XL].AxialForce));
+                colResult.Add(headInfo + @"Short|YL|N : " + (colDatum.InputStress.Long.AxialForce + colDatum.InputStress.Seismic[PressDir.YL].AxialForce));
+                colResult.Add(headInfo + @"Ultimate|XL|N : " + colDatum.InputStress.Ultimate[PressDir.XL].AxialForce);
+                colResult.Add(headInfo + @"Ultimate|YL|N : " + colDatum.InputStress.Ultimate[PressDir.YL].AxialForce);
                 colResult.Add(headInfo + @"Long|X|M : " + colDatum.InputStress.Long.BendingMomentX);
                 colResult.Add(headInfo + @"Long|Y|M : " + colDatum.InputStress.Long.BendingMomentY);
-                colResult.Add(headInfo + @"Short|XL|X|M : " + (colDatum.InputStress.Long.BendingMomentX + colDatum.InputStress.Seismic[PressDir.None].BendingMomentX));
-                colResult.Add(headInfo + @"Short|XL|Y|M : " + (colDatum.InputStress.Long.BendingMomentX + colDatum.InputStress.Seismic[PressDir.None].BendingMomentY));
-                colResult.Add(headInfo + @"Short|YL|X|M : " + (colDatum.InputStress.Long.BendingMomentY + colDatum.InputStress.Seismic[PressDir.PlusY].BendingMomentX));
-                colResult.Add(headInfo + @"Short|YL|Y|M : " + (colDatum.InputStress.Long.BendingMomentY + colDatum.InputStress.Seismic[PressDir.PlusY].BendingMomentY));
-                colResult.Add(headInfo + @"Ultimate|XL|X|M : " + colDatum.InputStress.Ultimate[PressDir.None].BendingMomentX);
-                colResult.Add(headInfo + @"Ultimate|XL|Y|M : " + colDatum.InputStress.Ultimate[PressDir.None].BendingMomentY);
-                colResult.Add(headInfo + @"Ultimate|YL|X|M : " + colDatum.InputStress.Ultimate[PressDir.PlusY].BendingMomentX);
-                colResult.Add(headInfo + @"Ultimate|YL|Y|M : " + colDatum.InputStress.Ultimate[PressDir.PlusY].BendingMomentY);
+                colResult.Add(headInfo + @"Short|XL|X|M : " + (colDatum.InputStress.Long.BendingMomentX + colDatum.InputStress.Seismic[PressDir.XL].BendingMomentX));
+                colResult.Add(headInfo + @"Short|XL|Y|M : " + (colDatum.InputStress.Long.BendingMomentX + colDatum.InputStress.Seismic[PressDir.XL].BendingMomentY));
+                colResult.Add(headInfo + @"Short|YL|X|M : " + (colDatum.InputStress.Long.BendingMomentY + colDatum.InputStress.Seismic[PressDir.YL].BendingMomentX));
+                colResult.Add(headInfo + @"Short|YL|Y|M : " + (colDatum.InputStress.Long.BendingMomentY + colDatum.InputStress.Seismic[PressDir.YL].BendingMomentY));
+                colResult.Add(headInfo + @"Ultimate|XL|X|M : " + colDatum.InputStress.Ultimate[PressDir.XL].BendingMomentX);
+                colResult.Add(headInfo + @"Ultimate|XL|Y|M : " + colDatum.InputStress.Ultimate[PressDir.XL].BendingMomentY);
+                colResult.Add(headInfo + @"Ultimate|YL|X|M : " + colDatum.InputStress.Ultimate[PressDir.YL].BendingMomentX);
+                colResult.Add(headInfo + @"Ultimate|YL|Y|M : " + colDatum.InputStress.Ultimate[PressDir.YL].BendingMomentY);
                 // Counts how many NList entries are at or above N0 in that direction. For example,
                 // with entries 100, 200 and 300 and an N0 of 200, the count is 2.
                 colResult.Add(headInfo + @"Long|X|No : " + colDatum.CalcResult.OutputList.Long.NListX.Count(p => p >= colDatum.CalcResult.OutputList.Long.N0X));
                 colResult.Add(headInfo + @"Long|Y|No : " + colDatum.CalcResult.OutputList.Long.NListY.Count(p => p >= colDatum.CalcResult.OutputList.Long.N0Y));
-                colResult.Add(headInfo + @"Short|XL|X|No : " + colDatum.CalcResult.OutputList.Short[PressDir.None].NListX.Count(p => p >= colDatum.CalcResult.OutputList.Short[PressDir.None].N0X));
-                colResult.Add(headInfo + @"Short|XL|Y|No : " + colDatum.CalcResult.OutputList.Short[PressDir.None].NListY.Count(p => p >= colDatum.CalcResult.OutputList.Short[PressDir.None].N0Y));
-                colResult.Add(headInfo + @"Short|YL|X|No : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].NListX.Count(p => p >= colDatum.CalcResult.OutputList.Short[PressDir.PlusY].N0X));
-                colResult.Add(headInfo + @"Short|YL|Y|No : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].NListY.Count(p => p >= colDatum.CalcResult.OutputList.Short[PressDir.PlusY].N0Y));
-                colResult.Add(headInfo + @"Ultimate|XL|X|No : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].NListX.Count(p => p >= colDatum.CalcResult.OutputList.Ultimate[PressDir.None].N0X));
-                colResult.Add(headInfo + @"Ultimate|XL|Y|No : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].NListY.Count(p => p >= colDatum.CalcResult.OutputList.Ultimate[PressDir.None].N0Y));
-                colResult.Add(headInfo + @"Ultimate|YL|X|No : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].NListX.Count(p => p >= colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].N0X));
-                colResult.Add(headInfo + @"Ultimate|YL|Y|No : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].NListY.Count(p => p >= colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].N0Y));
+                colResult.Add(headInfo + @"Short|XL|X|No : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].NListX.Count(p => p >= colDatum.CalcResult.OutputList.Short[PressDir.XL].N0X));
+                colResult.Add(headInfo + @"Short|XL|Y|No : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].NListY.Count(p => p >= colDatum.CalcResult.OutputList.Short[PressDir.XL].N0Y));
+                colResult.Add(headInfo + @"Short|YL|X|No : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].NListX.Count(p => p >= colDatum.CalcResult.OutputList.Short[PressDir.YL].N0X));
+                colResult.Add(headInfo + @"Short|YL|Y|No : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].NListY.Count(p => p >= colDatum.CalcResult.OutputList.Short[PressDir.YL].N0Y));
+                colResult.Add(headInfo + @"Ultimate|XL|X|No : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].NListX.Count(p => p >= colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].N0X));
+                colResult.Add(headInfo + @"Ultimate|XL|Y|No : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].NListY.Count(p => p >= colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].N0Y));
+                colResult.Add(headInfo + @"Ultimate|YL|X|No : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].NListX.Count(p => p >= colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].N0X));
+                colResult.Add(headInfo + @"Ultimate|YL|Y|No : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].NListY.Count(p => p >= colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].N0Y));
                 colResult.Add(headInfo + @"Long|X|N0 : " + colDatum.CalcResult.OutputList.Long.N0X);
                 colResult.Add(headInfo + @"Long|Y|N0 : " + colDatum.CalcResult.OutputList.Long.N0Y);
-                colResult.Add(headInfo + @"Short|XL|X|N0 : " + colDatum.CalcResult.OutputList.Short[PressDir.None].N0X);
-                colResult.Add(headInfo + @"Short|XL|Y|N0 : " + colDatum.CalcResult.OutputList.Short[PressDir.None].N0Y);
-                colResult.Add(headInfo + @"Short|YL|X|N0 : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].N0X);
-                colResult.Add(headInfo + @"Short|YL|Y|N0 : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].N0Y);
-                colResult.Add(headInfo + @"Ultimate|XL|X|N0 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].N0X);
-                colResult.Add(headInfo + @"Ultimate|XL|Y|N0 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].N0Y);
-                colResult.Add(headInfo + @"Ultimate|YL|X|N0 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].N0X);
-                colResult.Add(headInfo + @"Ultimate|YL|Y|N0 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].N0Y);
+                colResult.Add(headInfo + @"Short|XL|X|N0 : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].N0X);
+                colResult.Add(headInfo + @"Short|XL|Y|N0 : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].N0Y);
+                colResult.Add(headInfo + @"Short|YL|X|N0 : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].N0X);
+                colResult.Add(headInfo + @"Short|YL|Y|N0 : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].N0Y);
+                colResult.Add(headInfo + @"Ultimate|XL|X|N0 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].N0X);
+                colResult.Add(headInfo + @"Ultimate|XL|Y|N0 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].N0Y);
+                colResult.Add(headInfo + @"Ultimate|YL|X|N0 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].N0X);
+                colResult.Add(headInfo + @"Ultimate|YL|Y|N0 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].N0Y);
                 colResult.Add(headInfo + @"Long|X|NRatio : " + colDatum.CalcResult.OutputList.Long.NRatioX);
                 colResult.Add(headInfo + @"Long|Y|NRatio : " + colDatum.CalcResult.OutputList.Long.NRatioY);
-                colResult.Add(headInfo + @"Short|XL|X|NRatio : " + colDatum.CalcResult.OutputList.Short[PressDir.None].NRatioX);
-                colResult.Add(headInfo + @"Short|XL|Y|NRatio : " + colDatum.CalcResult.OutputList.Short[PressDir.None].NRatioY);
-                colResult.Add(headInfo + @"Short|YL|X|NRatio : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].NRatioX);
-                colResult.Add(headInfo + @"Short|YL|Y|NRatio : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].NRatioY);
-                colResult.Add(headInfo + @"Ultimate|XL|X|NRatio : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].NRatioX);
-                colResult.Add(headInfo + @"Ultimate|XL|Y|NRatio : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].NRatioY);
-                colResult.Add(headInfo + @"Ultimate|YL|X|NRatio : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].NRatioX);
-                colResult.Add(headInfo + @"Ultimate|YL|Y|NRatio : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].NRatioY);
+                colResult.Add(headInfo + @"Short|XL|X|NRatio : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].NRatioX);
+                colResult.Add(headInfo + @"Short|XL|Y|NRatio : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].NRatioY);
+                colResult.Add(headInfo + @"Short|YL|X|NRatio : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].NRatioX);
+                colResult.Add(headInfo + @"Short|YL|Y|NRatio : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].NRatioY);
+                colResult.Add(headInfo + @"Ultimate|XL|X|NRatio : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].NRatioX);
+                colResult.Add(headInfo + @"Ultimate|XL|Y|NRatio : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].NRatioY);
+                colResult.Add(headInfo + @"Ultimate|YL|X|NRatio : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].NRatioX);
+                colResult.Add(headInfo + @"Ultimate|YL|Y|NRatio : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].NRatioY);
                 colResult.Add(headInfo + @"Long|Qx : " + colDatum.InputStress.Long.ShearForceX);
                 colResult.Add(headInfo + @"Long|Qy : " + colDatum.InputStress.Long.ShearForceY);
                 colResult.Add(headInfo + @"Short|XL|Qx : " + colDatum.InputStress.Long.ShearForceX);
                 colResult.Add(headInfo + @"Short|XL|Qy : " + colDatum.InputStress.Long.ShearForceY);
                 colResult.Add(headInfo + @"Short|YL|Qx : " + colDatum.InputStress.Long.ShearForceX);
                 colResult.Add(headInfo + @"Short|YL|Qy : " + colDatum.InputStress.Long.ShearForceY);
-                colResult.Add(headInfo + @"Ultimate|XL|Qx : " + colDatum.InputStress.Ultimate[PressDir.None].ShearForceX);
-                colResult.Add(headInfo + @"Ultimate|XL|Qy : " + colDatum.InputStress.Ultimate[PressDir.None].ShearForceY);
-                colResult.Add(headInfo + @"Ultimate|YL|Qx : " + colDatum.InputStress.Ultimate[PressDir.PlusY].ShearForceX);
-                colResult.Add(headInfo + @"Ultimate|YL|Qy : " + colDatum.InputStress.Ultimate[PressDir.PlusY].ShearForceY);
+                colResult.Add(headInfo + @"Ultimate|XL|Qx : " + colDatum.InputStress.Ultimate[PressDir.XL].ShearForceX);
+                colResult.Add(headInfo + @"Ultimate|XL|Qy : " + colDatum.InputStress.Ultimate[PressDir.XL].ShearForceY);
+                colResult.Add(headInfo + @"Ultimate|YL|Qx : " + colDatum.InputStress.Ultimate[PressDir.YL].ShearForceX);
+                colResult.Add(headInfo + @"Ultimate|YL|Qy : " + colDatum.InputStress.Ultimate[PressDir.YL].ShearForceY);
                 colResult.Add(headInfo + @"Long|X|qc : " + colDatum.CalcResult.OutputList.Long.qcStrengthX);
                 colResult.Add(headInfo + @"Long|Y|qc : " + colDatum.CalcResult.OutputList.Long.qcStrengthY);
-                colResult.Add(headInfo + @"Short|XL|X|qc : " + colDatum.CalcResult.OutputList.Short[PressDir.None].qcStrengthX);
-                colResult.Add(headInfo + @"Short|XL|Y|qc : " + colDatum.CalcResult.OutputList.Short[PressDir.None].qcStrengthY);
-                colResult.Add(headInfo + @"Short|YL|X|qc : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].qcStrengthX);
-                colResult.Add(headInfo + @"Short|YL|Y|qc : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].qcStrengthY);
-                colResult.Add(headInfo + @"Ultimate|XL|X|qc : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].qcStrengthX);
-                colResult.Add(headInfo + @"Ultimate|XL|Y|qc : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].qcStrengthY);
-                colResult.Add(headInfo + @"Ultimate|YL|X|qc : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].qcStrengthX);
-                colResult.Add(headInfo + @"Ultimate|YL|Y|qc : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].qcStrengthY);
+                colResult.Add(headInfo + @"Short|XL|X|qc : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].qcStrengthX);
+                colResult.Add(headInfo + @"Short|XL|Y|qc : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].qcStrengthY);
+                colResult.Add(headInfo + @"Short|YL|X|qc : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].qcStrengthX);
+                colResult.Add(headInfo + @"Short|YL|Y|qc : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].qcStrengthY);
+                colResult.Add(headInfo + @"Ultimate|XL|X|qc : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].qcStrengthX);
+                colResult.Add(headInfo + @"Ultimate|XL|Y|qc : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].qcStrengthY);
+                colResult.Add(headInfo + @"Ultimate|YL|X|qc : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].qcStrengthX);
+                colResult.Add(headInfo + @"Ultimate|YL|Y|qc : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].qcStrengthY);
                 colResult.Add(headInfo + @"Long|X|aQab : " + colDatum.CalcResult.OutputList.Long.aQbStrengthX);
                 colResult.Add(headInfo + @"Long|Y|aQab : " + colDatum.CalcResult.OutputList.Long.aQbStrengthY);
-                colResult.Add(headInfo + @"Short|XL|X|aQab : " + colDatum.CalcResult.OutputList.Short[PressDir.None].aQbStrengthX);
-                colResult.Add(headInfo + @"Short|XL|Y|aQab : " + colDatum.CalcResult.OutputList.Short[PressDir.None].aQbStrengthY);
-                colResult.Add(headInfo + @"Short|YL|X|aQab : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].aQbStrengthX);
-                colResult.Add(headInfo + @"Short|YL|Y|aQab : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].aQbStrengthY);
-                colResult.Add(headInfo + @"Ultimate|XL|X|aQab : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].aQbStrengthX);
-                colResult.Add(headInfo + @"Ultimate|XL|Y|aQab : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].aQbStrengthY);
-                colResult.Add(headInfo + @"Ultimate|YL|X|aQab : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].aQbStrengthX);
-                colResult.Add(headInfo + @"Ultimate|YL|Y|aQab : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].aQbStrengthY);
+                colResult.Add(headInfo + @"Short|XL|X|aQab : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].aQbStrengthX);
+                colResult.Add(headInfo + @"Short|XL|Y|aQab : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].aQbStrengthY);
+                colResult.Add(headInfo + @"Short|YL|X|aQab : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].aQbStrengthX);
+                colResult.Add(headInfo + @"Short|YL|Y|aQab : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].aQbStrengthY);
+                colResult.Add(headInfo + @"Ultimate|XL|X|aQab : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].aQbStrengthX);
+                colResult.Add(headInfo + @"Ultimate|XL|Y|aQab : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].aQbStrengthY);
+                colResult.Add(headInfo + @"Ultimate|YL|X|aQab : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].aQbStrengthX);
+                colResult.Add(headInfo + @"Ultimate|YL|Y|aQab : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].aQbStrengthY);
                 colResult.Add(headInfo + @"Long|X|pu : " + colDatum.CalcResult.OutputList.Long.PuX);
                 colResult.Add(headInfo + @"Long|Y|pu : " + colDatum.CalcResult.OutputList.Long.PuY);
-                colResult.Add(headInfo + @"Short|XL|X|pu : " + colDatum.CalcResult.OutputList.Short[PressDir.None].PuX);
-                colResult.Add(headInfo + @"Short|XL|Y|pu : " + colDatum.CalcResult.OutputList.Short[PressDir.None].PuY);
-                colResult.Add(headInfo + @"Short|YL|X|pu : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].PuX);
-                colResult.Add(headInfo + @"Short|YL|Y|pu : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].PuY);
-                colResult.Add(headInfo + @"Ultimate|XL|X|pu : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].PuX);
-                colResult.Add(headInfo + @"Ultimate|XL|Y|pu : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].PuY);
-                colResult.Add(headInfo + @"Ultimate|YL|X|pu : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].PuX);
-                colResult.Add(headInfo + @"Ultimate|YL|Y|pu : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].PuY);
+                colResult.Add(headInfo + @"Short|XL|X|pu : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].PuX);
+                colResult.Add(headInfo + @"Short|XL|Y|pu : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].PuY);
+                colResult.Add(headInfo + @"Short|YL|X|pu : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].PuX);
+                colResult.Add(headInfo + @"Short|YL|Y|pu : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].PuY);
+                colResult.Add(headInfo + @"Ultimate|XL|X|pu : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].PuX);
+                colResult.Add(headInfo + @"Ultimate|XL|Y|pu : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].PuY);
+                colResult.Add(headInfo + @"Ultimate|YL|X|pu : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].PuX);
+                colResult.Add(headInfo + @"Ultimate|YL|Y|pu : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].PuY);
                 colResult.Add(headInfo + @"Long|X|puQ : " + colDatum.CalcResult.OutputList.Long.punchQStrengthX);
                 colResult.Add(headInfo + @"Long|Y|puQ : " + colDatum.CalcResult.OutputList.Long.punchQStrengthY);
-                colResult.Add(headInfo + @"Short|XL|X|puQ : " + colDatum.CalcResult.OutputList.Short[PressDir.None].punchQStrengthX);
-                colResult.Add(headInfo + @"Short|XL|Y|puQ : " + colDatum.CalcResult.OutputList.Short[PressDir.None].punchQStrengthY);
-                colResult.Add(headInfo + @"Short|YL|X|puQ : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].punchQStrengthX);
-                colResult.Add(headInfo + @"Short|YL|Y|puQ : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].punchQStrengthY);
-                colResult.Add(headInfo + @"Ultimate|XL|X|puQ : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].punchQStrengthX);
-                colResult.Add(headInfo + @"Ultimate|XL|Y|puQ : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].punchQStrengthY);
-                colResult.Add(headInfo + @"Ultimate|YL|X|puQ : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].punchQStrengthX);
-                colResult.Add(headInfo + @"Ultimate|YL|Y|puQ : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].punchQStrengthY);
+                colResult.Add(headInfo + @"Short|XL|X|puQ : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].punchQStrengthX);
+                colResult.Add(headInfo + @"Short|XL|Y|puQ : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].punchQStrengthY);
+                colResult.Add(headInfo + @"Short|YL|X|puQ : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].punchQStrengthX);
+                colResult.Add(headInfo + @"Short|YL|Y|puQ : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].punchQStrengthY);
+                colResult.Add(headInfo + @"Ultimate|XL|X|puQ : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].punchQStrengthX);
+                colResult.Add(headInfo + @"Ultimate|XL|Y|puQ : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].punchQStrengthY);
+                colResult.Add(headInfo + @"Ultimate|YL|X|puQ : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].punchQStrengthX);
+                colResult.Add(headInfo + @"Ultimate|YL|Y|puQ : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].punchQStrengthY);
                 colResult.Add(headInfo + @"Long|X|aQa : " + colDatum.CalcResult.OutputList.Long.aQaStrengthX);
                 colResult.Add(headInfo + @"Long|Y|aQa : " + colDatum.CalcResult.OutputList.Long.aQaStrengthY);
-                colResult.Add(headInfo + @"Short|XL|X|aQa : " + colDatum.CalcResult.OutputList.Short[PressDir.None].aQaStrengthX);
-                colResult.Add(headInfo + @"Short|XL|Y|aQa : " + colDatum.CalcResult.OutputList.Short[PressDir.None].aQaStrengthY);
-                colResult.Add(headInfo + @"Short|YL|X|aQa : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].aQaStrengthX);
-                colResult.Add(headInfo + @"Short|YL|Y|aQa : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].aQaStrengthY);
-                colResult.Add(headInfo + @"Ultimate|XL|X|aQa : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].aQaStrengthX);
-                colResult.Add(headInfo + @"Ultimate|XL|Y|aQa : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].aQaStrengthY);
-                colResult.Add(headInfo + @"Ultimate|YL|X|aQa : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].aQaStrengthX);
-                colResult.Add(headInfo + @"Ultimate|YL|Y|aQa : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].aQaStrengthY);
+                colResult.Add(headInfo + @"Short|XL|X|aQa : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].aQaStrengthX);
+                colResult.Add(headInfo + @"Short|XL|Y|aQa : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].aQaStrengthY);
+                colResult.Add(headInfo + @"Short|YL|X|aQa : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].aQaStrengthX);
+                colResult.Add(headInfo + @"Short|YL|Y|aQa : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].aQaStrengthY);
+                colResult.Add(headInfo + @"Ultimate|XL|X|aQa : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].aQaStrengthX);
+                colResult.Add(headInfo + @"Ultimate|XL|Y|aQa : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].aQaStrengthY);
+                colResult.Add(headInfo + @"Ultimate|YL|X|aQa : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].aQaStrengthX);
+                colResult.Add(headInfo + @"Ultimate|YL|Y|aQa : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].aQaStrengthY);
                 colResult.Add(headInfo + @"Long|X|Qu0 : " + colDatum.CalcResult.OutputList.Long.Q0StrengthX);
                 colResult.Add(headInfo + @"Long|Y|Qu0 : " + colDatum.CalcResult.OutputList.Long.Q0StrengthY);
-                colResult.Add(headInfo + @"Short|XL|X|Qu0 : " + colDatum.CalcResult.OutputList.Short[PressDir.None].Q0StrengthX);
-                colResult.Add(headInfo + @"Short|XL|Y|Qu0 : " + colDatum.CalcResult.OutputList.Short[PressDir.None].Q0StrengthY);
-                colResult.Add(headInfo + @"Short|YL|X|Qu0 : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].Q0StrengthX);
-                colResult.Add(headInfo + @"Short|YL|Y|Qu0 : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].Q0StrengthY);
-                colResult.Add(headInfo + @"Ultimate|XL|X|Qu0 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].Q0StrengthX);
-                colResult.Add(headInfo + @"Ultimate|XL|Y|Qu0 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].Q0StrengthY);
-                colResult.Add(headInfo + @"Ultimate|YL|X|Qu0 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].Q0StrengthX);
-                colResult.Add(headInfo + @"Ultimate|YL|Y|Qu0 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].Q0StrengthY);
+                colResult.Add(headInfo + @"Short|XL|X|Qu0 : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].Q0StrengthX);
+                colResult.Add(headInfo + @"Short|XL|Y|Qu0 : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].Q0StrengthY);
+                colResult.Add(headInfo + @"Short|YL|X|Qu0 : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].Q0StrengthX);
+                colResult.Add(headInfo + @"Short|YL|Y|Qu0 : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].Q0StrengthY);
+                colResult.Add(headInfo + @"Ultimate|XL|X|Qu0 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].Q0StrengthX);
+                colResult.Add(headInfo + @"Ultimate|XL|Y|Qu0 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].Q0StrengthY);
+                colResult.Add(headInfo + @"Ultimate|YL|X|Qu0 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].Q0StrengthX);
+                colResult.Add(headInfo + @"Ultimate|YL|Y|Qu0 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].Q0StrengthY);
                 colResult.Add(headInfo + @"Long|X|Qu1 : " + colDatum.CalcResult.OutputList.Long.Q1StrengthX);
                 colResult.Add(headInfo + @"Long|Y|Qu1 : " + colDatum.CalcResult.OutputList.Long.Q1StrengthY);
-                colResult.Add(headInfo + @"Short|XL|X|Qu1 : " + colDatum.CalcResult.OutputList.Short[PressDir.None].Q1StrengthX);
-                colResult.Add(headInfo + @"Short|XL|Y|Qu1 : " + colDatum.CalcResult.OutputList.Short[PressDir.None].Q1StrengthY);
-                colResult.Add(headInfo + @"Short|YL|X|Qu1 : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].Q1StrengthX);
-                colResult.Add(headInfo + @"Short|YL|Y|Qu1 : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].Q1StrengthY);
-                colResult.Add(headInfo + @"Ultimate|XL|X|Qu1 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].Q1StrengthX);
-                colResult.Add(headInfo + @"Ultimate|XL|Y|Qu1 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].Q1StrengthY);
-                colResult.Add(headInfo + @"Ultimate|YL|X|Qu1 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].Q1StrengthX);
-                colResult.Add(headInfo + @"Ultimate|YL|Y|Qu1 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].Q1StrengthY);
+                colResult.Add(headInfo + @"Short|XL|X|Qu1 : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].Q1StrengthX);
+                colResult.Add(headInfo + @"Short|XL|Y|Qu1 : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].Q1StrengthY);
+                colResult.Add(headInfo + @"Short|YL|X|Qu1 : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].Q1StrengthX);
+                colResult.Add(headInfo + @"Short|YL|Y|Qu1 : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].Q1StrengthY);
+                colResult.Add(headInfo + @"Ultimate|XL|X|Qu1 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].Q1StrengthX);
+                colResult.Add(headInfo + @"Ultimate|XL|Y|Qu1 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].Q1StrengthY);
+                colResult.Add(headInfo + @"Ultimate|YL|X|Qu1 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].Q1StrengthX);
+                colResult.Add(headInfo + @"Ultimate|YL|Y|Qu1 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].Q1StrengthY);
                 colResult.Add(headInfo + @"Long|X|Qu2 : " + colDatum.CalcResult.OutputList.Long.Q2StrengthX);
                 colResult.Add(headInfo + @"Long|Y|Qu2 : " + colDatum.CalcResult.OutputList.Long.Q2StrengthY);
-                colResult.Add(headInfo + @"Short|XL|X|Qu2 : " + colDatum.CalcResult.OutputList.Short[PressDir.None].Q2StrengthX);
-                colResult.Add(headInfo + @"Short|XL|Y|Qu2 : " + colDatum.CalcResult.OutputList.Short[PressDir.None].Q2StrengthY);
-                colResult.Add(headInfo + @"Short|YL|X|Qu2 : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].Q2StrengthX);
-                colResult.Add(headInfo + @"Short|YL|Y|Qu2 : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].Q2StrengthY);
-                colResult.Add(headInfo + @"Ultimate|XL|X|Qu2 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].Q2StrengthX);
-                colResult.Add(headInfo + @"Ultimate|XL|Y|Qu2 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].Q2StrengthY);
-                colResult.Add(headInfo + @"Ultimate|YL|X|Qu2 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].Q2StrengthX);
-                colResult.Add(headInfo + @"Ultimate|YL|Y|Qu2 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].Q2StrengthY);
+                colResult.Add(headInfo + @"Short|XL|X|Qu2 : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].Q2StrengthX);
+                colResult.Add(headInfo + @"Short|XL|Y|Qu2 : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].Q2StrengthY);
+                colResult.Add(headInfo + @"Short|YL|X|Qu2 : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].Q2StrengthX);
+                colResult.Add(headInfo + @"Short|YL|Y|Qu2 : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].Q2StrengthY);
+                colResult.Add(headInfo + @"Ultimate|XL|X|Qu2 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].Q2StrengthX);
+                colResult.Add(headInfo + @"Ultimate|XL|Y|Qu2 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].Q2StrengthY);
+                colResult.Add(headInfo + @"Ultimate|YL|X|Qu2 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].Q2StrengthX);
+                colResult.Add(headInfo + @"Ultimate|YL|Y|Qu2 : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].Q2StrengthY);
                 colResult.Add(headInfo + @"Long|X|Qu : " + colDatum.CalcResult.OutputList.Long.QStrengthX);
                 colResult.Add(headInfo + @"Long|Y|Qu : " + colDatum.CalcResult.OutputList.Long.QStrengthY);
-                colResult.Add(headInfo + @"Short|XL|X|Qu : " + colDatum.CalcResult.OutputList.Short[PressDir.None].QStrengthX);
-                colResult.Add(headInfo + @"Short|XL|Y|Qu : " + colDatum.CalcResult.OutputList.Short[PressDir.None].QStrengthY);
-                colResult.Add(headInfo + @"Short|YL|X|Qu : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].QStrengthX);
-                colResult.Add(headInfo + @"Short|YL|Y|Qu : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].QStrengthY);
-                colResult.Add(headInfo + @"Ultimate|XL|X|Qu : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].QStrengthX);
-                colResult.Add(headInfo + @"Ultimate|XL|Y|Qu : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].QStrengthY);
-                colResult.Add(headInfo + @"Ultimate|YL|X|Qu : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].QStrengthX);
-                colResult.Add(headInfo + @"Ultimate|YL|Y|Qu : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].QStrengthY);
+                colResult.Add(headInfo + @"Short|XL|X|Qu : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].QStrengthX);
+                colResult.Add(headInfo + @"Short|XL|Y|Qu : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].QStrengthY);
+                colResult.Add(headInfo + @"Short|YL|X|Qu : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].QStrengthX);
+                colResult.Add(headInfo + @"Short|YL|Y|Qu : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].QStrengthY);
+                colResult.Add(headInfo + @"Ultimate|XL|X|Qu : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].QStrengthX);
+                colResult.Add(headInfo + @"Ultimate|XL|Y|Qu : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].QStrengthY);
+                colResult.Add(headInfo + @"Ultimate|YL|X|Qu : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].QStrengthX);
+                colResult.Add(headInfo + @"Ultimate|YL|Y|Qu : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].QStrengthY);
                 colResult.Add(headInfo + @"Long|QApproval : " + colDatum.CalcResult.OutputList.Long.QApprovalX);
-                colResult.Add(headInfo + @"Short|XL|QApproval : " + colDatum.CalcResult.OutputList.Short[PressDir.None].QApprovalX);
-                colResult.Add(headInfo + @"Short|YL|QApproval : " + colDatum.CalcResult.OutputList.Short[PressDir.PlusY].QApprovalY);
-                colResult.Add(headInfo + @"Ultimate|XL|QApproval : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.None].QApprovalX);
-                colResult.Add(headInfo + @"Ultimate|YL|QApproval : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.PlusY].QApprovalY);
+                colResult.Add(headInfo + @"Short|XL|QApproval : " + colDatum.CalcResult.OutputList.Short[PressDir.XL].QApprovalX);
+                colResult.Add(headInfo + @"Short|YL|QApproval : " + colDatum.CalcResult.OutputList.Short[PressDir.YL].QApprovalY);
+                colResult.Add(headInfo + @"Ultimate|XL|QApproval : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.XL].QApprovalX);
+                colResult.Add(headInfo + @"Ultimate|YL|QApproval : " + colDatum.CalcResult.OutputList.Ultimate[PressDir.YL].QApprovalY);
                 // ArrayList is converted to string[] for the writer. All lines of one column go in
                 // a single locked call, so they stay together.
                 OutPutLogWriteLine(path, filename, true, (string[])colResult.ToArray(typeof(string)));

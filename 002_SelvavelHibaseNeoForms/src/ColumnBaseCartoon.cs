@@ -6,15 +6,15 @@ using Selvavel.HibaseNeo.TransplantingCartoon;
 namespace Selvavel.HibaseNeo.Forms {
     internal class ColumnBaseCartoon : AbstractColumnBaseCartoon {
         protected override void DrawerFactory() {
-            // Dig and RDig share one drawer, while any other column type throws, and the exception
+            // Square and Round share one drawer, while any other column type throws, and the exception
             // escapes from the Column setter.
             switch (Column.Column.Type) {
-                case ColumnType.Dig:
-                case ColumnType.RDig:
+                case ColumnType.Square:
+                case ColumnType.Round:
                     Drawer = new CartoonBaseBoxRound();
                     break;
 
-                case ColumnType.RoundFoundation:
+                case ColumnType.Universal:
                     Drawer = new CartoonBaseUniversal();
                     break;
 

@@ -526,10 +526,10 @@ namespace Selvavel.HibaseNeo.Forms
                             // A 90-degree turn swaps the A and B sizes, while turning to the
                             // opposite angle keeps them. For example, 0→90 swaps and 0→180 does
                             // not.
-                            if ((Data.Angle.Angle == ColumnAnglePattern.Deg0 && newValue.Angle != ColumnAnglePattern.Deg180)
-                                || (Data.Angle.Angle == ColumnAnglePattern.Deg180 && newValue.Angle != ColumnAnglePattern.Deg0)
-                                || (Data.Angle.Angle == ColumnAnglePattern.Deg90 && newValue.Angle != ColumnAnglePattern.Deg270)
-                                || (Data.Angle.Angle == ColumnAnglePattern.Deg270 && newValue.Angle != ColumnAnglePattern.Deg90))
+                            if ((Data.Angle.Angle == ColumnAnglePattern.Angle0 && newValue.Angle != ColumnAnglePattern.Angle180)
+                                || (Data.Angle.Angle == ColumnAnglePattern.Angle180 && newValue.Angle != ColumnAnglePattern.Angle0)
+                                || (Data.Angle.Angle == ColumnAnglePattern.Angle90 && newValue.Angle != ColumnAnglePattern.Angle270)
+                                || (Data.Angle.Angle == ColumnAnglePattern.Angle270 && newValue.Angle != ColumnAnglePattern.Angle90))
                             {
                                 var tempValue = comboASize.SelectedItem;
                                 var tempValue2 = comboBSize.SelectedItem;

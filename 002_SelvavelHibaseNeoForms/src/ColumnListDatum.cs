@@ -265,10 +265,10 @@ namespace Selvavel.HibaseNeo.Forms
             get
             {
                 var angles = new List<GeneralComboItem>();
-                angles.Add(new GeneralComboItem(new ColumnAngle(ColumnAnglePattern.rotate0), FormUtilities.GetColumnAnglePatternName(ColumnAnglePattern.rotate0)));
-                if (Base.CanRotate90) { angles.Add(new GeneralComboItem(new ColumnAngle(ColumnAnglePattern.rotate90), FormUtilities.GetColumnAnglePatternName(ColumnAnglePattern.rotate90))); }
-                if (Base.CanRotate180) { angles.Add(new GeneralComboItem(new ColumnAngle(ColumnAnglePattern.rotate180), FormUtilities.GetColumnAnglePatternName(ColumnAnglePattern.rotate180))); }
-                if (Base.CanRotate270) { angles.Add(new GeneralComboItem(new ColumnAngle(ColumnAnglePattern.rotate270), FormUtilities.GetColumnAnglePatternName(ColumnAnglePattern.rotate270))); }
+                angles.Add(new GeneralComboItem(new ColumnAngle(ColumnAnglePattern.Angle0), FormUtilities.GetColumnAnglePatternName(ColumnAnglePattern.Angle0)));
+                if (Base.CanRotate90) { angles.Add(new GeneralComboItem(new ColumnAngle(ColumnAnglePattern.Angle90), FormUtilities.GetColumnAnglePatternName(ColumnAnglePattern.Angle90))); }
+                if (Base.CanRotate180) { angles.Add(new GeneralComboItem(new ColumnAngle(ColumnAnglePattern.Angle180), FormUtilities.GetColumnAnglePatternName(ColumnAnglePattern.Angle180))); }
+                if (Base.CanRotate270) { angles.Add(new GeneralComboItem(new ColumnAngle(ColumnAnglePattern.Angle270), FormUtilities.GetColumnAnglePatternName(ColumnAnglePattern.Angle270))); }
                 return angles;
             }
         }
@@ -816,18 +816,18 @@ namespace Selvavel.HibaseNeo.Forms
                 {
                     switch (Angle.Angle)
                     {
-                        case ColumnAnglePattern.rotate90:   if (!Base.CanRotate90)  { Angle.Angle = ColumnAnglePattern.rotate0; }    break;
-                        case ColumnAnglePattern.rotate180:  if (!Base.CanRotate180) { Angle.Angle = ColumnAnglePattern.rotate0; }    break;
+                        case ColumnAnglePattern.Angle90:   if (!Base.CanRotate90)  { Angle.Angle = ColumnAnglePattern.Angle0; }    break;
+                        case ColumnAnglePattern.Angle180:  if (!Base.CanRotate180) { Angle.Angle = ColumnAnglePattern.Angle0; }    break;
                         // For 270 degrees, 90 is tried before 0 when the base cannot take 270.
-                        case ColumnAnglePattern.rotate270:  if (!Base.CanRotate270) 
+                        case ColumnAnglePattern.Angle270:  if (!Base.CanRotate270) 
                         {
                             if (Base.CanRotate90)
                             { 
-                                Angle.Angle = ColumnAnglePattern.rotate90; 
+                                Angle.Angle = ColumnAnglePattern.Angle90; 
                             }
                             else
                             {
-                                Angle.Angle = ColumnAnglePattern.rotate0; 
+                                Angle.Angle = ColumnAnglePattern.Angle0; 
                             }
                         }
                         break;
@@ -926,7 +926,7 @@ namespace Selvavel.HibaseNeo.Forms
             datum.Base.AnchorBolt = datum.MasAnchorBolts[0];
             datum.UpdateColBase();
 
-            datum.Angle = new ColumnAngle(ColumnAnglePattern.rotate0);
+            datum.Angle = new ColumnAngle(ColumnAnglePattern.Angle0);
 
             datum.Foundation.A = datum.MasASizes[0];
             datum.Foundation.B = datum.MasBSizes[0];

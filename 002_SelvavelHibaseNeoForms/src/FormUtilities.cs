@@ -63,19 +63,19 @@ namespace Selvavel.HibaseNeo.Forms
             {
                 default:
                     return Msg.ZoneUnknown;
-                case Mdl.QuZone.Zone1:
+                case Mdl.QuZone.Zone0:
                     return Msg.Zone0;
-                case Mdl.QuZone.Zone1a:
+                case Mdl.QuZone.Zone1:
                     return Msg.Zone1;
-                case Mdl.QuZone.Zone1b:
-                    return Msg.Zone2;
                 case Mdl.QuZone.Zone2:
-                    return Msg.Zone3;
+                    return Msg.Zone2;
                 case Mdl.QuZone.Zone3:
+                    return Msg.Zone3;
+                case Mdl.QuZone.Zone4:
                     return Msg.Zone4;
-                case Mdl.QuZone.Zone3P:
+                case Mdl.QuZone.Zone5:
                     return Msg.Zone5;
-                case Mdl.QuZone.Null:
+                case Mdl.QuZone.ZoneNull:
                     return Msg.ZoneNull;
             }
         }
@@ -192,11 +192,11 @@ namespace Selvavel.HibaseNeo.Forms
         {
             switch (data)
             {
-                case Selvavel.HibaseNeo.Models.CategoryCsvNM.CategoryX:
+                case Selvavel.HibaseNeo.Models.CategoryCsvNM.X:
                     return Msg.CategoryCsvNMX;
-                case Selvavel.HibaseNeo.Models.CategoryCsvNM.CategoryY:
+                case Selvavel.HibaseNeo.Models.CategoryCsvNM.Y:
                     return Msg.CategoryCsvNMY;
-                case Selvavel.HibaseNeo.Models.CategoryCsvNM.CategoryXY:
+                case Selvavel.HibaseNeo.Models.CategoryCsvNM.XY:
                     return Msg.CategoryCsvNMXY;
                 default:
                     throw new SystemException();
@@ -474,7 +474,7 @@ namespace Selvavel.HibaseNeo.Forms
             internal OutputBinder(Mdl.OutPutList output, Mdl.InputStress stressIn, Mdl.OutputStress stressOut,
                 string propList, string propStress, string validator, Color colorEditable, Color colorReadonly,
                 bool shearInput = false, Mdl.ConsiderationKind consider = Mdl.ConsiderationKind.Long,
-                Mdl.PressDir pressDir = Mdl.PressDir.Vertical, Mdl.StressDir stressDir = Mdl.StressDir.Parallel,
+                Mdl.PressDir pressDir = Mdl.PressDir.XL, Mdl.StressDir stressDir = Mdl.StressDir.X,
                 string propListCheck = null, Func<object, bool> checkFunc = null)
             {
                 this.Output = output;
