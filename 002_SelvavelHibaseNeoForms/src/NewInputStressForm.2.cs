@@ -1,10 +1,11 @@
-using FormUtilities;
+using static Selvavel.HibaseNeo.Forms.FormUtilities;
 using Selvavel.HibaseNeo.Forms.Properties;
 using Selvavel.HibaseNeo.Models;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using BRARERIX.Common.Utilities.Form;
+using Settings = Selvavel.HibaseNeo.Forms.Properties.Settings;
 
 namespace Selvavel.HibaseNeo.Forms
 {
@@ -100,19 +101,19 @@ namespace Selvavel.HibaseNeo.Forms
                         darkColor = Settings.Default.colorShortDark;
                         color = Settings.Default.colorShort;
                         lightColor = Settings.Default.colorShortLight;
-                        // Short and Ultimate never use the UnSym layouts, so they do not depend on
+                        // Short and Ultimate never use the merged layouts, so they do not depend on
                         // the Symmetrical setting.
-                        type = Parameter.Biaxial ? StressInputType.Biaxial : StressInputType.Symmetry;
+                        type = Parameter.Biaxial ? StressInputType.EnableDir : StressInputType.EnableDirBiaxial;
                         break;
                     case OrderClass.Ultimate:
                         stresses = Column.ColumnStress.Ultimate;
                         // Ultimate input is shown only when it is not calculated automatically and
-                        // the route is not WithoutAccount.
-                        isVisible = !Parameter.UltimateAuto ? Parameter.Route.Route != BuildingStandardLawType.WithoutAccount : false;
+                        // the route is not Route1_1.
+                        isVisible = !Parameter.UltimateAuto ? Parameter.Route.Route != CalculationRoute.RouteClass.Route1_1 : false;
                         darkColor = Settings.Default.colorUltimateDark;
                         color = Settings.Default.colorUltimate;
                         lightColor = Settings.Default.colorUltimateLight;
-                        type = Parameter.Biaxial ? StressInputType.Biaxial : StressInputType.Symmetry;
+                        type = Parameter.Biaxial ? StressInputType.EnableDir : StressInputType.EnableDirBiaxial;
                         break;
                     case OrderClass.Seismic:
                         stresses = Column.ColumnStress.Seismic;
@@ -122,9 +123,9 @@ namespace Selvavel.HibaseNeo.Forms
                         darkColor = Settings.Default.colorSeismicDark;
                         color = Settings.Default.colorSeismic;
                         lightColor = Settings.Default.colorSeismicLight;
-                        // With Symmetrical set, the UnSym layouts are chosen, which split each
-                        // direction into left and right.
-                        type = Parameter.Biaxial ? Parameter.Symmetrical ? StressInputType.BiaxialUnSym : StressInputType.Biaxial : Parameter.Symmetrical ? StressInputType.SymmetryUnSym : StressInputType.Symmetry;
+                        // With Symmetrical set, the merged layouts are chosen, which keep only the
+                        // left side; the calculation mirrors it for the right.
+                        type = Parameter.Biaxial ? Parameter.Symmetrical ? StressInputType.MergeDir : StressInputType.EnableDir : Parameter.Symmetrical ? StressInputType.MergeDirDirBiaxial : StressInputType.EnableDirBiaxial;
                         break;
                     case OrderClass.Windstorm:
                         stresses = Column.ColumnStress.Windstorm;
@@ -132,7 +133,7 @@ namespace Selvavel.HibaseNeo.Forms
                         darkColor = Settings.Default.colorWindstromDark;
                         color = Settings.Default.colorWindstrom;
                         lightColor = Settings.Default.colorWindstromLight;
-                        type = Parameter.Biaxial ? Parameter.Symmetrical ? StressInputType.BiaxialUnSym : StressInputType.Biaxial : Parameter.Symmetrical ? StressInputType.SymmetryUnSym : StressInputType.Symmetry;
+                        type = Parameter.Biaxial ? Parameter.Symmetrical ? StressInputType.MergeDir : StressInputType.EnableDir : Parameter.Symmetrical ? StressInputType.MergeDirDirBiaxial : StressInputType.EnableDirBiaxial;
                         break;
                     case OrderClass.Snowfall:
                         stressX = Column.ColumnStress.Snowfall;

@@ -5,7 +5,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using static Selvavel.HibaseNeo.Forms.FormUtilities;
-using static Selvavel.HibaseNeo.Forms.GeneralUtilities;
+using Settings = Selvavel.HibaseNeo.Forms.Properties.Settings;
 
 namespace Selvavel.HibaseNeo.Forms {
 	public partial class NewInputStressForm : Form {
@@ -47,7 +47,7 @@ namespace Selvavel.HibaseNeo.Forms {
 							case "Seismic":
 							case "Windstorm":
 								// 地震/風圧は添え字の値を直接指定
-								if (Parameter.ShortLoad.Snow == ShortLoadHandling.SnowType.Two) {
+								if (Parameter.ShortLoad.Snow == ShortLoadHandling.SnowType.Heavy) {
 									// Snow type Two adds a snow term to seismic and wind values.
 									// The work is done on a clone so that the stored seismic or
 									// wind InputStress is left unchanged. Only the local stressIn
@@ -124,7 +124,7 @@ namespace Selvavel.HibaseNeo.Forms {
 							case "Seismic":
 							case "Windstorm":
 								// 地震/風圧は添え字の値を直接指定
-								if (Parameter.ShortLoad.Snow == ShortLoadHandling.SnowType.Two) {
+								if (Parameter.ShortLoad.Snow == ShortLoadHandling.SnowType.Heavy) {
 									var inStrCpy = stressIn.Clone() as InputStress;
 									setSnowBraceAddition(inStrCpy, stressInSnow, Parameter.ShortLoad.SnowAlpha2);
 									stressIn = inStrCpy;
@@ -174,7 +174,7 @@ namespace Selvavel.HibaseNeo.Forms {
 			// OutputBinder. Each of the wrappers below fixes the consider string, the data sources
 			// and the colours for one load kind.
 			Func<int, int, int> setSingleLong =
-				(colIdx, rowIdx) => setOutputXY(colIdx, rowIdx, PressDir.Compressive, "Long", column.CalcResult.OutputList.Long, column.CalcResult.OutputStress.Long, column.InputStress.Long, column.InputStress.Snowfall, Settings.Default.colorLong, Settings.Default.colorLong);
+				(colIdx, rowIdx) => setOutputXY(colIdx, rowIdx, PressDir.XL, "Long", column.CalcResult.OutputList.Long, column.CalcResult.OutputStress.Long, column.InputStress.Long, column.InputStress.Snowfall, Settings.Default.colorLong, Settings.Default.colorLong);
 
 			Func<int, int, PressDir, int> setMultiSWS =
 				(colIdx, rowIdx, pressDir) => setOutputXY(colIdx, rowIdx, pressDir, "Seismic", column.CalcResult.OutputList.Short[pressDir], column.CalcResult.OutputStress.Short[pressDir], column.InputStress.Seismic[pressDir], column.InputStress.Snowfall, Settings.Default.colorSeismic, Settings.Default.colorSeismic);
@@ -197,7 +197,7 @@ namespace Selvavel.HibaseNeo.Forms {
 			// Snow has only one case. It is read from the compressive short-term output, and the
 			// snow input is used both as stressIn and as stressInSnow.
 			Func<int, int, int> setSingleSnow =
-				(colIdx, rowIdx) => setOutputXY(colIdx, rowIdx, PressDir.Compressive, "Snowfall", column.CalcResult.OutputList.Short[PressDir.Compressive], column.CalcResult.OutputStress.Short[PressDir.Compressive], column.InputStress.Snowfall, column.InputStress.Snowfall, Settings.Default.colorSnowfall, Settings.Default.colorSnowfall);
+				(colIdx, rowIdx) => setOutputXY(colIdx, rowIdx, PressDir.XL, "Snowfall", column.CalcResult.OutputList.Short[PressDir.XL], column.CalcResult.OutputStress.Short[PressDir.XL], column.InputStress.Snowfall, column.InputStress.Snowfall, Settings.Default.colorSnowfall, Settings.Default.colorSnowfall);
 
 			Func<int, int, PressDir, int> setMultiShort =
 				(colIdx, rowIdx, pressDir) => setOutputXY(colIdx, rowIdx, pressDir, "Short", column.CalcResult.OutputList.Short[pressDir], column.CalcResult.OutputStress.Short[pressDir], column.InputStress.Short[pressDir], column.InputStress.Snowfall, Settings.Default.colorShort, Settings.Default.colorShort);
@@ -233,26 +233,26 @@ namespace Selvavel.HibaseNeo.Forms {
 								// extra colIndex++ moves past the negated column that setOutput
 								// wrote at colIdx+1, so the later groups keep the same positions
 								// as in the non-symmetrical layout.
-								colIndex += setMultiX_SWS(colIndex, rowIndex, PressDir.Compressive); colIndex++;
-								colIndex += setMultiY_SWS(colIndex, rowIndex, PressDir.WhizzC); colIndex++;
+								colIndex += setMultiX_SWS(colIndex, rowIndex, PressDir.XL); colIndex++;
+								colIndex += setMultiY_SWS(colIndex, rowIndex, PressDir.YL); colIndex++;
 							}
 							else {
-								colIndex += setMultiX_SWS(colIndex, rowIndex, PressDir.Compressive);
-								colIndex += setMultiX_SWS(colIndex, rowIndex, PressDir.Tensile);
-								colIndex += setMultiY_SWS(colIndex, rowIndex, PressDir.WhizzC);
-								colIndex += setMultiY_SWS(colIndex, rowIndex, PressDir.WhizzT);
+								colIndex += setMultiX_SWS(colIndex, rowIndex, PressDir.XL);
+								colIndex += setMultiX_SWS(colIndex, rowIndex, PressDir.XR);
+								colIndex += setMultiY_SWS(colIndex, rowIndex, PressDir.YL);
+								colIndex += setMultiY_SWS(colIndex, rowIndex, PressDir.YR);
 							}
 							break;
 						case LoadType.Windstorm:
 							if (Parameter.Symmetrical) {
-								colIndex += setMultiX_Wind(colIndex, rowIndex, PressDir.Compressive); colIndex++;
-								colIndex += setMultiY_Wind(colIndex, rowIndex, PressDir.WhizzC); colIndex++;
+								colIndex += setMultiX_Wind(colIndex, rowIndex, PressDir.XL); colIndex++;
+								colIndex += setMultiY_Wind(colIndex, rowIndex, PressDir.YL); colIndex++;
 							}
 							else {
-								colIndex += setMultiX_Wind(colIndex, rowIndex, PressDir.Compressive);
-								colIndex += setMultiX_Wind(colIndex, rowIndex, PressDir.Tensile);
-								colIndex += setMultiY_Wind(colIndex, rowIndex, PressDir.WhizzC);
-								colIndex += setMultiY_Wind(colIndex, rowIndex, PressDir.WhizzT);
+								colIndex += setMultiX_Wind(colIndex, rowIndex, PressDir.XL);
+								colIndex += setMultiX_Wind(colIndex, rowIndex, PressDir.XR);
+								colIndex += setMultiY_Wind(colIndex, rowIndex, PressDir.YL);
+								colIndex += setMultiY_Wind(colIndex, rowIndex, PressDir.YR);
 							}
 							break;
 						case LoadType.Snowfall:
@@ -264,20 +264,20 @@ namespace Selvavel.HibaseNeo.Forms {
 					// The += 2 skips the two columns that the tensile and WhizzT calls would
 					// otherwise use, so the ultimate group starts in the same place.
 					if (ShortCalcType == LoadType.Snowfall) {
-						colIndex += setMultiX_Short(colIndex, rowIndex, PressDir.Compressive);
-						colIndex += setMultiY_Short(colIndex, rowIndex, PressDir.WhizzC);
+						colIndex += setMultiX_Short(colIndex, rowIndex, PressDir.XL);
+						colIndex += setMultiY_Short(colIndex, rowIndex, PressDir.YL);
 						colIndex += 2;
 					}
 					else {
-						colIndex += setMultiX_Short(colIndex, rowIndex, PressDir.Compressive);
-						colIndex += setMultiX_Short(colIndex, rowIndex, PressDir.Tensile);
-						colIndex += setMultiY_Short(colIndex, rowIndex, PressDir.WhizzC);
-						colIndex += setMultiY_Short(colIndex, rowIndex, PressDir.WhizzT);
+						colIndex += setMultiX_Short(colIndex, rowIndex, PressDir.XL);
+						colIndex += setMultiX_Short(colIndex, rowIndex, PressDir.XR);
+						colIndex += setMultiY_Short(colIndex, rowIndex, PressDir.YL);
+						colIndex += setMultiY_Short(colIndex, rowIndex, PressDir.YR);
 					}
-					colIndex += setMultiX_Ultimate(colIndex, rowIndex, PressDir.Compressive);
-					colIndex += setMultiX_Ultimate(colIndex, rowIndex, PressDir.Tensile);
-					colIndex += setMultiY_Ultimate(colIndex, rowIndex, PressDir.WhizzC);
-					colIndex += setMultiY_Ultimate(colIndex, rowIndex, PressDir.WhizzT);
+					colIndex += setMultiX_Ultimate(colIndex, rowIndex, PressDir.XL);
+					colIndex += setMultiX_Ultimate(colIndex, rowIndex, PressDir.XR);
+					colIndex += setMultiY_Ultimate(colIndex, rowIndex, PressDir.YL);
+					colIndex += setMultiY_Ultimate(colIndex, rowIndex, PressDir.YR);
 				}
 			}
 			else {
@@ -290,26 +290,26 @@ namespace Selvavel.HibaseNeo.Forms {
 								// In biaxial symmetrical mode, += 2 moves past the negated pair at
 								// colIdx+2 and colIdx+3 that setOutputXY wrote. This matches the
 								// four-call width of the non-symmetrical case.
-								colIndex += setMultiSWS(colIndex, rowIndex, PressDir.Compressive); colIndex += 2;
-								colIndex += setMultiSWS(colIndex, rowIndex, PressDir.WhizzC); colIndex += 2;
+								colIndex += setMultiSWS(colIndex, rowIndex, PressDir.XL); colIndex += 2;
+								colIndex += setMultiSWS(colIndex, rowIndex, PressDir.YL); colIndex += 2;
 							}
 							else {
-								colIndex += setMultiSWS(colIndex, rowIndex, PressDir.Compressive);
-								colIndex += setMultiSWS(colIndex, rowIndex, PressDir.Tensile);
-								colIndex += setMultiSWS(colIndex, rowIndex, PressDir.WhizzC);
-								colIndex += setMultiSWS(colIndex, rowIndex, PressDir.WhizzT);
+								colIndex += setMultiSWS(colIndex, rowIndex, PressDir.XL);
+								colIndex += setMultiSWS(colIndex, rowIndex, PressDir.XR);
+								colIndex += setMultiSWS(colIndex, rowIndex, PressDir.YL);
+								colIndex += setMultiSWS(colIndex, rowIndex, PressDir.YR);
 							}
 							break;
 						case LoadType.Windstorm:
 							if (Parameter.Symmetrical) {
-								colIndex += setMultiWind(colIndex, rowIndex, PressDir.Compressive); colIndex += 2;
-								colIndex += setMultiWind(colIndex, rowIndex, PressDir.WhizzC); colIndex += 2;
+								colIndex += setMultiWind(colIndex, rowIndex, PressDir.XL); colIndex += 2;
+								colIndex += setMultiWind(colIndex, rowIndex, PressDir.YL); colIndex += 2;
 							}
 							else {
-								colIndex += setMultiWind(colIndex, rowIndex, PressDir.Compressive);
-								colIndex += setMultiWind(colIndex, rowIndex, PressDir.Tensile);
-								colIndex += setMultiWind(colIndex, rowIndex, PressDir.WhizzC);
-								colIndex += setMultiWind(colIndex, rowIndex, PressDir.WhizzT);
+								colIndex += setMultiWind(colIndex, rowIndex, PressDir.XL);
+								colIndex += setMultiWind(colIndex, rowIndex, PressDir.XR);
+								colIndex += setMultiWind(colIndex, rowIndex, PressDir.YL);
+								colIndex += setMultiWind(colIndex, rowIndex, PressDir.YR);
 							}
 							break;
 						case LoadType.Snowfall:
@@ -321,18 +321,18 @@ namespace Selvavel.HibaseNeo.Forms {
 						// Only the compressive short-term case is bound. The += 6 takes the place
 						// of the three two-column calls that are left out, which keeps the
 						// ultimate group's start position fixed.
-						colIndex += setMultiShort(colIndex, rowIndex, PressDir.Compressive); colIndex += 6;
+						colIndex += setMultiShort(colIndex, rowIndex, PressDir.XL); colIndex += 6;
 					}
 					else {
-						colIndex += setMultiShort(colIndex, rowIndex, PressDir.Compressive);
-						colIndex += setMultiShort(colIndex, rowIndex, PressDir.Tensile);
-						colIndex += setMultiShort(colIndex, rowIndex, PressDir.WhizzC);
-						colIndex += setMultiShort(colIndex, rowIndex, PressDir.WhizzT);
+						colIndex += setMultiShort(colIndex, rowIndex, PressDir.XL);
+						colIndex += setMultiShort(colIndex, rowIndex, PressDir.XR);
+						colIndex += setMultiShort(colIndex, rowIndex, PressDir.YL);
+						colIndex += setMultiShort(colIndex, rowIndex, PressDir.YR);
 					}
-					colIndex += setMultiUltimate(colIndex, rowIndex, PressDir.Compressive);
-					colIndex += setMultiUltimate(colIndex, rowIndex, PressDir.Tensile);
-					colIndex += setMultiUltimate(colIndex, rowIndex, PressDir.WhizzC);
-					colIndex += setMultiUltimate(colIndex, rowIndex, PressDir.WhizzT);
+					colIndex += setMultiUltimate(colIndex, rowIndex, PressDir.XL);
+					colIndex += setMultiUltimate(colIndex, rowIndex, PressDir.XR);
+					colIndex += setMultiUltimate(colIndex, rowIndex, PressDir.YL);
+					colIndex += setMultiUltimate(colIndex, rowIndex, PressDir.YR);
 				}
 			}
 

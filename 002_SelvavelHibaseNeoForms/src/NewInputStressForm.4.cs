@@ -84,21 +84,21 @@ namespace Selvavel.HibaseNeo.Forms
         private void RecoverBraceDeviationData()
         {
             // ブレース偏心計算設定情報
-            numericBraceXLVerticalEccentricity.Value = Column.Brace[BraceDirXY.X][BraceDirLR.Left].RawVerticalEccentric;
-            numericBraceXLVerticalAngle.Value = Column.Brace[BraceDirXY.X][BraceDirLR.Left].RawHoldingAngle;
-            numericBraceXRVerticalEccentricity.Value = Column.Brace[BraceDirXY.X][BraceDirLR.Right].RawVerticalEccentric;
-            numericBraceXRVerticalAngle.Value = Column.Brace[BraceDirXY.X][BraceDirLR.Right].RawHoldingAngle;
+            numericBraceXLVerticalEccentricity.Value = Column.Brace[BraceDirXY.X][BraceDirLR.L].RawVerticalEccentric;
+            numericBraceXLVerticalAngle.Value = Column.Brace[BraceDirXY.X][BraceDirLR.L].RawHoldingAngle;
+            numericBraceXRVerticalEccentricity.Value = Column.Brace[BraceDirXY.X][BraceDirLR.R].RawVerticalEccentric;
+            numericBraceXRVerticalAngle.Value = Column.Brace[BraceDirXY.X][BraceDirLR.R].RawHoldingAngle;
 
-            numericBraceYLVerticalEccentricity.Value = Column.Brace[BraceDirXY.Y][BraceDirLR.Left].RawVerticalEccentric;
-            numericBraceYLVerticalAngle.Value = Column.Brace[BraceDirXY.Y][BraceDirLR.Left].RawHoldingAngle;
-            numericBraceYRVerticalEccentricity.Value = Column.Brace[BraceDirXY.Y][BraceDirLR.Right].RawVerticalEccentric;
-            numericBraceYRVerticalAngle.Value = Column.Brace[BraceDirXY.Y][BraceDirLR.Right].RawHoldingAngle;
+            numericBraceYLVerticalEccentricity.Value = Column.Brace[BraceDirXY.Y][BraceDirLR.L].RawVerticalEccentric;
+            numericBraceYLVerticalAngle.Value = Column.Brace[BraceDirXY.Y][BraceDirLR.L].RawHoldingAngle;
+            numericBraceYRVerticalEccentricity.Value = Column.Brace[BraceDirXY.Y][BraceDirLR.R].RawVerticalEccentric;
+            numericBraceYRVerticalAngle.Value = Column.Brace[BraceDirXY.Y][BraceDirLR.R].RawHoldingAngle;
 
 
-            checkBraceXL.Checked = Column.Brace[BraceDirXY.X][BraceDirLR.Left].RawJoint;
-            checkBraceXR.Checked = Column.Brace[BraceDirXY.X][BraceDirLR.Right].RawJoint;
-            checkBraceYL.Checked = Column.Brace[BraceDirXY.Y][BraceDirLR.Left].RawJoint;
-            checkBraceYR.Checked = Column.Brace[BraceDirXY.Y][BraceDirLR.Right].RawJoint;
+            checkBraceXL.Checked = Column.Brace[BraceDirXY.X][BraceDirLR.L].RawJoint;
+            checkBraceXR.Checked = Column.Brace[BraceDirXY.X][BraceDirLR.R].RawJoint;
+            checkBraceYL.Checked = Column.Brace[BraceDirXY.Y][BraceDirLR.L].RawJoint;
+            checkBraceYR.Checked = Column.Brace[BraceDirXY.Y][BraceDirLR.R].RawJoint;
 
             // Called after the joint checkboxes are restored, so the brace grid columns follow the
             // saved joint state.
@@ -204,21 +204,21 @@ namespace Selvavel.HibaseNeo.Forms
             // flag is set and the matching checkbox was enabled above. This must therefore run
             // after the branch that sets the checkboxes.
             numericBraceXLVerticalEccentricity.Enabled =
-                (Column.Brace[BraceDirXY.X, BraceDirLR.Left].RawJoint && checkBraceXL.Enabled);
+                (Column.Brace[BraceDirXY.X, BraceDirLR.L].RawJoint && checkBraceXL.Enabled);
             numericBraceXLVerticalAngle.Enabled =
-                (Column.Brace[BraceDirXY.X, BraceDirLR.Left].RawJoint && checkBraceXL.Enabled);
+                (Column.Brace[BraceDirXY.X, BraceDirLR.L].RawJoint && checkBraceXL.Enabled);
             numericBraceXRVerticalEccentricity.Enabled =
-                (Column.Brace[BraceDirXY.X, BraceDirLR.Right].RawJoint && checkBraceXR.Enabled);
+                (Column.Brace[BraceDirXY.X, BraceDirLR.R].RawJoint && checkBraceXR.Enabled);
             numericBraceXRVerticalAngle.Enabled =
-                (Column.Brace[BraceDirXY.X, BraceDirLR.Right].RawJoint && checkBraceXR.Enabled);
+                (Column.Brace[BraceDirXY.X, BraceDirLR.R].RawJoint && checkBraceXR.Enabled);
             numericBraceYLVerticalEccentricity.Enabled =
-                (Column.Brace[BraceDirXY.Y, BraceDirLR.Left].RawJoint &&checkBraceYL.Enabled);
+                (Column.Brace[BraceDirXY.Y, BraceDirLR.L].RawJoint &&checkBraceYL.Enabled);
             numericBraceYLVerticalAngle.Enabled =
-                (Column.Brace[BraceDirXY.Y, BraceDirLR.Left].RawJoint && checkBraceYL.Enabled);
+                (Column.Brace[BraceDirXY.Y, BraceDirLR.L].RawJoint && checkBraceYL.Enabled);
             numericBraceYRVerticalEccentricity.Enabled =
-                (Column.Brace[BraceDirXY.Y, BraceDirLR.Right].RawJoint && checkBraceYR.Enabled);
+                (Column.Brace[BraceDirXY.Y, BraceDirLR.R].RawJoint && checkBraceYR.Enabled);
             numericBraceYRVerticalAngle.Enabled =
-                (Column.Brace[BraceDirXY.Y, BraceDirLR.Right].RawJoint && checkBraceYR.Enabled);
+                (Column.Brace[BraceDirXY.Y, BraceDirLR.R].RawJoint && checkBraceYR.Enabled);
             if (IsRoundColumnBase())
             {
                 numericBraceXHorizontalEccentricity.Enabled = false;
@@ -314,10 +314,10 @@ namespace Selvavel.HibaseNeo.Forms
             Int32[] workColumn = new Int32[] { 2, 3, 4, 5 };
             BraceSingle[] target = new BraceSingle[]
             {
-                Column.Brace[BraceDirXY.X,BraceDirLR.Right],
-                Column.Brace[BraceDirXY.X,BraceDirLR.Left],
-                Column.Brace[BraceDirXY.Y,BraceDirLR.Right],
-                Column.Brace[BraceDirXY.Y,BraceDirLR.Left],
+                Column.Brace[BraceDirXY.X,BraceDirLR.R],
+                Column.Brace[BraceDirXY.X,BraceDirLR.L],
+                Column.Brace[BraceDirXY.Y,BraceDirLR.R],
+                Column.Brace[BraceDirXY.Y,BraceDirLR.L],
             };
             for(int n = 0; n < target.Length; n++)
             {
@@ -331,7 +331,7 @@ namespace Selvavel.HibaseNeo.Forms
                 {
                     braceGrid.Columns[workColumn[n]].Visible = true;
                     //ブレースで継手がある場合
-                    if (Column.Brace[BraceDirXY.X, BraceDirLR.Right].Joint == true)
+                    if (Column.Brace[BraceDirXY.X, BraceDirLR.R].Joint == true)
                     {
                         // Merges the header of columns 2 and 3 (X right and left) into one cell.
                         // Columns 4 and 5 do the same for Y. The merge is decided by the Right
@@ -339,7 +339,7 @@ namespace Selvavel.HibaseNeo.Forms
                         // once for every brace that has a joint.
                         braceGrid.Merge(2, 0, 2, 1);
                     }
-                    if (Column.Brace[BraceDirXY.Y, BraceDirLR.Right].Joint == true)
+                    if (Column.Brace[BraceDirXY.Y, BraceDirLR.R].Joint == true)
                     {
                         braceGrid.Merge(4, 0, 2, 1);
                     }

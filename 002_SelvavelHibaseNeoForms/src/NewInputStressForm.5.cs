@@ -30,8 +30,8 @@ namespace Selvavel.HibaseNeo.Forms
             // visibility.
             switch (ShortCalcType)
             {
-                case Models.LoadType.LongMinus:
-                case Models.LoadType.LongPlus:
+                case Models.LoadType.Seismic:
+                case Models.LoadType.Windstorm:
                     // Merges are cleared first so this layout starts from an empty merge set.
                     gridCalculate.MergeClear();
                     gridCalculate.Merge(0, 0, 2, 3);
@@ -54,7 +54,7 @@ namespace Selvavel.HibaseNeo.Forms
 
                     }
                     break;
-                case Models.LoadType.MajorMinus:
+                case Models.LoadType.Snowfall:
                     gridCalculate.MergeClear();
                     gridCalculate.Merge(0, 0, 2, 3);
                     gridCalculate.Merge(2, 0, 2, 1);
@@ -85,14 +85,14 @@ namespace Selvavel.HibaseNeo.Forms
             {
                 switch (ShortCalcType)
                 {
-                    case Models.LoadType.LongMinus:
-                    case Models.LoadType.LongPlus:
+                    case Models.LoadType.Seismic:
+                    case Models.LoadType.Windstorm:
                         for (int i = 8; i < 12; i++)
                         {
                             gridCalculate.Columns[i].Visible = flag;
                         }
                         break;
-                    case Models.LoadType.MajorMinus:
+                    case Models.LoadType.Snowfall:
                         gridCalculate.Columns[6].Visible = flag;
                         gridCalculate.Columns[7].Visible = flag;
                         // Columns 8 and 9 stay hidden in this layout whatever the flag.
@@ -114,8 +114,8 @@ namespace Selvavel.HibaseNeo.Forms
             {
                 switch (ShortCalcType)
                 {
-                    case Models.LoadType.LongMinus:
-                    case Models.LoadType.LongPlus:
+                    case Models.LoadType.Seismic:
+                    case Models.LoadType.Windstorm:
                         for (int i = 12; i < 16; i++)
                         {
                             gridCalculate.Columns[i].Visible = flag;
@@ -127,7 +127,7 @@ namespace Selvavel.HibaseNeo.Forms
                             gridCalculate.Columns[i].Visible = false;
                         }
                         break;
-                    case Models.LoadType.MajorMinus:
+                    case Models.LoadType.Snowfall:
                         for (int i = 10; i < 14; i++)
                         {
                             gridCalculate.Columns[i].Visible = flag;
@@ -141,7 +141,7 @@ namespace Selvavel.HibaseNeo.Forms
             };
             // This column group is hidden when UltimateAuto is set or the route is One.
             if (Parameter.UltimateAuto ||
-                Parameter.Route.Route == Selvavel.HibaseNeo.Models.CalculationRoute.RouteClass.One)
+                Parameter.Route.Route == Selvavel.HibaseNeo.Models.CalculationRoute.RouteClass.Route1_1)
             {
                 sa2(false);
             }
@@ -155,8 +155,8 @@ namespace Selvavel.HibaseNeo.Forms
         {
             switch (ShortCalcType)
             {
-                case Models.LoadType.LongMinus:
-                case Models.LoadType.LongPlus:
+                case Models.LoadType.Seismic:
+                case Models.LoadType.Windstorm:
                     gridCalculate.Merge(0, 0, 2, 3);
                     gridCalculate.Merge(2, 0, 2, 1);
                     gridCalculate.Merge(4, 0, 8, 1);
@@ -179,7 +179,7 @@ namespace Selvavel.HibaseNeo.Forms
                         gridCalculate.Merge(i, 3, 2, 1);
                     }
                     break;
-                case Models.LoadType.MajorMinus:
+                case Models.LoadType.Snowfall:
                     gridCalculate.Merge(0, 0, 2, 3);
                     gridCalculate.Merge(2, 0, 2, 1);
                     gridCalculate.Merge(4, 0, 2, 1);
@@ -211,14 +211,14 @@ namespace Selvavel.HibaseNeo.Forms
             {
                 switch (ShortCalcType)
                 {
-                    case Models.LoadType.LongMinus:
-                    case Models.LoadType.LongPlus:
+                    case Models.LoadType.Seismic:
+                    case Models.LoadType.Windstorm:
                         for (int i = 12; i < 20; i++)
                         {
                             gridCalculate.Columns[i].Visible = flag;
                         }
                         break;
-                    case Models.LoadType.MajorMinus:
+                    case Models.LoadType.Snowfall:
                         gridCalculate.Columns[6].Visible = flag;
                         gridCalculate.Columns[7].Visible = flag;
                         for (int i = 8; i < 14; i++)
@@ -241,14 +241,14 @@ namespace Selvavel.HibaseNeo.Forms
             {
                 switch (ShortCalcType)
                 {
-                    case Models.LoadType.LongMinus:
-                    case Models.LoadType.LongPlus:
+                    case Models.LoadType.Seismic:
+                    case Models.LoadType.Windstorm:
                         for (int i = 20; i < 28; i++)
                         {
                             gridCalculate.Columns[i].Visible = flag;
                         }
                         break;
-                    case Models.LoadType.MajorMinus:
+                    case Models.LoadType.Snowfall:
                         for (int i = 14; i < 22; i++)
                         {
                             gridCalculate.Columns[i].Visible = flag;
@@ -261,7 +261,7 @@ namespace Selvavel.HibaseNeo.Forms
                 }
             };
             if (Parameter.UltimateAuto ||
-                Parameter.Route.Route == Selvavel.HibaseNeo.Models.CalculationRoute.RouteClass.One)
+                Parameter.Route.Route == Selvavel.HibaseNeo.Models.CalculationRoute.RouteClass.Route1_1)
             {
                 sa2(false);
             }
@@ -281,28 +281,28 @@ namespace Selvavel.HibaseNeo.Forms
             switch (controlName)
             {
                 case "numericBraceXRVerticalEccentricity":
-                    Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.Right].RawVerticalEccentric = controlValue;
+                    Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.R].RawVerticalEccentric = controlValue;
                     break;
                 case "numericBraceXLVerticalEccentricity":
-                    Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.Left].RawVerticalEccentric = controlValue;
+                    Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.L].RawVerticalEccentric = controlValue;
                     break;
                 case "numericBraceYRVerticalEccentricity":
-                    Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.Right].RawVerticalEccentric = controlValue;
+                    Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.R].RawVerticalEccentric = controlValue;
                     break;
                 case "numericBraceYLVerticalEccentricity":
-                    Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.Left].RawVerticalEccentric = controlValue;
+                    Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.L].RawVerticalEccentric = controlValue;
                     break;
                 case "numericBraceXRVerticalAngle":
-                    Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.Right].RawHoldingAngle = controlValue;
+                    Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.R].RawHoldingAngle = controlValue;
                     break;
                 case "numericBraceXLVerticalAngle":
-                    Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.Left].RawHoldingAngle = controlValue;
+                    Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.L].RawHoldingAngle = controlValue;
                     break;
                 case "numericBraceYRVerticalAngle":
-                    Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.Right].RawHoldingAngle = controlValue;
+                    Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.R].RawHoldingAngle = controlValue;
                     break;
                 case "numericBraceYLVerticalAngle":
-                    Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.Left].RawHoldingAngle = controlValue;
+                    Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.L].RawHoldingAngle = controlValue;
                     break;
                 case "numericBraceYHorizontalEccentricity":
                     Column.Brace[Models.BraceDirXY.Y].RawEccentricHorizontal = controlValue;
@@ -369,7 +369,7 @@ namespace Selvavel.HibaseNeo.Forms
 
             // Alpha2 is set before the grids are built so the first display already uses it. It is
             // zero unless snow load is handled by area.
-            if (this.Parameter.ShortLoad.Snow == ShortLoadHandling.SnowType.Area)
+            if (this.Parameter.ShortLoad.Snow == ShortLoadHandling.SnowType.Heavy)
             {
                 Column.Alpha2 = this.Parameter.ShortLoad.SnowAlpha2NoCheck;
             }
@@ -623,43 +623,43 @@ namespace Selvavel.HibaseNeo.Forms
                 switch (checkBrace.Name)
                 {
                     case "checkBraceXL":
-                        Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.Left].RawJoint = checkBrace.Checked;
+                        Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.L].RawJoint = checkBrace.Checked;
                         targetNumber = numericBraceXLVerticalEccentricity;
                         // The vertical inputs are enabled only when the box is both checked and
                         // itself enabled. The model values are reloaded into them either way.
                         targetEnable = checkBrace.Checked ? checkBrace.Enabled : false;
                         targetNumber.Enabled = targetEnable;
-                        numericBraceXLVerticalEccentricity.Value = Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.Left].RawVerticalEccentric;
+                        numericBraceXLVerticalEccentricity.Value = Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.L].RawVerticalEccentric;
                         numericBraceXLVerticalAngle.Enabled = checkBrace.Checked && checkBrace.Enabled;
-                        numericBraceXLVerticalAngle.Value = Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.Left].RawHoldingAngle;
+                        numericBraceXLVerticalAngle.Value = Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.L].RawHoldingAngle;
 
                         break;
                     case "checkBraceXR":
-                        Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.Right].RawJoint = checkBrace.Checked;
+                        Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.R].RawJoint = checkBrace.Checked;
                         targetNumber = numericBraceXRVerticalEccentricity;
                         targetEnable = checkBrace.Checked ? checkBrace.Enabled : false;
                         targetNumber.Enabled = targetEnable;
-                        numericBraceXRVerticalEccentricity.Value = Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.Right].RawVerticalEccentric;
+                        numericBraceXRVerticalEccentricity.Value = Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.R].RawVerticalEccentric;
                         numericBraceXRVerticalAngle.Enabled = checkBrace.Checked && checkBrace.Enabled;
-                        numericBraceXRVerticalAngle.Value = Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.Right].RawHoldingAngle;
+                        numericBraceXRVerticalAngle.Value = Column.Brace[Models.BraceDirXY.X][Models.BraceDirLR.R].RawHoldingAngle;
                         break;
                     case "checkBraceYL":
-                        Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.Left].RawJoint = checkBrace.Checked;
+                        Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.L].RawJoint = checkBrace.Checked;
                         targetNumber = numericBraceYLVerticalEccentricity;
                         targetEnable = checkBrace.Checked ? checkBrace.Enabled : false;
                         targetNumber.Enabled = targetEnable;
-                        numericBraceYLVerticalEccentricity.Value = Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.Left].RawVerticalEccentric;
+                        numericBraceYLVerticalEccentricity.Value = Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.L].RawVerticalEccentric;
                         numericBraceYLVerticalAngle.Enabled = checkBrace.Checked && checkBrace.Enabled;
-                        numericBraceYLVerticalAngle.Value = Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.Left].RawHoldingAngle;
+                        numericBraceYLVerticalAngle.Value = Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.L].RawHoldingAngle;
                         break;
                     case "checkBraceYR":
-                        Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.Right].RawJoint = checkBrace.Checked;
+                        Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.R].RawJoint = checkBrace.Checked;
                         targetNumber = numericBraceYRVerticalEccentricity;
                         targetEnable = checkBrace.Checked ? checkBrace.Enabled : false;
                         targetNumber.Enabled = targetEnable;
-                        numericBraceYRVerticalEccentricity.Value = Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.Right].RawVerticalEccentric;
+                        numericBraceYRVerticalEccentricity.Value = Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.R].RawVerticalEccentric;
                         numericBraceYRVerticalAngle.Enabled = checkBrace.Checked && checkBrace.Enabled;
-                        numericBraceYRVerticalAngle.Value = Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.Right].RawHoldingAngle;
+                        numericBraceYRVerticalAngle.Value = Column.Brace[Models.BraceDirXY.Y][Models.BraceDirLR.R].RawHoldingAngle;
                         break;
                     default:
                         break;

@@ -1,11 +1,3 @@
-using Selvavel.HibaseNeo.Models.Common;
-using Selvavel.HibaseNeo.Models.Data;
-using Selvavel.HibaseNeo.Models.Data.Input;
-using Selvavel.HibaseNeo.Models.Input;
-using Selvavel.HibaseNeo.Models.Input.Brace;
-using Selvavel.HibaseNeo.Models.Input.Default;
-using Selvavel.HibaseNeo.Utilities;
-using Selvavel.HibaseNeo.Utilities.Extensions;
 using System.Windows.Forms;
 
 namespace Selvavel.HibaseNeo.Forms

@@ -1,7 +1,6 @@
-using FormUtilities;
+using static Selvavel.HibaseNeo.Forms.FormUtilities;
 using Selvavel.HibaseNeo.Forms.Properties;
 using Selvavel.HibaseNeo.Models;
-using Selvavel.HibaseNeo.Utilities;
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
@@ -9,8 +8,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows;
 using System.Windows.Forms;
-using System.Windows.Input;
-using Keyboard = System.Windows.Input.Keyboard;
 
 namespace Selvavel.HibaseNeo.Forms
 {
@@ -240,9 +237,8 @@ namespace Selvavel.HibaseNeo.Forms
         private bool ShortKeyDownState()
         {
             // Either Shift key together with either Ctrl key counts; the state is read at the
-            // moment of the call through WPF input, not through a key event.
-            return (Keyboard.IsKeyDown(Key.LeftShift) || Keyboard.IsKeyDown(Key.RightShift))
-                && (Keyboard.IsKeyDown(Key.LeftCtrl) || Keyboard.IsKeyDown(Key.RightCtrl));
+            // moment of the call, not through a key event.
+            return (ModifierKeys & (Keys.Control | Keys.Shift)) == (Keys.Control | Keys.Shift);
         }
 
         #region セルの設定
@@ -306,12 +302,12 @@ namespace Selvavel.HibaseNeo.Forms
                 = braceGrid[5, row].Style.BackColor
                 = colorValue;
             // タグは、参照のままでよい。
-            braceGrid[3, row].Tag = CreateBracePressure(propLoad, propDir, Column.Brace[BraceDirXY.X, BraceDirLR.Right].AxialForce);
+            braceGrid[3, row].Tag = CreateBracePressure(propLoad, propDir, Column.Brace[BraceDirXY.X, BraceDirLR.R].AxialForce);
             // Columns 2 and 3 hold the X brace left and right, columns 4 and 5 the Y brace left
             // and right. This mapping must match the header labels set in CreateBraceGrid.
-            braceGrid[2, row].Tag = CreateBracePressure(propLoad, propDir, Column.Brace[BraceDirXY.X, BraceDirLR.Left].AxialForce);
-            braceGrid[5, row].Tag = CreateBracePressure(propLoad, propDir, Column.Brace[BraceDirXY.Y, BraceDirLR.Right].AxialForce);
-            braceGrid[4, row].Tag = CreateBracePressure(propLoad, propDir, Column.Brace[BraceDirXY.Y, BraceDirLR.Left].AxialForce);
+            braceGrid[2, row].Tag = CreateBracePressure(propLoad, propDir, Column.Brace[BraceDirXY.X, BraceDirLR.L].AxialForce);
+            braceGrid[5, row].Tag = CreateBracePressure(propLoad, propDir, Column.Brace[BraceDirXY.Y, BraceDirLR.R].AxialForce);
+            braceGrid[4, row].Tag = CreateBracePressure(propLoad, propDir, Column.Brace[BraceDirXY.Y, BraceDirLR.L].AxialForce);
 
             #region 片側筋交に応じた結果表記の背景色の切替
 
@@ -523,11 +519,11 @@ namespace Selvavel.HibaseNeo.Forms
             // The X label is merged over the left and right columns only when the X-left brace has
             // Joint set; otherwise the two columns keep separate labels. The Y axis below follows
             // the same rule.
-            if (Column.Brace[BraceDirXY.X, BraceDirLR.Left].Joint)//2022.06.07位置が上方の時にブレースつなぎ筋違表記無しなので
+            if (Column.Brace[BraceDirXY.X, BraceDirLR.L].Joint)//2022.06.07位置が上方の時にブレースつなぎ筋違表記無しなので
             { 
                 braceGrid.Merge(2, r, 2, 1);
             }
-            if (Column.Brace[BraceDirXY.Y, BraceDirLR.Left].Joint)
+            if (Column.Brace[BraceDirXY.Y, BraceDirLR.L].Joint)
             { 
                 braceGrid.Merge(4, r, 2, 1);
             }
@@ -579,8 +575,8 @@ namespace Selvavel.HibaseNeo.Forms
                     case OrderClass.Ultimate:
                         propLoad = "Ultimate";
                         // The ultimate rows show only when ultimate values are entered by hand and
-                        // the route is not Route.Square.
-                        showGrid = !Parameter.UltimateAuto && Parameter.Route.Route != Route.Square ;
+                        // the route is not Route1_1.
+                        showGrid = !Parameter.UltimateAuto && Parameter.Route.Route != CalculationRoute.RouteClass.Route1_1 ;
                         colorTitle = Selvavel.HibaseNeo.Forms.Properties.Settings.Default.colorUltimateDark;
                         colorValue = Selvavel.HibaseNeo.Forms.Properties.Settings.Default.colorUltimate;
                         inputType = BraceInputType.FullDir;
