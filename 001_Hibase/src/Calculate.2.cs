@@ -53,8 +53,7 @@ namespace Hibase
                 ret = (ret / 100) - Math.Abs((wuNY / 1000) * VerticalLoad);
 
                 // A negative result means the eccentric moment exceeds the capacity. It is clamped
-                // to zero, and getConditionMu treats zero as "mu >= 0", so the clamp affects where
-                // that search stops.
+                // to zero, and getConditionMu searches for the load where it turns positive.
                 if (Math.Sign(ret) == -1)
                 {
                     ret = 0;
@@ -118,7 +117,7 @@ namespace Hibase
                 // The default load at which maximum Mu is taken is the midpoint between
                 // compression Nu and tension −Tu: (Nu − Tu) / 2.
                 decimal tmpVerticalLoad = (HB.OutputData.Nu - HB.OutputData.Tu) / 2;
-                if (colDatum.Base.Method.IsNeo || colDatum.Base.Method.IsClearbase || colDatum.Base.Method.IsGRevision())
+                if (colDatum.Base.Method.IsNeo || colDatum.Base.Method.IsClearbase || colDatum.Base.Method.IsGRevision(1, true))
                 {
                     // These methods use Nu × 0.4^(2/3) − Tu/2 instead. 0.4^(2/3) ≈ 0.543, so with
                     // Nu 1000 and Tu 200 this gives about 543 − 100 = 443, compared with 400 from
@@ -304,13 +303,13 @@ namespace Hibase
 
             switch ((ConsiderationKind)condition)
             {
-                case ConsiderationKind.Special:
+                case ConsiderationKind.Long:
                     ret = 0.4M;
                     break;
-                case ConsiderationKind.Bigquake:
+                case ConsiderationKind.Short:
                     ret = 0.6M;
                     break;
-                case ConsiderationKind.Strong:
+                case ConsiderationKind.Ultimate:
                     ret = 0.8M;
                     break;
                 // An unknown condition leaves the coefficient at 0, so the method returns 0.
@@ -480,15 +479,15 @@ namespace Hibase
                     // Strong. Any other condition leaves both at 0.
                     switch ((ConsiderationKind)condition)
                     {
-                        case ConsiderationKind.Special:
+                        case ConsiderationKind.Long:
                             coefficient = 0.0333333333333333333333333333M;
                             ret = 0.3333333333333333333333333333M * SlabQ_C;
                             break;
-                        case ConsiderationKind.Bigquake:
+                        case ConsiderationKind.Short:
                             coefficient = 0.0666666666666666666666666667M;
                             ret = 0.6666666666666666666666666667M * SlabQ_C;
                             break;
-                        case ConsiderationKind.Strong:
+                        case ConsiderationKind.Ultimate:
                             coefficient = 0.1M;
                             ret = 0.9M * SlabQ_C;
                             break;
@@ -668,20 +667,20 @@ namespace Hibase
             {
                 decimal mu = 0.0M;
                 // Stepwise search that walks the load in steps of inc until calcMu turns
-                // non-negative, then backs off one step and refines with a step ten times smaller.
+                // positive (calcMu clamps negative values to zero), then backs off one step and refines with a step ten times smaller.
                 // It stops once the step is at or below incMinimum. With inc 10 and a minimum of
                 // 0.0001 it refines through 10, 1, 0.1, 0.01 and 0.001, stopping when inc reaches
                 // 0.0001. The loop has no other exit, so it only ends if calcMu eventually returns
-                // a non-negative value at each step size.
+                // a positive value at each step size.
                 while (true)
                 {
                     // multiply sets the search direction: 1 lowers a compressive load, and -1
                     // raises it (used with a negated Tu).
                     VerticalLoad -= inc * multiply;
                     mu = calcMu(condition, VerticalLoad, colDatum, direction, ref HB, isOutLog, isFirstTime);
-                    if (mu >= 0.0M)
+                    if (mu > 0.0M)
                     {
-                        // Undoing the step that produced mu >= 0 leaves the returned load on the
+                        // Undoing the step that produced mu > 0 leaves the returned load on the
                         // last value whose mu was negative. Each finer pass then restarts from
                         // that point.
                         VerticalLoad += inc * multiply;
@@ -747,7 +746,7 @@ namespace Hibase
             // marked as not calculated.
             if (condition == 2 && !UltimateJadge)
             {
-                Ret = CalcJudge.OUTCalc;
+                Ret = CalcJudge.NoneByInput;
             }
             else if (HB.OutputData.VerticalLoad > HB.OutputData.Nu_ || HB.OutputData.VerticalLoad < -HB.OutputData.Tu_)
             {
@@ -756,7 +755,7 @@ namespace Hibase
             else
             if (Mu < 0.001M)
             {
-                if ((Ret == CalcJudge.NG && (HB.OutputData.VerticalLoad >= HB.OutputData.Nu_ || HB.OutputData.VerticalLoad <= -HB.OutputData.Tu_)) || (Ret == CalcJudge.BorderlineOfPermission && HB.OutputData.VerticalLoad < HB.OutputData.Nu_ && HB.OutputData.VerticalLoad > -HB.OutputData.Tu_))
+                if ((Ret == CalcJudge.NG && (HB.OutputData.VerticalLoad >= HB.OutputData.Nu_ || HB.OutputData.VerticalLoad <= -HB.OutputData.Tu_)) || (Ret == CalcJudge.OK_C && HB.OutputData.VerticalLoad < HB.OutputData.Nu_ && HB.OutputData.VerticalLoad > -HB.OutputData.Tu_))
                 {
                     Ret = CalcJudge.OK;
                 }
@@ -768,9 +767,9 @@ namespace Hibase
             else if (condition == 2)
             {
                 // Condition 2 uses the ratio rounded to 2 places, with bands below 0.99 for OK,
-                // [0.99, 1.01) for BorderlineOfPermissionError, [1.01, 1.02) for
-                // BorderlineOfPermission, and above that NG. For example, Ms1 / Mu = 1.005 rounds
-                // to 1.00 (banker's rounding) and falls in the error band.
+                // [0.99, 1.01) also OK, [1.01, 1.02) for
+                // OK_C, and above that NG. For example, Ms1 / Mu = 1.005 rounds
+                // to 1.00 (banker's rounding) and is OK.
                 decimal rtoMu = Math.Round(Ms1 / Mu, 2);
 
                 if (rtoMu < 0.99M)
@@ -779,11 +778,11 @@ namespace Hibase
                 }
                 else if (rtoMu < 1.01M)
                 {
-                    Ret = CalcJudge.BorderlineOfPermissionError;
+                    Ret = CalcJudge.OK;
                 }
                 else if (rtoMu < 1.02M)
                 {
-                    Ret = CalcJudge.BorderlineOfPermission;
+                    Ret = CalcJudge.OK_C;
                 }
                 else
                 {

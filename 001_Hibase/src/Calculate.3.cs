@@ -11,7 +11,6 @@ namespace Hibase
     /// </summary>
     public partial class Calculate
     {
-        private bool isFirst;
         /// <summary>
         /// せん断の判定を行う
         /// </summary>
@@ -33,7 +32,7 @@ namespace Hibase
             if (condition == 2)
             {
                 // An ultimate check compares the shear directly. A non-ultimate check first
-                // requires the moment not to be NOT_OK, and otherwise reports MOMENT without
+                // requires the moment not to be NG, and otherwise reports NoneByBending without
                 // looking at shear.
                 if (qu >= q)
                 {
@@ -49,13 +48,13 @@ namespace Hibase
                 }
                 else
                 {
-                    JudgeQ = CalcJudge.NOT_OK;
+                    JudgeQ = CalcJudge.NG;
                 }
             }
             else
             {
                 //曲げモーメントがOKの場合
-                if (HB.OutputData.JudgeM != CalcJudge.NOT_OK)
+                if (HB.OutputData.JudgeM != CalcJudge.NG)
                 {
                     if (qu >= q)
                     {
@@ -71,12 +70,12 @@ namespace Hibase
                     }
                     else
                     {
-                        JudgeQ = CalcJudge.NOT_OK;
+                        JudgeQ = CalcJudge.NG;
                     }
                 }
                 else
                 {
-                    JudgeQ = CalcJudge.MOMENT;
+                    JudgeQ = CalcJudge.NoneByBending;
                 }
             }
             return JudgeQ;
@@ -732,47 +731,47 @@ namespace Hibase
         /// <param name="Tu_"></param>
         public CalcJudge get2SpindleMJudge(int condition, Boolean UltimateJadge, decimal Approval, decimal VerticalLoad, decimal Nu_, decimal Tu_)
         {
-            CalcJudge MJudge = CalcJudge.NOT_OK;
-            // An ultimate check that was not flagged as judgeable returns ERROR. After that, axial
-            // load outside -Tu_ to Nu_ gives NOT_OK before the ratio is looked at.
+            CalcJudge MJudge = CalcJudge.NG;
+            // An ultimate check that was not flagged as judgeable returns NoneByInput. After that, axial
+            // load outside -Tu_ to Nu_ gives NG before the ratio is looked at.
             if (condition == 2 && UltimateJadge == false)
             {
-                MJudge = CalcJudge.ERROR;
+                MJudge = CalcJudge.NoneByInput;
             }
             else if (VerticalLoad > Nu_ || VerticalLoad < -Tu_)
             {
-                MJudge = CalcJudge.NOT_OK;
+                MJudge = CalcJudge.NG;
             }
             else if (condition == 2)
             {
-                // For ultimate loads, ratios above 1.02 give NOT_OK, above 1.00 OK, above 0.98
-                // BUCKLE_CHECK, and otherwise NG. The other conditions split only at 1.00.
+                // For ultimate loads, ratios above 1.02 give NG, above 1.00 OK_C, and
+                // otherwise OK. The other conditions split only at 1.00.
                 if (Approval > 1.02M)
                 {
-                    MJudge = CalcJudge.NOT_OK;
+                    MJudge = CalcJudge.NG;
                 }
                 else if (Approval > 1.00M)
                 {
-                    MJudge = CalcJudge.OK;
+                    MJudge = CalcJudge.OK_C;
                 }
                 else if (Approval > 0.98M)
                 {
-                    MJudge = CalcJudge.BUCKLE_CHECK;
+                    MJudge = CalcJudge.OK;
                 }
                 else
                 {
-                    MJudge = CalcJudge.NG;
+                    MJudge = CalcJudge.OK;
                 }
             }
             else
             {
                 if (Approval > 1.00M)
                 {
-                    MJudge = CalcJudge.NOT_OK;
+                    MJudge = CalcJudge.NG;
                 }
                 else
                 {
-                    MJudge = CalcJudge.NG;
+                    MJudge = CalcJudge.OK;
                 }
             }
             return MJudge;

@@ -142,17 +142,17 @@ namespace Hibase
             CalcJudge judgeQ;
 
             // With condition 2 the M judgement is ignored; otherwise an NG moment judgement makes
-            // the shear judgement CalcError.
+            // the shear judgement NoneByBending.
             if (condition == 2)
             {
                 if (Approval <= 1.00m && IsOK != false)
                 {  //合格判定
-                    // Even when the ratio passes, formula code 0 or 13 gives FormulaError, not OK.
+                    // Even when the ratio passes, formula code 0 or 13 gives OK_C, not OK.
                     switch (CalFormulaQu)
                     {
                         case 0: //式を求められなかったときにはピンク
                         case 13:  //式を求められなかったときにはピンク
-                            judgeQ = CalcJudge.FormulaError;
+                            judgeQ = CalcJudge.OK_C;
                             break;
                         default:
                             judgeQ = CalcJudge.OK;
@@ -174,7 +174,7 @@ namespace Hibase
                         {
                             case 0: //式を求められなかったときにはピンク
                             case 13:  //式を求められなかったときにはピンク
-                                judgeQ = CalcJudge.FormulaError;
+                                judgeQ = CalcJudge.OK_C;
                                 break;
                             default:
                                 judgeQ = CalcJudge.OK;
@@ -191,12 +191,12 @@ namespace Hibase
                     }
                     else
                     {
-                        judgeQ = CalcJudge.CalcError;
+                        judgeQ = CalcJudge.NoneByBending;
                     }
                 }
                 else
                 {  //値があったとしても、計算条件に当てはまらないので計算できなかった
-                    judgeQ = CalcJudge.CalcError;
+                    judgeQ = CalcJudge.NoneByBending;
                 }
             }
 
@@ -210,7 +210,7 @@ namespace Hibase
         /// <param name="colDatum"></param>
         /// <param name="DispDirection"></param>
         /// <returns></returns>
-        public object getHBLen(ColumnDatum colDatum, int DispDirection)
+        public dynamic getHBLen(ColumnDatum colDatum, int DispDirection)
         {
             decimal t = 0;
             decimal unit = 0;
@@ -228,12 +228,12 @@ namespace Hibase
 
             return new
             {
-                lenExt = t / 10,
-                lenDt1 = tA / 10,
-                lenDt2 = tB / 10,
-                lenDt3 = tC / 10,
-                lenC = colDatum.Base.C / 10,
-                lenEccentric = unit / 10,
+                D = t / 10,
+                D1 = tA / 10,
+                D2 = tB / 10,
+                D3 = tC / 10,
+                C = colDatum.Base.C / 10,
+                HenshinE = unit / 10,
             };
         }
         #endregion

@@ -153,7 +153,7 @@ namespace Hibase
                 }
                 switch (anchorBoltArrangement)
                 {
-                    case AnchorBoltArrangementSpec.皿:
+                    case AnchorBoltArrangementSpec.Normal:
                         {
                             dt = HbLen * unitRate / 2m + dt2;
                             decimal num8 = verticalLoad * HbLen * unitRate / 2m;
@@ -164,19 +164,19 @@ namespace Hibase
                                 // itself.
                                 num5 = MathExtend.DecimalSqrt(dt / (HbLen * unitRate)) * nu;
                                 array2[0] = num8 * num6;
-                                array2[1] = dt / 2m * MathExtend.DecimalSqrt(dt / HbLen * unitRate) * nu;
+                                array2[1] = dt / 2m * MathExtend.DecimalSqrt(dt / (HbLen * unitRate)) * nu;
                                 array2[2] = HbLen * unitRate / 2m * (verticalLoad + num4) * num7;
                             }
                             else
                             {
                                 num5 = dt / (HbLen * unitRate) * nu;
                                 array2[0] = num8 * num6;
-                                array2[1] = MathExtend.DecimalPow(dt, 2) / 2m / HbLen * unitRate * nu;
+                                array2[1] = MathExtend.DecimalPow(dt, 2) / 2m / (HbLen * unitRate) * nu;
                                 array2[2] = HbLen * unitRate / 2m * (verticalLoad + num4) * num7;
                             }
                             break;
                         }
-                    case AnchorBoltArrangementSpec.井:
+                    case AnchorBoltArrangementSpec.Special:
                         {
                             // Only the moment table for this arrangement gets a sixth point, which
                             // is array[1] in the thresholds and array2[3] in the moments.

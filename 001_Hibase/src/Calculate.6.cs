@@ -98,7 +98,7 @@ namespace Hibase
                 {
                     /*梁、柱引張側筋負担率*/
                     /*1列配筋*/
-                    case AnchorBoltArrangementSpec.SINGLE:
+                    case AnchorBoltArrangementSpec.Normal:
                         if (category == 2)
                         {
                             resetValue = 6;
@@ -129,7 +129,7 @@ namespace Hibase
                                 break;
                         }
                         break;
-                    case AnchorBoltArrangementSpec.DOUBLE:
+                    case AnchorBoltArrangementSpec.Special:
 
                         if (category == 2)
                         {

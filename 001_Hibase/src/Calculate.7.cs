@@ -68,7 +68,7 @@ namespace Hibase
                 // 4.
                 int[,] coef = new int[,] { { 4, 2 }, { 8, 4 }, { 12, 7 }, { 12, 6 } };
                 int coef_abv = 0;
-                if (abv == AnchorBoltArrangementSpec.__13__13__13__13)
+                if (abv == AnchorBoltArrangementSpec.Special)
                 {
                     switch (count)
                     {
@@ -129,9 +129,8 @@ namespace Hibase
 
                     if (count == 3)
                     {
-                        // Here bQ multiplies only the fc term, while every other sigTc entry
-                        // multiplies the whole sum by bQ.
-                        sigTc[1] = 2.0m * beta + 5.0m * fc * bQ;
+                        // bQ multiplies the whole sum, as in every other sigTc entry.
+                        sigTc[1] = (2.0m * beta + 5.0m * fc) * bQ;
                     }
                     else
                         sigTc[1] = coef[coef_abv, 1] * fc * bQ;

@@ -63,10 +63,10 @@ namespace Hibase
                 // arrangement leaves it at 0.
                 switch (colDatum.Base.AnchorBoltArrangement)
                 {
-                    case Selvavel.HibaseNeo.Models.AnchorBoltArrangementSpec.Row:
+                    case Selvavel.HibaseNeo.Models.AnchorBoltArrangementSpec.Normal:
                         value2 = colDatum.Base.TensionAnchorBoltNumber;
                         break;
-                    case Selvavel.HibaseNeo.Models.AnchorBoltArrangementSpec.Full:
+                    case Selvavel.HibaseNeo.Models.AnchorBoltArrangementSpec.Special:
                         value2 = (colDatum.Base.TensionAnchorBoltNumber + 2);
                         break;
                 }
@@ -203,11 +203,11 @@ namespace Hibase
                 decimal num3 = D2 * rate;
                 decimal num4 = D3 * rate;
                 decimal d = AbN;
-                if (AbV == AnchorBoltArrangementSpec.Row)
+                if (AbV == AnchorBoltArrangementSpec.Normal)
                 {
                     return (num2 / 2.0M);
                 }
-                if (AbV == AnchorBoltArrangementSpec.Full)
+                if (AbV == AnchorBoltArrangementSpec.Special)
                 {
                     switch (type)
                     {
@@ -409,7 +409,7 @@ namespace Hibase
 
         /// <summary>
         /// Same search as getCAndQu1, but arrayaQb must be at least as long as arrayQus. The result
-        /// is a Triple of c, Qu1 and aQb.
+        /// has the members C, Qu1 and aQb.
         /// </summary>
         public object getCAndQu1AndQ1a(decimal value, ref decimal[] arrayQus, ref decimal[] arrayC, ref decimal[] arrayQu1, ref decimal[] arrayaQb, ref FormularyTbl formulTbl)
         {
@@ -458,7 +458,7 @@ namespace Hibase
                 qU1 = arrayQu1[index];
                 QA1 = arrayaQb[index];
             }
-            return new Triple<decimal, decimal, decimal>(c, qU1, QA1);
+            return new { C = c, Qu1 = qU1, aQb = QA1 };
         }
 
         /// <summary>

@@ -182,12 +182,12 @@ namespace Hibase
 					Tau = (coef * 1.15M / 9M * colDatum.PinBase.E1 * colDatum.PinBase.t.DecimalPow(2) * colDatum.PinBase.bF / colDatum.PinBase.l);
 					break;
 				//中
-				case ConsiderationKind.Middle:
+				case ConsiderationKind.Short:
 					Nau = (colDatum.PinBase.alpha * 2M / 3M * colDatum.PinBase.Amo * (int)colDatum.Base.Fc);
 					Tau = (coef * 1.15M / 6M * colDatum.PinBase.E1 * colDatum.PinBase.t.DecimalPow(2) * colDatum.PinBase.bF / colDatum.PinBase.l);
 					break;
 				//短
-				case ConsiderationKind.Short:
+				case ConsiderationKind.Ultimate:
 					Nau = (colDatum.PinBase.alpha * 0.85M * colDatum.PinBase.Amo * (int)colDatum.Base.Fc);
 					// The Short-term tension uses 1/4, compared with 1.15/9 for Long and 1.15/6
 					// for Middle.
@@ -387,12 +387,12 @@ namespace Hibase
 					F2 = 0.3333333333333333333333333333M;
 					break;
 				//中
-				case ConsiderationKind.Middle:
+				case ConsiderationKind.Short:
 					F1 = 0.6666666666666666666666666667M;
 					F2 = 0.6666666666666666666666666667M;
 					break;
 				//短
-				case ConsiderationKind.Short:
+				case ConsiderationKind.Ultimate:
 					F1 = new decimal(0.8);
 					F2 = new decimal(0.85);
 					break;
@@ -593,7 +593,7 @@ namespace Hibase
 				switch ((ConsiderationKind)condition)
 				{
 					//短
-					case ConsiderationKind.Short:
+					case ConsiderationKind.Ultimate:
 						factorCond = 0.9M;
 						if (datum.Base.Method.IsClearbase)
 						{
@@ -606,7 +606,7 @@ namespace Hibase
 						}
 						break;
 					//中
-					case ConsiderationKind.Middle:
+					case ConsiderationKind.Short:
 						factorCond = 0.6666666666666666666666666667M;
 						if (datum.Base.Method.IsNeo)
 						{
@@ -727,11 +727,11 @@ namespace Hibase
 						switch ((ConsiderationKind)condition)
 						{
 							//短
-							case ConsiderationKind.Short:
+							case ConsiderationKind.Ultimate:
 								Tu1 = AbA * AbF;
 								break;
 							//中
-							case ConsiderationKind.Middle:
+							case ConsiderationKind.Short:
 								Tu1 = datum.Base.Alpha * (Decimal)datum.Base.Ta0;
 								break;
 							//長
@@ -755,11 +755,11 @@ namespace Hibase
 						switch ((ConsiderationKind)condition)
 						{
 							//短
-							case ConsiderationKind.Short:
+							case ConsiderationKind.Ultimate:
 								Tu1 = AbA * AbF;
 								break;
 							//中
-							case ConsiderationKind.Middle:
+							case ConsiderationKind.Short:
 								Tu1 = AbAe * AbF;
 								break;
 							//長
@@ -833,11 +833,11 @@ namespace Hibase
 				// Arrangement a uses the tension bolt count AbN, and b adds 2 bolts to it. For
 				// example, with AbN = 3 and Tu1 = 10, b gives (3+2)*2*10 = 100. Any other
 				// arrangement leaves Tu at 0.
-				if (colDatum.Base.AnchorBoltArrangement == AnchorBoltArrangementSpec.a_2015)
+				if (colDatum.Base.AnchorBoltArrangement == AnchorBoltArrangementSpec.Normal)
 				{
 					Tu = (AbN * 2.0M * HB.OutputData.Tu1);
 				}
-				else if (colDatum.Base.AnchorBoltArrangement == AnchorBoltArrangementSpec.b_2015)
+				else if (colDatum.Base.AnchorBoltArrangement == AnchorBoltArrangementSpec.Special)
 				{
 					Tu = ((AbN + 2.0M) * 2.0M * HB.OutputData.Tu1);
 				}

@@ -34,7 +34,7 @@ namespace Hibase
                 decimal snow = 0;
                 // The snow factor stays 0 unless snow is handled as short-term, which zeroes snow1
                 // and drops snow from the ultimate combination.
-                if (param.ShortLoad.Snow == ShortLoadHandling.SnowType.ON_SHORT_TERM)
+                if (param.ShortLoad.Snow == ShortLoadHandling.SnowType.Heavy)
                 {
                     snow = param.ShortLoad.SnowAlpha2;
                 }
@@ -42,10 +42,10 @@ namespace Hibase
                 // The seismic and long-term inputs are cloned because MultiMe, AddMe and
                 // AddMeAxial change them in place. Without the clones the input stresses would be
                 // scaled or negated.
-                InputStress seismic0 = (InputStress)input.Seismic[PressDirXY.X, PressDirLR.Left].Clone();
-                InputStress seismic1 = (InputStress)input.Seismic[PressDirXY.X, PressDirLR.Right].Clone();
-                InputStress seismic2 = (InputStress)input.Seismic[PressDirXY.Y, PressDirLR.Left].Clone();
-                InputStress seismic3 = (InputStress)input.Seismic[PressDirXY.Y, PressDirLR.Right].Clone();
+                InputStress seismic0 = (InputStress)input.Seismic[PressDirXY.X, PressDirLR.L].Clone();
+                InputStress seismic1 = (InputStress)input.Seismic[PressDirXY.X, PressDirLR.R].Clone();
+                InputStress seismic2 = (InputStress)input.Seismic[PressDirXY.Y, PressDirLR.L].Clone();
+                InputStress seismic3 = (InputStress)input.Seismic[PressDirXY.Y, PressDirLR.R].Clone();
                 InputStress snow1 = (InputStress)input.Snowfall.Clone();
                 InputStress _long1 = (InputStress)input.Long.Clone();
 
@@ -63,46 +63,46 @@ namespace Hibase
                     // branch uses AddMeAxial. Both then combine with the gamma-scaled seismic
                     // stress.
                     _long1.AddMe(snow1);
-                    output.Ultimate[PressDirXY.X, PressDirLR.Left].SumStressInfo(_long1, seismic0, true);
-                    output.Ultimate[PressDirXY.Y, PressDirLR.Left].SumStressInfo(_long1, seismic2, true);
+                    output.Ultimate[PressDirXY.X, PressDirLR.L].SumStressInfo(_long1, seismic0, true);
+                    output.Ultimate[PressDirXY.Y, PressDirLR.L].SumStressInfo(_long1, seismic2, true);
                     if (param.Symmetrical)
                     {
                         // For symmetric loading the Right case reuses the Left seismic stress with
                         // its sign flipped, and the Right inputs are ignored. Flipping after the
                         // Left sum matters, since seismic0 is changed in place.
                         seismic0.MultiMe(-1);
-                        output.Ultimate[PressDirXY.X, PressDirLR.Right].SumStressInfo(_long1, seismic0, true);
+                        output.Ultimate[PressDirXY.X, PressDirLR.R].SumStressInfo(_long1, seismic0, true);
 
                         seismic2.MultiMe(-1);
-                        output.Ultimate[PressDirXY.Y, PressDirLR.Right].SumStressInfo(_long1, seismic2, true);
+                        output.Ultimate[PressDirXY.Y, PressDirLR.R].SumStressInfo(_long1, seismic2, true);
                     }
 
                     else
                     {
-                        output.Ultimate[PressDirXY.X, PressDirLR.Right].SumStressInfo(_long1, seismic1, true);
-                        output.Ultimate[PressDirXY.Y, PressDirLR.Right].SumStressInfo(_long1, seismic3, true);
+                        output.Ultimate[PressDirXY.X, PressDirLR.R].SumStressInfo(_long1, seismic1, true);
+                        output.Ultimate[PressDirXY.Y, PressDirLR.R].SumStressInfo(_long1, seismic3, true);
                     }
                 }
 
                 else
                 {
                     _long1.AddMeAxial(snow1);
-                    output.Ultimate[PressDirXY.X, PressDirLR.Left].SumStressInfo(_long1, seismic0, true);
-                    output.Ultimate[PressDirXY.Y, PressDirLR.Left].SumStressInfo(_long1, seismic2, true);
+                    output.Ultimate[PressDirXY.X, PressDirLR.L].SumStressInfo(_long1, seismic0, true);
+                    output.Ultimate[PressDirXY.Y, PressDirLR.L].SumStressInfo(_long1, seismic2, true);
                     if (param.Symmetrical)
                     {
                         seismic0.MultiMe(-1);
-                        output.Ultimate[PressDirXY.X, PressDirLR.Right].SumStressInfo(_long1, seismic0, true);
+                        output.Ultimate[PressDirXY.X, PressDirLR.R].SumStressInfo(_long1, seismic0, true);
 
                         seismic2.MultiMe(-1);
-                        output.Ultimate[PressDirXY.Y, PressDirLR.Right].SumStressInfo(_long1, seismic2, true);
+                        output.Ultimate[PressDirXY.Y, PressDirLR.R].SumStressInfo(_long1, seismic2, true);
 
                     }
 
                     else
                     {
-                        output.Ultimate[PressDirXY.X, PressDirLR.Right].SumStressInfo(_long1, seismic1, true);
-                        output.Ultimate[PressDirXY.Y, PressDirLR.Right].SumStressInfo(_long1, seismic3, true);
+                        output.Ultimate[PressDirXY.X, PressDirLR.R].SumStressInfo(_long1, seismic1, true);
+                        output.Ultimate[PressDirXY.Y, PressDirLR.R].SumStressInfo(_long1, seismic3, true);
                     }
                 }
                 // flg becomes false only when ultimate stresses are computed automatically, and it
@@ -114,10 +114,10 @@ namespace Hibase
             {
                 // In manual mode the ultimate input values are copied into the output for all four
                 // cases, with no combination.
-                output.setStressInfo(input.Ultimate[PressDirXY.X, PressDirLR.Left], output.Ultimate[PressDirXY.X, PressDirLR.Left]);
-                output.setStressInfo(input.Ultimate[PressDirXY.X, PressDirLR.Right], output.Ultimate[PressDirXY.X, PressDirLR.Right]);
-                output.setStressInfo(input.Ultimate[PressDirXY.Y, PressDirLR.Left], output.Ultimate[PressDirXY.Y, PressDirLR.Left]);
-                output.setStressInfo(input.Ultimate[PressDirXY.Y, PressDirLR.Right], output.Ultimate[PressDirXY.Y, PressDirLR.Right]);
+                output.setStressInfo(input.Ultimate[PressDirXY.X, PressDirLR.L], output.Ultimate[PressDirXY.X, PressDirLR.L]);
+                output.setStressInfo(input.Ultimate[PressDirXY.X, PressDirLR.R], output.Ultimate[PressDirXY.X, PressDirLR.R]);
+                output.setStressInfo(input.Ultimate[PressDirXY.Y, PressDirLR.L], output.Ultimate[PressDirXY.Y, PressDirLR.L]);
+                output.setStressInfo(input.Ultimate[PressDirXY.Y, PressDirLR.R], output.Ultimate[PressDirXY.Y, PressDirLR.R]);
             }
             var editable = IsIsEditable(brace, flg);
             for (int i = 0; i < Enum.GetNames(typeof(PressDirXY)).Length; i++)
@@ -127,7 +127,7 @@ namespace Hibase
                     output.Ultimate[(PressDirXY)i, (PressDirLR)j].IsEditable = editable;
                     // Editability and ignore flags are set for every direction/side pair after
                     // either branch, so they always reflect this call.
-                    output.Ultimate[(PressDirXY)i, (PressDirLR)j].Ignore = IsIgnore(param, ConsiderationKind.ULT, (PressDirXY)i, (PressDirLR)j);
+                    output.Ultimate[(PressDirXY)i, (PressDirLR)j].Ignore = IsIgnore(param, ConsiderationKind.Ultimate, (PressDirXY)i, (PressDirLR)j);
                 }
             }
             return output;
@@ -155,15 +155,15 @@ namespace Hibase
         {
             switch (type)
             {
-                case ConsiderationKind.LONG:   // 長期
+                case ConsiderationKind.Long:   // 長期
                     this.setStressJadgeLong(calc, datum, outStress.Long, result.Long, isBiaxial, UltimateJadge, UltJadge, ref list);
                     break;
 
-                case ConsiderationKind.SHORT:  // 短期
+                case ConsiderationKind.Short:  // 短期
                     this.setStressJadgeOther(calc, datum, outStress.Short, result.Short, isBiaxial, (int)type, UltimateJadge, UltJadge, ref list, ref ZoneList);
                     break;
 
-                case ConsiderationKind.ULT: // 保有水平耐力
+                case ConsiderationKind.Ultimate: // 保有水平耐力
                     this.setStressJadgeOther(calc, datum, outStress.Ultimate, result.Ultimate, isBiaxial, (int)type, UltimateJadge, UltJadge, ref list, ref ZoneList);
                     break;
 
@@ -214,9 +214,9 @@ namespace Hibase
             {
                 // 片方のみピン仕口の場合に両明みになるのを解決する為のルーチン
                 if (data.result.QJudgeX == CalcJudge.NG ||
-                    data.result.QJudgeX == CalcJudge.MISSING)
+                    data.result.QJudgeX == CalcJudge.OK_C)
                 {
-                    // An NG or MISSING shear judgment whose ratio would display as 1.00 is pulled
+                    // An NG or OK_C shear judgment whose ratio would display as 1.00 is pulled
                     // down to 0.99. This keeps the shown ratio from reading as exactly at the
                     // limit while the judgment says it fails.
                     if (Math.Round(data.result.QApprovalX, 2) == 1.0M)
@@ -226,7 +226,7 @@ namespace Hibase
                 }
 
                 if (data.result.QJudgeY == CalcJudge.NG ||
-                    data.result.QJudgeY == CalcJudge.MISSING)
+                    data.result.QJudgeY == CalcJudge.OK_C)
                 {
                     if (Math.Round(data.result.QApprovalY, 2) == 1.0M)
                     {
@@ -275,7 +275,7 @@ namespace Hibase
 
                 // 片方のみピン仕口の場合に両明みになるのを解決する為のルーチン
                 if (data.result.QJudgeX == CalcJudge.NG ||
-                    data.result.QJudgeX == CalcJudge.MISSING)
+                    data.result.QJudgeX == CalcJudge.OK_C)
                 {
                     if (Math.Round(data.result.QApprovalX, 2) == 1.0M)
                     {
@@ -347,7 +347,7 @@ namespace Hibase
 
                     // 片方のみピン仕口の場合に両明みになるのを解決する為のルーチン
                     if (data.result.QJudgeX == CalcJudge.NG ||
-                        data.result.QJudgeX == CalcJudge.MISSING)
+                        data.result.QJudgeX == CalcJudge.OK_C)
                     {
                         if (Math.Round(data.result.QApprovalX, 2) == 1.0M)
                         {
@@ -357,7 +357,7 @@ namespace Hibase
 
                     // 片方のみピン仕口の場合に両明みになるのを解決する為のルーチン
                     if (data.result.QJudgeY == CalcJudge.NG ||
-                        data.result.QJudgeY == CalcJudge.MISSING)
+                        data.result.QJudgeY == CalcJudge.OK_C)
                     {
                         if (Math.Round(data.result.QApprovalY, 2) == 1.0M)
                         {
@@ -420,7 +420,7 @@ namespace Hibase
 
                     // 片方のみピン仕口の場合に両明みになるのを解決する為のルーチン
                     if (data.result.QJudgeX == CalcJudge.NG ||
-                        data.result.QJudgeX == CalcJudge.MISSING)
+                        data.result.QJudgeX == CalcJudge.OK_C)
                     {
                         if (Math.Round(data.result.QApprovalX, 2) == 1.0M)
                         {
@@ -444,11 +444,11 @@ namespace Hibase
         /// <param name="state"></param>
         /// <param name="index"></param>
         /// <returns></returns>
-        private object getEnumFordoCalcData(int condition, int state, int index)
+        private dynamic getEnumFordoCalcData(int condition, int state, int index)
         {
             int direction = 0;
             PressDirXY pressDir = PressDirXY.X;
-            PressDirLR lr = PressDirLR.Left;
+            PressDirLR lr = PressDirLR.L;
             int xy = 0;
             int topple = 0;
 
@@ -457,7 +457,7 @@ namespace Hibase
             int[] _topple = { 0, 1 };
             int[] _direction2 = { 0, 1, 0, 1 };
             PressDirXY[] _pressDir = { PressDirXY.X, PressDirXY.X, PressDirXY.Y, PressDirXY.Y };
-            PressDirLR[] _lr = { PressDirLR.Left, PressDirLR.Right, PressDirLR.Left, PressDirLR.Right };
+            PressDirLR[] _lr = { PressDirLR.L, PressDirLR.R, PressDirLR.L, PressDirLR.R };
             int[] _xy2 = { 1, 1, 0, 0 };
             int[] _topple2 = { 0, 0, 1, 1 };
             int[] _xy3 = { 0, 0, 1, 1 };
@@ -492,11 +492,11 @@ namespace Hibase
 
             return new
             {
-                p1_Direction = direction,
-                p2_PressDir = pressDir,
-                p3_Lr = lr,
-                p5_Xy = xy,
-                p6_Topple = topple
+                press = direction,
+                outputXY = pressDir,
+                outputLR = lr,
+                directX = xy,
+                directY = topple
             };
 
 
@@ -632,7 +632,7 @@ namespace Hibase
             {
                 switch (type)
                 {
-                    case ColumnType.ROUND:
+                    case ColumnType.Round:
                         // A thickness of half the diameter or more makes d zero or negative.
                         // DecimalPow then gives a value whose sign depends on the power, so the
                         // section properties stop being physical.
@@ -654,7 +654,7 @@ namespace Hibase
                         temp[3] = ZP;
                         temp[4] = ZP;
                         break;
-                    case ColumnType.U:
+                    case ColumnType.Universal:
                         decimal x = H - 2M * T2;
                         decimal Y = B - T1;
 
@@ -676,14 +676,15 @@ namespace Hibase
                 for (int i = 0; i < temp.Length; i++)
                 {
                     // Each value is divided by its scale in P (100 for the area, 1000 for the
-                    // moduli) and then rounded to K significant digits. A type other than ROUND or
+                    // moduli) and then rounded to K significant digits. A type other than Round or
                     // U leaves temp all zero, so every result is zero.
                     result[i] = MathExtend.RoundEffectiveDigit(temp[i] / P[i], K[i]);
                 }
 
-                // The result is an anonymous type, so callers can only read pA..pZy through
-                // dynamic or reflection. Renaming these members breaks those readers silently.
-                return new { pA = result[0], pIx = result[1], pIy = result[2], pZx = result[3], pZy = result[4] };
+                // The result is an anonymous type, so callers can only read A..Zpy through
+                // dynamic or reflection (PropertyCopy into ColumnPerformance). Renaming these
+                // members breaks those readers silently.
+                return new { A = result[0], Zx = result[1], Zy = result[2], Zpx = result[3], Zpy = result[4] };
 
             }
             catch (ArgumentException)
@@ -709,7 +710,7 @@ namespace Hibase
         /// <returns></returns>
         public object calcColSpec(Selvavel.HibaseNeo.Models.RoundColumnSize size)
         {
-            return this.calcColSpec(ColumnType.ROUND, size.Diameter, 0, size.Thickness, 0);
+            return this.calcColSpec(ColumnType.Round, size.Diameter, 0, size.Thickness, 0);
         }
 
 
@@ -720,7 +721,7 @@ namespace Hibase
         /// <returns></returns>
         public object calcColSpec(Selvavel.HibaseNeo.Models.UniversalColumnSize size)
         {
-            return this.calcColSpec(ColumnType.U, size.BeamHeight, size.FlangeWidth, size.WebThickness, size.FlangeThickness);
+            return this.calcColSpec(ColumnType.Universal, size.BeamHeight, size.FlangeWidth, size.WebThickness, size.FlangeThickness);
         }
     }
 }

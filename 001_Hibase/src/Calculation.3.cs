@@ -83,7 +83,7 @@ namespace Hibase
                     if (dataLength >= 2)
                     {
                         // The first slot is always Small and the second Large.
-                        csvNMDataSlot.Category = i == 0 ? CategoryCsvNM.Small : CategoryCsvNM.Large;
+                        csvNMDataSlot.Category = i == 0 ? CategoryCsvNM.X : CategoryCsvNM.Y;
                         // The flag is toggled before use. With two categories, i=0 gets 0 and i=1
                         // gets 1, and after two toggles it is back to 1, so every consideration
                         // repeats 0 then 1. With one category it stays 0.
@@ -163,15 +163,15 @@ namespace Hibase
             bool flag = false;
             switch (type)
             {
-                case ConsiderationKind.Temporary:
+                case ConsiderationKind.Short:
                     // 短期荷重：Y荷重あり、X(0)Y(1)方向
-                    if (param.ShortLoad.Type == LoadType.Manual)
+                    if (param.ShortLoad.Type == LoadType.Snowfall)
                     {
-                        // For manual short-term load, the Right case of both axes is ignored.
-                        if ((xy == PressDirXY.X && lr == PressDirLR.Right) || (xy == PressDirXY.Y && lr == PressDirLR.Right))
+                        // For snow short-term load, the R case of both axes is ignored.
+                        if ((xy == PressDirXY.X && lr == PressDirLR.R) || (xy == PressDirXY.Y && lr == PressDirLR.R))
                             flag = true;
                         // ２軸設定で短期荷重かつY方向
-                        if (param.Biaxial && xy == PressDirXY.Y && lr == PressDirLR.Left)
+                        if (param.Biaxial && xy == PressDirXY.Y && lr == PressDirLR.L)
                         {
                             flag = true;
                         }
@@ -183,7 +183,7 @@ namespace Hibase
                     {
                         // This covers every XY/LR combination, so on the thickness route the
                         // long-term case is ignored in every direction.
-                        if ((xy == PressDirXY.X && lr == PressDirLR.Right) || (xy == PressDirXY.X && lr == PressDirLR.Left) || (xy == PressDirXY.Y && lr == PressDirLR.Right) || (xy == PressDirXY.Y && lr == PressDirLR.Left))
+                        if ((xy == PressDirXY.X && lr == PressDirLR.R) || (xy == PressDirXY.X && lr == PressDirLR.L) || (xy == PressDirXY.Y && lr == PressDirLR.R) || (xy == PressDirXY.Y && lr == PressDirLR.L))
                             flag = true;
                     }
                     break;
@@ -445,8 +445,8 @@ namespace Hibase
             int i = 0;
             // Long and snowfall loads have no pressing direction, so X/Left is passed only to fill
             // the parameters.
-            setBraceDataAddition(colDatum, ref listTBL.braceLong, stress.Long, colStress.Long, "Long", PressDirXY.X, PressDirLR.Left, braceState, isFirst);
-            setBraceDataAddition(colDatum, ref listTBL.braceSnowfall, stress.Load.Snowfall, colStress.Load.Snowfall, "Snowfall", PressDirXY.X, PressDirLR.Left, braceState, isFirst);
+            setBraceDataAddition(colDatum, ref listTBL.braceLong, stress.Long, colStress.Long, "Long", PressDirXY.X, PressDirLR.L, braceState, isFirst);
+            setBraceDataAddition(colDatum, ref listTBL.braceSnowfall, stress.Load.Snowfall, colStress.Load.Snowfall, "Snowfall", PressDirXY.X, PressDirLR.L, braceState, isFirst);
             // Loop order is XY outer and LR inner, which matches how cnt filled the brace tables.
             for (int j = 0; j < Enum.GetNames(typeof(PressDirXY)).Length; j++)
             {
@@ -605,7 +605,7 @@ namespace Hibase
                         switch (colDatum.SoftType)
                         {
                             // 軸力加算
-                            case SoftType.None:
+                            case SoftType.NONE:
                             case SoftType.KajimaCorporation:
                             case SoftType.Taisei:
                             case SoftType.MitsuiSB:

@@ -218,8 +218,8 @@ namespace Hibase
                 ratio = (iNu * ratio - 0.15M * pp) / iNu;
                 // The outer and inner zone points are offset from each other by fixed fractions of
                 // pp.
-                setEnumAndTwoList<ReinforceArrangeZone>(ReinforceArrangeZone.OuterZone, iNu * ratio, Tu2 * (ratio - 0.25M) + 0.1M * pp, listBorderZone);
-                setEnumAndTwoList<ReinforceArrangeZone>(ReinforceArrangeZone.InnerZone, iNu * ratio - 0.15M * pp, Tu2 * (ratio + 0.15M), listBorderZone);
+                setEnumAndTwoList<ReinforceArrangeZone>(ReinforceArrangeZone.Zone1, iNu * ratio, Tu2 * (ratio - 0.25M) + 0.1M * pp, listBorderZone);
+                setEnumAndTwoList<ReinforceArrangeZone>(ReinforceArrangeZone.Zone2, iNu * ratio - 0.15M * pp, Tu2 * (ratio + 0.15M), listBorderZone);
             }
             catch (ArithmeticException e)
             {

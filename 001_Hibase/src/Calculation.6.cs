@@ -24,9 +24,9 @@ namespace Hibase
             nu[2] = 0 - GraphResult.maxTu / 2.0M;
             nu[3] = 0 - GraphResult.maxTu;
 
-            // Rotate90 swaps direction 0 and 1 with XOR. This only works when the incoming
-            // direction is 0 or 1.
-            if (colDatum.Angle.Angle == ColumnAnglePattern.Rotate90)
+            // A toppled column (90° or 270°) swaps direction 0 and 1 with XOR. This only works
+            // when the incoming direction is 0 or 1.
+            if (colDatum.Angle.IsTopple)
                 DispDirection ^= 1;
 
             for (int i = 0; i < cnt; i++)
@@ -111,7 +111,7 @@ namespace Hibase
             // nu=100 and tu=20 give (100-40)/2 = 30.
             decimal i = (nu - 2 * tu) / 2.0M;
 
-            if (colDatum.Angle.Angle == ColumnAnglePattern.Rotate90)
+            if (colDatum.Angle.IsTopple)
                 direction ^= 1;
             mu = calc.calcPinBaseMu(condition, direction, colDatum, i, nu, tu);
 
@@ -153,7 +153,7 @@ namespace Hibase
 
             // For every other consideration kind NyF stays 0, which flattens the ultimate strength
             // curve onto the axis.
-            if (condition == ConsiderationKind.RarelyDisplacement)
+            if (condition == ConsiderationKind.Ultimate)
             {
                 int i = 0;
                 // NyF is chosen by the position of the column type in the ColumnType enum, which
@@ -179,7 +179,7 @@ namespace Hibase
                 alpha = colDatum.Base.NAlpha;
                 // Only Eco and Nhb bases with increased anchor bolts use six zone divisions. All
                 // others use four.
-                if (anc == AnchorBoltArrangementSpec.Increase)
+                if (anc == AnchorBoltArrangementSpec.Special)
                 {
                     CritCount = 6;
                 }

@@ -126,8 +126,8 @@ namespace Hibase
 
                 //grTui
                 myMu = (DZoneM * myMu - 0.15m * myLatestMu) / DZoneM;
-                setEnumAndTwoList(ReinforceArrangeZone.tui_, DZoneM * myMu, DZoneN * (myMu - 0.25m) + 0.1m * myLatestMu, ListDZone);
-                setEnumAndTwoList(ReinforceArrangeZone.D, DZoneM * myMu - 0.15m * myLatestMu, DZoneN * (myMu + 0.15m), ListDZone);
+                setEnumAndTwoList(ReinforceArrangeZone.Zone1, DZoneM * myMu, DZoneN * (myMu - 0.25m) + 0.1m * myLatestMu, ListDZone);
+                setEnumAndTwoList(ReinforceArrangeZone.Zone2, DZoneM * myMu - 0.15m * myLatestMu, DZoneN * (myMu + 0.15m), ListDZone);
 
             }
             catch (System.ArithmeticException e)
@@ -205,9 +205,9 @@ namespace Hibase
                     {
                         foreach (int i2 in Enum.GetValues(typeof(PressDirLR)))
                         {
-                            // For a building short-term check under construction loading, only the
-                            // R side is plotted.
-                            if (condition == (int)ConsiderationKind.Bld && param.ShortLoad.Type == LoadType.施工時 && i2 == (int)PressDirLR.L)
+                            // For a short-term check under snow load, only the L side is plotted
+                            // (the R side is zeroed or ignored, see setDispStressShort/IsIgnore).
+                            if (condition == (int)ConsiderationKind.Short && param.ShortLoad.Type == LoadType.Snowfall && i2 == (int)PressDirLR.R)
                             {
                                 continue;
                             }
@@ -234,8 +234,8 @@ namespace Hibase
             switch ((ConsiderationKind)condition)
             {
                 case ConsiderationKind.Long: stress = outStress.Long; break;
-                case ConsiderationKind.Bld: stress = outStress.Short[(PressDirXY)dirXY, (PressDirLR)dirLR]; break;
-                case ConsiderationKind.UltX: stress = outStress.Ultimate[(PressDirXY)dirXY, (PressDirLR)dirLR]; break;
+                case ConsiderationKind.Short: stress = outStress.Short[(PressDirXY)dirXY, (PressDirLR)dirLR]; break;
+                case ConsiderationKind.Ultimate: stress = outStress.Ultimate[(PressDirXY)dirXY, (PressDirLR)dirLR]; break;
             }
             return stress;
         }
@@ -259,7 +259,7 @@ namespace Hibase
                 return new { Mu = LatestMu, Nu = Nt, Nu_ = Nt, Tu = 2.0m * Tt, Tu_ = 2.0m * Tt, Tu1 = 0.0m, MuMax = TLatestMu };
             }
 
-            calc.doCalcDataSub(condition, DispDirection, colDatum, IsMuMax, ref Output, true);
+            calc.doCalcDataSub(condition, DispDirection, colDatum, IsMuMax, ref Output, true, calc.IsFirst);
 
             return new { Mu = Output.OutputData.Mu, Nu = Output.OutputData.Nu, Nu_ = Output.OutputData.Nu_, Tu = Output.OutputData.Tu, Tu_ = Output.OutputData.Tu_, Tu1 = Output.OutputData.Tu1, MuMax = Output.OutputData.MuMax };
         }

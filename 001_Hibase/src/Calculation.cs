@@ -46,7 +46,7 @@ namespace Hibase
         {
             // Alpha2 is set on every call, so a column left over from an earlier snow setting is
             // reset to zero when the 仰臥 case is not selected.
-            if (param.ShortLoad.Snow == ShortLoadHandling.SnowType.仰臥ケース)
+            if (param.ShortLoad.Snow == ShortLoadHandling.SnowType.Heavy)
             {
                 datum.Alpha2 = param.ShortLoad.SnowAlpha2NoCheck;
             }
@@ -76,7 +76,7 @@ namespace Hibase
             FCalc.OutPutResponseLog(debugTxt);
 
             // ブレース条件(存在している 又は 不整形の8.1.3.2)
-            bool isBraceType = (datum.HasBrace || (datum.SoftType != SoftType.なし));
+            bool isBraceType = (datum.HasBrace || (datum.SoftType != SoftType.NONE));
             bool ultJadge = param.Route.CalcUltimateDetermination;
             bool ult = param.Route.CalcUltimate;
             bool isBraceJoint =(IsBraceJoint(datum));
@@ -142,7 +142,7 @@ namespace Hibase
             // Runs only outside the ultimate determination, on the short-term pass under snow
             // load. Index 3 is removed before index 1 so the earlier index does not shift. The
             // zone list must already hold at least four entries here, or RemoveAt throws.
-            if ( ultJadge == false && data == ConsiderationKind.短期 && param.ShortLoad.Type == LoadType.積雪時)
+            if ( ultJadge == false && data == ConsiderationKind.Short && param.ShortLoad.Type == LoadType.Snowfall)
             {
                 // 長期・短期のdataの平12号のLIST
                 zoneList.RemoveAt(3);
@@ -207,13 +207,13 @@ namespace Hibase
             // A kind not listed here returns the output unchanged.
             switch (type)
             {
-                case ConsiderationKind.長期:
+                case ConsiderationKind.Long:
                     setDispStressLong(datum, inpStress, outStress, param, brace);
                     break;
-                case ConsiderationKind.短期:
+                case ConsiderationKind.Short:
                     setDispStressShort(datum, inpStress, outStress, param, brace);
                     break;
-                case ConsiderationKind.終局:
+                case ConsiderationKind.Ultimate:
                     setDispStressUltima(datum, inpStress, outStress, param, brace);
                     break;
             }
@@ -227,7 +227,7 @@ namespace Hibase
             // The long-term output starts from the long-term input. Only in the 仰臥 case is snow
             // added with SnowAlpha1. Example: long moment 50, snow moment 20, alpha1 0.3 gives 56.
             output.setStressInfo(input.Long, output.Long);
-            if (param.ShortLoad.Snow == ShortLoadHandling.SnowType.仰臥ケース)
+            if (param.ShortLoad.Snow == ShortLoadHandling.SnowType.Heavy)
             {
                 ignore = false;
                 //「積雪時計算」で「仰臥判定を行わない」を選択した場合
@@ -240,7 +240,7 @@ namespace Hibase
             // Ignore is always evaluated for the X tension direction here, because the long-term
             // stress has a single entry and no direction split.
             output.Long.IsEditable = IsIsEditable(brace, ignore);
-            output.Long.Ignore = IsIgnore(param, ConsiderationKind.長期, PressDirXY.X方向, PressDirLR.引張);
+            output.Long.Ignore = IsIgnore(param, ConsiderationKind.Long, PressDirXY.X, PressDirLR.R);
             return output;
         }
 
@@ -254,7 +254,7 @@ namespace Hibase
                 // サイクル時のみ
                 decimal snowFallRatio;
                 snowFallRatio = default(decimal);
-                if (param.ShortLoad.Snow == ShortLoadHandling.SnowType.仰臥ケース && param.ShortLoad.Type != LoadType.積雪時)
+                if (param.ShortLoad.Snow == ShortLoadHandling.SnowType.Heavy && param.ShortLoad.Type != LoadType.Snowfall)
                 {
                     snowFallRatio = param.ShortLoad.SnowAlpha2;
                 }
@@ -271,54 +271,54 @@ namespace Hibase
                 mLongStresses.AddMe(mSnowStresses);
                 switch (param.ShortLoad.Type)
                 {
-                    case LoadType.地震時:
-                        output.Short[PressDirXY.X方向, PressDirLR.圧縮].SumStressInfo(mLongStresses, input.Seismic[PressDirXY.X方向, PressDirLR.圧縮], false);
-                        output.Short[PressDirXY.Y方向, PressDirLR.圧縮].SumStressInfo(mLongStresses, input.Seismic[PressDirXY.Y方向, PressDirLR.圧縮], false);
+                    case LoadType.Seismic:
+                        output.Short[PressDirXY.X, PressDirLR.L].SumStressInfo(mLongStresses, input.Seismic[PressDirXY.X, PressDirLR.L], false);
+                        output.Short[PressDirXY.Y, PressDirLR.L].SumStressInfo(mLongStresses, input.Seismic[PressDirXY.Y, PressDirLR.L], false);
                         // With a symmetrical load, the tension side is built from the negated
                         // compression-side seismic stress and passes true to SumStressInfo. The
                         // separately entered tension stresses are then not used.
                         if (param.Symmetrical)
                         {
-                            InputStress minusSeismicXC = (InputStress)input.Seismic[PressDirXY.X方向, PressDirLR.圧縮].Clone();
+                            InputStress minusSeismicXC = (InputStress)input.Seismic[PressDirXY.X, PressDirLR.L].Clone();
                             minusSeismicXC.MultiMe(-1);
-                            InputStress minusSeismicYC = (InputStress)input.Seismic[PressDirXY.Y方向, PressDirLR.圧縮].Clone();
+                            InputStress minusSeismicYC = (InputStress)input.Seismic[PressDirXY.Y, PressDirLR.L].Clone();
                             minusSeismicYC.MultiMe(-1);
-                            output.Short[PressDirXY.X方向, PressDirLR.引張].SumStressInfo(mLongStresses, minusSeismicXC, true);
-                            output.Short[PressDirXY.Y方向, PressDirLR.引張].SumStressInfo(mLongStresses, minusSeismicYC, true);
+                            output.Short[PressDirXY.X, PressDirLR.R].SumStressInfo(mLongStresses, minusSeismicXC, true);
+                            output.Short[PressDirXY.Y, PressDirLR.R].SumStressInfo(mLongStresses, minusSeismicYC, true);
                         }
                         else
                         {
-                            output.Short[PressDirXY.X方向, PressDirLR.引張].SumStressInfo(mLongStresses, input.Seismic[PressDirXY.X方向, PressDirLR.引張], false);
-                            output.Short[PressDirXY.Y方向, PressDirLR.引張].SumStressInfo(mLongStresses, input.Seismic[PressDirXY.Y方向, PressDirLR.引張], false);
+                            output.Short[PressDirXY.X, PressDirLR.R].SumStressInfo(mLongStresses, input.Seismic[PressDirXY.X, PressDirLR.R], false);
+                            output.Short[PressDirXY.Y, PressDirLR.R].SumStressInfo(mLongStresses, input.Seismic[PressDirXY.Y, PressDirLR.R], false);
                         }
                         break;
-                    case LoadType.風圧時:
-                        output.Short[PressDirXY.X方向, PressDirLR.圧縮].SumStressInfo(mLongStresses, input.Windstorm[PressDirXY.X方向, PressDirLR.圧縮], false);
-                        output.Short[PressDirXY.Y方向, PressDirLR.圧縮].SumStressInfo(mLongStresses, input.Windstorm[PressDirXY.Y方向, PressDirLR.圧縮], false);
+                    case LoadType.Windstorm:
+                        output.Short[PressDirXY.X, PressDirLR.L].SumStressInfo(mLongStresses, input.Windstorm[PressDirXY.X, PressDirLR.L], false);
+                        output.Short[PressDirXY.Y, PressDirLR.L].SumStressInfo(mLongStresses, input.Windstorm[PressDirXY.Y, PressDirLR.L], false);
                         // Same symmetrical rule as the seismic case: the wind tension side is the
                         // negated compression-side wind stress.
                         if (param.Symmetrical)
                         {
-                            InputStress minusSeismicXC = (InputStress)input.Windstorm[PressDirXY.X方向, PressDirLR.圧縮].Clone();
+                            InputStress minusSeismicXC = (InputStress)input.Windstorm[PressDirXY.X, PressDirLR.L].Clone();
                             minusSeismicXC.MultiMe(-1);
-                            InputStress minusSeismicYC = (InputStress)input.Windstorm[PressDirXY.Y方向, PressDirLR.圧縮].Clone();
+                            InputStress minusSeismicYC = (InputStress)input.Windstorm[PressDirXY.Y, PressDirLR.L].Clone();
                             minusSeismicYC.MultiMe(-1);
-                            output.Short[PressDirXY.X方向, PressDirLR.引張].SumStressInfo(mLongStresses, minusSeismicXC, true);
-                            output.Short[PressDirXY.Y方向, PressDirLR.引張].SumStressInfo(mLongStresses, minusSeismicYC, true);
+                            output.Short[PressDirXY.X, PressDirLR.R].SumStressInfo(mLongStresses, minusSeismicXC, true);
+                            output.Short[PressDirXY.Y, PressDirLR.R].SumStressInfo(mLongStresses, minusSeismicYC, true);
                         }
                         else
                         {
-                            output.Short[PressDirXY.X方向, PressDirLR.引張].SumStressInfo(mLongStresses, input.Windstorm[PressDirXY.X方向, PressDirLR.引張], false);
-                            output.Short[PressDirXY.Y方向, PressDirLR.引張].SumStressInfo(mLongStresses, input.Windstorm[PressDirXY.Y方向, PressDirLR.引張], false);
+                            output.Short[PressDirXY.X, PressDirLR.R].SumStressInfo(mLongStresses, input.Windstorm[PressDirXY.X, PressDirLR.R], false);
+                            output.Short[PressDirXY.Y, PressDirLR.R].SumStressInfo(mLongStresses, input.Windstorm[PressDirXY.Y, PressDirLR.R], false);
                         }
                         break;
-                    case LoadType.積雪時:
+                    case LoadType.Snowfall:
                         // Snow load acts in one sense only. Both directions take long-term plus
                         // full snow on the compression side, and the tension sides are zeroed.
-                        output.Short[PressDirXY.X方向, PressDirLR.圧縮].SumStressInfo(mLongStresses, input.Snowfall, false);
-                        output.Short[PressDirXY.X方向, PressDirLR.引張].zeroStressInfo();
-                        output.Short[PressDirXY.Y方向, PressDirLR.圧縮].SumStressInfo(mLongStresses, input.Snowfall, false);
-                        output.Short[PressDirXY.Y方向, PressDirLR.引張].zeroStressInfo();
+                        output.Short[PressDirXY.X, PressDirLR.L].SumStressInfo(mLongStresses, input.Snowfall, false);
+                        output.Short[PressDirXY.X, PressDirLR.R].zeroStressInfo();
+                        output.Short[PressDirXY.Y, PressDirLR.L].SumStressInfo(mLongStresses, input.Snowfall, false);
+                        output.Short[PressDirXY.Y, PressDirLR.R].zeroStressInfo();
                         break;
                 }
                 ignore = false;
@@ -326,10 +326,10 @@ namespace Hibase
             //指定の場合
             else
             {
-                output.setStressInfo(input.Short[PressDirXY.X方向, PressDirLR.圧縮], output.Short[PressDirXY.X方向, PressDirLR.圧縮]);
-                output.setStressInfo(input.Short[PressDirXY.X方向, PressDirLR.引張], output.Short[PressDirXY.X方向, PressDirLR.引張]);
-                output.setStressInfo(input.Short[PressDirXY.Y方向, PressDirLR.圧縮], output.Short[PressDirXY.Y方向, PressDirLR.圧縮]);
-                output.setStressInfo(input.Short[PressDirXY.Y方向, PressDirLR.引張], output.Short[PressDirXY.Y方向, PressDirLR.引張]);
+                output.setStressInfo(input.Short[PressDirXY.X, PressDirLR.L], output.Short[PressDirXY.X, PressDirLR.L]);
+                output.setStressInfo(input.Short[PressDirXY.X, PressDirLR.R], output.Short[PressDirXY.X, PressDirLR.R]);
+                output.setStressInfo(input.Short[PressDirXY.Y, PressDirLR.L], output.Short[PressDirXY.Y, PressDirLR.L]);
+                output.setStressInfo(input.Short[PressDirXY.Y, PressDirLR.R], output.Short[PressDirXY.Y, PressDirLR.R]);
             }
 
             bool editable = IsIsEditable(brace, ignore);
@@ -339,7 +339,7 @@ namespace Hibase
             for( int xyIndex = 0; xyIndex < Enum.GetNames(typeof(PressDirXY)).Length;xyIndex++) {
                 for (int lrIndex = 0; lrIndex < Enum.GetNames(typeof(PressDirLR)).Length  ; lrIndex++  ) {
                     output.Short[(PressDirXY)xyIndex, (PressDirLR)lrIndex].IsEditable = editable;
-                    output.Short[(PressDirXY)xyIndex, (PressDirLR)lrIndex].Ignore = IsIgnore(param, ConsiderationKind.短期, (PressDirXY)xyIndex, (PressDirLR)lrIndex);
+                    output.Short[(PressDirXY)xyIndex, (PressDirLR)lrIndex].Ignore = IsIgnore(param, ConsiderationKind.Short, (PressDirXY)xyIndex, (PressDirLR)lrIndex);
                 }
             }
             return output;

@@ -99,12 +99,12 @@ namespace Hibase
 				if (Math.Abs(N) < 0.0001M && Math.Abs(M) < 0.0001M)
 				{
 					//零点は降伏扱い
-					result = ReinforceArrangeZone.MAIN_BARS_YIELD;
+					result = ReinforceArrangeZone.Zone2;
 				}
 				else
 				{
 					dynamic g_data = getGraphData_ControlValue(colDatum, condition);
-					dynamic DZoneMN = getDZoneMN(calc, colDatum, (int)condition, DispDirection, g_data.al, Tu);
+					dynamic DZoneMN = getDZoneMN(calc, colDatum, (int)condition, DispDirection, g_data.alpha, Tu);
 
 					DZoneN = (decimal)DZoneMN.DZoneN;
 					DZoneM = (decimal)DZoneMN.DZoneM;
@@ -116,7 +116,7 @@ namespace Hibase
 						//Dnが0のときは異常データなのでNがマイナス領域であれば降伏している、それ以外は降伏していない
 						if (N < -0.0001M)
 						{
-							result = ReinforceArrangeZone.MAIN_BARS_YIELD;
+							result = ReinforceArrangeZone.Zone2;
 						}
 					}
 					else if (Math.Abs(M) < 0.001M)
@@ -124,13 +124,13 @@ namespace Hibase
 						//Mが0のときは引張側の主筋本数に関係なく最大モーメントが一定であることと同意なのでNがマイナス領域であれば降伏している、それ以外は降伏していない
 						if (N < 0.0M)
 						{
-							result = ReinforceArrangeZone.MAIN_BARS_YIELD;
+							result = ReinforceArrangeZone.Zone2;
 						}
 					}
 					else if (N / Math.Abs(M) < DZoneN / DZoneM)
 					{
 						//降伏判定
-						result = ReinforceArrangeZone.MAIN_BARS_YIELD;
+						result = ReinforceArrangeZone.Zone2;
 					}
 				}
 			}
@@ -255,32 +255,32 @@ namespace Hibase
 			DispJudge result;
 			int count;
 
-			result = DispJudge.YIELD_SHEAR;    //Qu
+			result = DispJudge.OK;    //Qu
 
 			count = list.Count;
 			for (int i = 0; i < count; i++)
 			{
 				// Any flexural yield wins and stops the scan, so entries after it are ignored. An
-				// empty list leaves YIELD_SHEAR.
-				if (list[i].MJudge == CalcJudge.Yield)
+				// empty list leaves OK.
+				if (list[i].MJudge == CalcJudge.NG)
 				{
-					result = DispJudge.YIELD_MOMENT;    //Mu
+					result = DispJudge.NG_M;    //Mu
 					break;
 				}
 
-				// A shear yield overrides an earlier UNDONE as well as the initial value.
-				if (list[i].QJudge == CalcJudge.Yield)
+				// A shear yield overrides an earlier OK_C as well as the initial value.
+				if (list[i].QJudge == CalcJudge.NG)
 				{
-					result = DispJudge.UNKNOWN;    //不明
+					result = DispJudge.NG_Q;    //不明
 				}
 
-				// Only upgrades from the initial shear result; once UNKNOWN has been set, a later
-				// QJudge above Yield does not change it. This relies on CalcJudge values above
-				// Yield ordering after it.
-				if (result == DispJudge.YIELD_SHEAR && list[i].QJudge > CalcJudge.Yield)
+				// Only upgrades from the initial shear result; once NG_Q has been set, a later
+				// QJudge above NG does not change it. This relies on CalcJudge values above
+				// NG ordering after it.
+				if (result == DispJudge.OK && list[i].QJudge > CalcJudge.NG)
 				{
 					// Qu
-					result = DispJudge.UNDONE;     // Qsu
+					result = DispJudge.OK_C;     // Qsu
 				}
 			}
 

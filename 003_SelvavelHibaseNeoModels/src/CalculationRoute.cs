@@ -22,6 +22,8 @@ namespace Selvavel.HibaseNeo.Models
             Route2,
             /// <summary>ルート 3</summary>
             Route3,
+            /// <summary>長期を無視するルート (001 IsIgnore)</summary>
+            ThickCalc,
         }
 
         /// <summary>

@@ -46,6 +46,11 @@ namespace Selvavel.HibaseNeo.Models {
         /// <summary>
         /// BRAIN
         /// </summary>
-        BRAIN = 8
+        BRAIN = 8,
+
+        /// <summary>
+        /// 応力の出所 (001 Calculation.3.cs のブレース加算で使う種別)
+        /// </summary>
+        KajimaCorporation, Taisei, MitsuiSB, JaSa, JaSaNoSlab, Shimizu, KobeSteelAuto
     }
 }
