@@ -1,0 +1,182 @@
+// Stand-in for GrapeCity ActiveReports: the document a report run produces, its pages and what is
+// drawn on them (in inches). Pages keep their drawing after their report is disposed.
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using GrapeCity.ActiveReports.Document.Section;
+using GrapeCity.ActiveReports.SectionReportModel;
+
+namespace GrapeCity.ActiveReports.Document
+{
+	public class SectionDocument
+	{
+		public string Name { get; set; }
+
+		public PagesCollection Pages { get; } = new PagesCollection();
+
+		/// <summary>Prints every page through System.Drawing.Printing, with Name as the job name.</summary>
+		public bool Print()
+		{
+			return GrapeCity.ActiveReports.Printing.Printer.Print(this);
+		}
+	}
+}
+
+namespace GrapeCity.ActiveReports.Document.Section
+{
+	public enum TextAlignment
+	{
+		Left,
+		Center,
+		Right
+	}
+
+	public enum PageOrientation
+	{
+		Portrait,
+		Landscape
+	}
+
+	public class Margins
+	{
+		public float Left { get; set; } = 0.4f;
+
+		public float Right { get; set; } = 0.4f;
+
+		public float Top { get; set; } = 0.4f;
+
+		public float Bottom { get; set; } = 0.4f;
+	}
+
+	public class PagesCollection : Collection<Page>
+	{
+	}
+
+	public class Page
+	{
+		public Page(float width, float height)
+		{
+			Width = width;
+			Height = height;
+		}
+
+		/// <summary>Size in inches.</summary>
+		public float Width { get; }
+
+		public float Height { get; }
+
+		public List<PageItem> Items { get; } = new List<PageItem>();
+
+		/// <summary>Draws the other page's items over this one.</summary>
+		public void Overlay(Page page)
+		{
+			Items.AddRange(page.Items);
+		}
+
+		/// <summary>Draws the page with its top left corner at origin (inches).</summary>
+		public void Draw(Graphics g, PointF origin)
+		{
+			GraphicsState state = g.Save();
+			g.PageUnit = GraphicsUnit.Inch;
+			g.PageScale = 1f;
+			g.TranslateTransform(origin.X, origin.Y);
+			foreach (PageItem item in Items)
+			{
+				item.Draw(g);
+			}
+			g.Restore(state);
+		}
+	}
+
+	public abstract class PageItem
+	{
+		protected static readonly Pen Pen = new Pen(Color.Black, 0.01f);
+
+		internal abstract void Draw(Graphics g);
+	}
+
+	public class TextItem : PageItem
+	{
+		private static readonly Font DefaultFont = new Font("IPAGothic", 8f);
+		private readonly RectangleF bounds;
+		private readonly Font font;
+		private readonly TextAlignment alignment;
+		private readonly bool top, bottom, left, right;
+
+		internal TextItem(string text, RectangleF bounds, Font font, TextAlignment alignment, Border border)
+		{
+			Text = text ?? string.Empty;
+			this.bounds = bounds;
+			this.font = font ?? DefaultFont;
+			this.alignment = alignment;
+			top = border.TopStyle != BorderLineStyle.None;
+			bottom = border.BottomStyle != BorderLineStyle.None;
+			left = border.LeftStyle != BorderLineStyle.None;
+			right = border.RightStyle != BorderLineStyle.None;
+		}
+
+		public string Text { get; }
+
+		internal override void Draw(Graphics g)
+		{
+			using (var format = new StringFormat { LineAlignment = StringAlignment.Center })
+			{
+				format.Alignment = alignment == TextAlignment.Right ? StringAlignment.Far : alignment == TextAlignment.Center ? StringAlignment.Center : StringAlignment.Near;
+				g.DrawString(Text, font, Brushes.Black, bounds, format);
+			}
+			if (top) g.DrawLine(Pen, bounds.Left, bounds.Top, bounds.Right, bounds.Top);
+			if (bottom) g.DrawLine(Pen, bounds.Left, bounds.Bottom, bounds.Right, bounds.Bottom);
+			if (left) g.DrawLine(Pen, bounds.Left, bounds.Top, bounds.Left, bounds.Bottom);
+			if (right) g.DrawLine(Pen, bounds.Right, bounds.Top, bounds.Right, bounds.Bottom);
+		}
+	}
+
+	public class ShapeItem : PageItem
+	{
+		private readonly RectangleF bounds;
+
+		internal ShapeItem(RectangleF bounds)
+		{
+			this.bounds = bounds;
+		}
+
+		internal override void Draw(Graphics g)
+		{
+			g.DrawRectangle(Pen, bounds.X, bounds.Y, bounds.Width, bounds.Height);
+		}
+	}
+
+	public class LineItem : PageItem
+	{
+		private readonly PointF from, to;
+
+		internal LineItem(PointF from, PointF to)
+		{
+			this.from = from;
+			this.to = to;
+		}
+
+		internal override void Draw(Graphics g)
+		{
+			g.DrawLine(Pen, from, to);
+		}
+	}
+
+	public class ImageItem : PageItem
+	{
+		private readonly Image image;
+		private readonly RectangleF bounds;
+
+		internal ImageItem(Image image, RectangleF bounds)
+		{
+			this.image = image;
+			this.bounds = bounds;
+		}
+
+		internal override void Draw(Graphics g)
+		{
+			g.DrawImage(image, bounds);
+		}
+	}
+}
