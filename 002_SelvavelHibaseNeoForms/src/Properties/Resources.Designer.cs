@@ -656,6 +656,24 @@ namespace Selvavel.HibaseNeo.Forms.Properties {
         }
         
         /// <summary>
+        ///   変更を保存しますか? に類似しているローカライズされた文字列を検索します。
+        /// </summary>
+        internal static string ConfirmSaveMessage {
+            get {
+                return ResourceManager.GetString("ConfirmSaveMessage", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   柱脚検討 に類似しているローカライズされた文字列を検索します。
+        /// </summary>
+        internal static string ConfirmSaveTitle {
+            get {
+                return ResourceManager.GetString("ConfirmSaveTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Data Source={0} に類似しているローカライズされた文字列を検索します。
         /// </summary>
         internal static string ConnectionString {
@@ -1059,6 +1077,15 @@ namespace Selvavel.HibaseNeo.Forms.Properties {
         internal static string FileDialogNMExport {
             get {
                 return ResourceManager.GetString("FileDialogNMExport", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   柱脚検討ファイル (*.hbd)|*.hbd|すべてのファイル (*.*)|*.* に類似しているローカライズされた文字列を検索します。
+        /// </summary>
+        internal static string FilterDocument {
+            get {
+                return ResourceManager.GetString("FilterDocument", resourceCulture);
             }
         }
         
