@@ -9,7 +9,7 @@ using System.Text;
 using System.Windows.Forms;
 using BRARERIX.Common.Utilities;
 using Selvavel.HibaseNeo.Models;
-using Selvavel.HibaseNeo.Models.Master;
+using static Selvavel.HibaseNeo.Models.Master;
 using static Selvavel.HibaseNeo.Models.CalculationRoute;
 using static Selvavel.HibaseNeo.Models.ShortLoadHandling;
 
@@ -159,7 +159,7 @@ namespace Selvavel.HibaseNeo.Forms
 				{
 					// Files without a calculation program type ask the user for one; cancelling
 					// keeps the type unset.
-					if (DocModel.HNDSoftType == SoftType.None)
+					if (DocModel.HNDSoftType == SoftType.NONE)
 					{
 						BraceDiscussionParameter = new BraceDiscussionParam();
 						var dialog = new CalcSoftSelectForm(false);
@@ -350,10 +350,12 @@ namespace Selvavel.HibaseNeo.Forms
 		}
 
 		// 表示情報の更新
+#if false
 		enum GrigColumn
 		{
 			Select, Route, Name, Base, Fc, ColumnSize, Foundation, CheckColumn, BraceStory
 		}
+#endif
 
 		private void CellUpdate(int column, int row)
 		{
@@ -399,7 +401,7 @@ namespace Selvavel.HibaseNeo.Forms
 							}
 							columnData.UpdateColBase();
 							columnData.UpdateColFoundation();
-							columnData.CheckColumn(checkCombination: true);
+							columnData.CheckColumn();
 							if (columnData.WarningColumnSize)
 							{
 								MessageBox.Show(string.Format(Properties.Resources.ErrorCombinationMessage, columnData.WarningColumnSizeMessage),
@@ -431,7 +433,7 @@ namespace Selvavel.HibaseNeo.Forms
 					GeneralComboItem fcSelect = ((List<GeneralComboItem>)((DataGridViewComboBoxCell)gridColumns[column, row]).DataSource).Find(item => item.Display == (string)ValidatingObject);
 					if (fcSelect != null)
 					{
-						if (columnData.Base.Fc.DispFc != (fcSelect.Value as FcSpec).DispFc)
+						if (columnData.Base.Fc.DispFc != ((FcSpec)fcSelect.Value).DispFc)
 						{
 							columnData.Base.Fc = (FcSpec)fcSelect.Value;
 							columnData.UpdateColBase();
@@ -570,6 +572,7 @@ namespace Selvavel.HibaseNeo.Forms
 			}
 			ChartLayoutSub();
 			UpdateCharts();
+			Controller.Update();
 		}
 
 		// フォーマッター
@@ -633,7 +636,7 @@ namespace Selvavel.HibaseNeo.Forms
 		private void toolStripRouteMenuItem1_1_Click(object sender, EventArgs e)
 		{
 			if (!GridEditComplete(false)) return;
-			DocModel.CalcParam.Route.Route = RouteClass.RouteClass1_1;
+			DocModel.CalcParam.Route.Route = RouteClass.Route1_1;
 			this.RouteGammaInput();
 			this.CalcParamUpdate(true, true);
 		}
@@ -641,7 +644,7 @@ namespace Selvavel.HibaseNeo.Forms
 		private void toolStripRouteMenuItem1_2_Click(object sender, EventArgs e)
 		{
 			if (!GridEditComplete(false)) return;
-			DocModel.CalcParam.Route.Route = RouteClass.RouteClass1_2;
+			DocModel.CalcParam.Route.Route = RouteClass.Route1_2;
 			this.RouteGammaInput();
 			this.CalcParamUpdate(true, true);
 		}
@@ -649,7 +652,7 @@ namespace Selvavel.HibaseNeo.Forms
 		private void toolStripRouteMenuItem2_Click(object sender, EventArgs e)
 		{
 			if (!GridEditComplete(false)) return;
-			DocModel.CalcParam.Route.Route = RouteClass.RouteClass2;
+			DocModel.CalcParam.Route.Route = RouteClass.Route2;
 			this.RouteGammaInput();
 			this.CalcParamUpdate(true, true);
 		}
@@ -659,7 +662,7 @@ namespace Selvavel.HibaseNeo.Forms
 		/// </summary>
 		private void toolStripRouteMenuItem3_Click(object sender, EventArgs e)
 		{
-			DocModel.CalcParam.Route.Route = RouteClass.RouteClass3;
+			DocModel.CalcParam.Route.Route = RouteClass.Route3;
 			this.RouteGammaInput();
 			this.CalcParamUpdate(true, true);
 		}
@@ -683,7 +686,7 @@ namespace Selvavel.HibaseNeo.Forms
 		private void toolStripShortLoadingItemSeismic_Click(object sender, EventArgs e)
 		{
 			if (!GridEditComplete(false)) return;
-			DocModel.CalcParam.ShortLoad.Type = LoadType.EarthQuake;
+			DocModel.CalcParam.ShortLoad.Type = LoadType.Seismic;
 			this.CalcParamUpdate(true, true);
 		}
 
@@ -911,6 +914,7 @@ namespace Selvavel.HibaseNeo.Forms
 			// is updated.
 			if (SelectedColumn != null) graphData.Remove(SelectedColumn);
 			CurrentColumnUpdate();
+			Controller.Update();
 		}
 
 		private void SetStatusMessage()
@@ -926,16 +930,16 @@ namespace Selvavel.HibaseNeo.Forms
 					// direction has a filtered M or Fc judge on either axis.
 					if (new[] {
 						column.CalcResult.OutputList.Long,
-						column.CalcResult.OutputList.Short[PressDir.Plus],
-						column.CalcResult.OutputList.Short[PressDir.Minus],
-						column.CalcResult.OutputList.Short[PressDir.Left],
-						column.CalcResult.OutputList.Short[PressDir.Right],
-						column.CalcResult.OutputList.Ultimate[PressDir.Plus],
-						column.CalcResult.OutputList.Ultimate[PressDir.Minus],
-						column.CalcResult.OutputList.Ultimate[PressDir.Left],
-						column.CalcResult.OutputList.Ultimate[PressDir.Right],
-					}.Count(output => output.MJudgeX == CalcJudge.mSaInFiltering || output.MJudgeY == CalcJudge.mSaInFiltering
-					|| output.MJudgeX == CalcJudge.FcSaInFiltering || output.MJudgeY == CalcJudge.FcSaInFiltering) > 0)
+						column.CalcResult.OutputList.Short[PressDir.XL],
+						column.CalcResult.OutputList.Short[PressDir.XR],
+						column.CalcResult.OutputList.Short[PressDir.YL],
+						column.CalcResult.OutputList.Short[PressDir.YR],
+						column.CalcResult.OutputList.Ultimate[PressDir.XL],
+						column.CalcResult.OutputList.Ultimate[PressDir.XR],
+						column.CalcResult.OutputList.Ultimate[PressDir.YL],
+						column.CalcResult.OutputList.Ultimate[PressDir.YR],
+					}.Count(output => output.MJudgeX == CalcJudge.NG || output.MJudgeY == CalcJudge.NG
+					|| output.MJudgeX == CalcJudge.NG || output.MJudgeY == CalcJudge.NG) > 0)
 						message.Append(Properties.Resources.PrintGraphNotes2);
 				}
 			}
@@ -959,6 +963,7 @@ namespace Selvavel.HibaseNeo.Forms
 		private void ToolStripItem_Click(object sender, EventArgs e)
 		{
 			Controller.Click(sender, e);
+			UpdateWindowTitle();
 		}
 	}
 }

@@ -7,11 +7,11 @@ using System.Reflection;
 using System.Text;
 using System.Drawing.Printing;
 using System.Drawing;
-using System.Windows.Input;
 using BRARERIX.Common.Utilities;
 using BRARERIX.Common.Utilities.Form;
 using Selvavel.HibaseNeo.Forms.Properties;
 using static Selvavel.HibaseNeo.Forms.FormUtilities;
+using Settings = Selvavel.HibaseNeo.Forms.Properties.Settings;
 
 namespace Selvavel.HibaseNeo.Forms
 {
@@ -207,7 +207,7 @@ namespace Selvavel.HibaseNeo.Forms
                     {
                         DataGridViewRow Row = gridColumns.Rows[gridColumns.Rows.Add()];
                         // The new column is calculated before it is attached to the row and shown.
-                        _ = detail.Data.RunCalc(DocModel.CalcParam, false, -1);
+                        detail.Data.RunCalc(DocModel.CalcParam, false, -1);
                         Row.Tag = detail.Data;
                         if (SelectedColumn != null)
                         {
@@ -235,18 +235,18 @@ namespace Selvavel.HibaseNeo.Forms
                 case OutputBinder Binder:
                     Func<bool> FuncForErrorType = () =>
                     {
-                        // QJudge is indexed by the binder's StressDir. Only OK, NG and LimitBreak
-                        // open the shear form. NaN, Incalc and Slenderness do nothing, and any
-                        // other value throws.
+                        // QJudge is indexed by the binder's StressDir. Only OK, NG and OK_C
+                        // open the shear form. NoneByInput, NoneByBending and OK_Skip do nothing,
+                        // and any other value throws.
                         switch ((CalcJudge)Binder.Output.QJudge[Binder.StressDir])
                         {
-                            case CalcJudge.NaN:
-                            case CalcJudge.Incalc:
-                            case CalcJudge.Slenderness:
+                            case CalcJudge.NoneByInput:
+                            case CalcJudge.NoneByBending:
+                            case CalcJudge.OK_Skip:
                                 return false;
                             case CalcJudge.OK:
                             case CalcJudge.NG:
-                            case CalcJudge.LimitBreak:
+                            case CalcJudge.OK_C:
                                 return true;
                         }
                         throw new SystemException();
@@ -260,7 +260,7 @@ namespace Selvavel.HibaseNeo.Forms
                             {
                                 // With a biaxial calculation the form always opens on
                                 // StressDir.XL, whichever direction the clicked cell belongs to.
-                                switch (new ConsiderationShearForm() { Data = SelectedColumn, Building = DocModel.Building, CalcParam = DocModel.CalcParam, Consider = Binder.Consider, PressDir = Binder.PressDir, StressDir = DocModel.CalcParam.Biaxial ? StressDir.XL : Binder.StressDir }.ShowDialog())
+                                switch (new ConsiderationShearForm() { Data = SelectedColumn, Building = DocModel.Building, CalcParam = DocModel.CalcParam, Consider = Binder.Consider, PressDir = Binder.PressDir, StressDir = DocModel.CalcParam.Biaxial ? StressDir.X : Binder.StressDir }.ShowDialog())
                                 {
                                     // Only OK refreshes the column and marks the document
                                     // modified. Any other result leaves both unchanged.
@@ -451,7 +451,7 @@ namespace Selvavel.HibaseNeo.Forms
             Loaded = true;
 
             // ウインドウカスタム位置（SHIFTキー押下のとき続行しない）
-            if (Keyboard.IsKeyDown(Key.LeftShift) == false && Keyboard.IsKeyDown(Key.RightShift) == false)
+            if ((ModifierKeys & Keys.Shift) == 0)
             {
                 // The saved bounds are used only when they are at least MinimumSize in both
                 // directions; otherwise the default placement stays.

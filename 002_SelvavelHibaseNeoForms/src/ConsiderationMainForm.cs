@@ -292,58 +292,58 @@ namespace Selvavel.HibaseNeo.Forms {
             if (!DocModel.CalcParam.Biaxial) {
                 // 1軸方向
                 colPos += setOutputXY(
-                    colPos, rowPos, PressDir.XPositive, ConsiderationKind.Long,
+                    colPos, rowPos, PressDir.XL, ConsiderationKind.Long,
                     column.CalcResult.OutputList.Long, column.CalcResult.OutputStress.Long, column.InputStress.Long,
                     Properties.Settings.Default.colorLongLight, Properties.Settings.Default.colorLong
                 );
                 colPos += setOutput(
-                    "X", colPos, rowPos, PressDir.XPositive, StressDir.X, ConsiderationKind.Rarely,
-                    column.CalcResult.OutputList.Short[PressDir.XPositive],
-                    column.CalcResult.OutputStress.Short[PressDir.XPositive], column.InputStress.Short[PressDir.XPositive],
+                    "X", colPos, rowPos, PressDir.XL, StressDir.X, ConsiderationKind.Short,
+                    column.CalcResult.OutputList.Short[PressDir.XL],
+                    column.CalcResult.OutputStress.Short[PressDir.XL], column.InputStress.Short[PressDir.XL],
                     Properties.Settings.Default.colorShortLight, Properties.Settings.Default.colorShort
                 );
                 colPos += setOutput(
-                    "X", colPos, rowPos, PressDir.XNegative, StressDir.X, ConsiderationKind.Rarely,
-                    column.CalcResult.OutputList.Short[PressDir.XNegative],
-                    column.CalcResult.OutputStress.Short[PressDir.XNegative], column.InputStress.Short[PressDir.XNegative],
+                    "X", colPos, rowPos, PressDir.XR, StressDir.X, ConsiderationKind.Short,
+                    column.CalcResult.OutputList.Short[PressDir.XR],
+                    column.CalcResult.OutputStress.Short[PressDir.XR], column.InputStress.Short[PressDir.XR],
                     Properties.Settings.Default.colorShortLight, Properties.Settings.Default.colorShort
                 );
                 // The Y directions use the "Y" suffix and StressDir.Y, so these columns show Y
                 // moments and shears.
                 colPos += setOutput(
-                    "Y", colPos, rowPos, PressDir.YPositive, StressDir.Y, ConsiderationKind.Rarely,
-                    column.CalcResult.OutputList.Short[PressDir.YPositive],
-                    column.CalcResult.OutputStress.Short[PressDir.YPositive], column.InputStress.Short[PressDir.YPositive],
+                    "Y", colPos, rowPos, PressDir.YL, StressDir.Y, ConsiderationKind.Short,
+                    column.CalcResult.OutputList.Short[PressDir.YL],
+                    column.CalcResult.OutputStress.Short[PressDir.YL], column.InputStress.Short[PressDir.YL],
                     Properties.Settings.Default.colorShortLight, Properties.Settings.Default.colorShort
                 );
                 colPos += setOutput(
-                    "Y", colPos, rowPos, PressDir.YNegative, StressDir.Y, ConsiderationKind.Rarely,
-                    column.CalcResult.OutputList.Short[PressDir.YNegative],
-                    column.CalcResult.OutputStress.Short[PressDir.YNegative], column.InputStress.Short[PressDir.YNegative],
+                    "Y", colPos, rowPos, PressDir.YR, StressDir.Y, ConsiderationKind.Short,
+                    column.CalcResult.OutputList.Short[PressDir.YR],
+                    column.CalcResult.OutputStress.Short[PressDir.YR], column.InputStress.Short[PressDir.YR],
                     Properties.Settings.Default.colorShortLight, Properties.Settings.Default.colorShort
                 );
                 colPos += setOutput(
-                    "X", colPos, rowPos, PressDir.XPositive, StressDir.X, ConsiderationKind.Finally,
-                    column.CalcResult.OutputList.Ultimate[PressDir.XPositive],
-                    column.CalcResult.OutputStress.Ultimate[PressDir.XPositive], column.InputStress.Ultimate[PressDir.XPositive],
+                    "X", colPos, rowPos, PressDir.XL, StressDir.X, ConsiderationKind.Ultimate,
+                    column.CalcResult.OutputList.Ultimate[PressDir.XL],
+                    column.CalcResult.OutputStress.Ultimate[PressDir.XL], column.InputStress.Ultimate[PressDir.XL],
                     Properties.Settings.Default.colorUltimateLight, Properties.Settings.Default.colorUltimate
                 );
                 colPos += setOutput(
-                    "X", colPos, rowPos, PressDir.XNegative, StressDir.X, ConsiderationKind.Finally,
-                    column.CalcResult.OutputList.Ultimate[PressDir.XNegative],
-                    column.CalcResult.OutputStress.Ultimate[PressDir.XNegative], column.InputStress.Ultimate[PressDir.XNegative],
+                    "X", colPos, rowPos, PressDir.XR, StressDir.X, ConsiderationKind.Ultimate,
+                    column.CalcResult.OutputList.Ultimate[PressDir.XR],
+                    column.CalcResult.OutputStress.Ultimate[PressDir.XR], column.InputStress.Ultimate[PressDir.XR],
                     Properties.Settings.Default.colorUltimateLight, Properties.Settings.Default.colorUltimate
                 );
                 colPos += setOutput(
-                    "Y", colPos, rowPos, PressDir.YPositive, StressDir.Y, ConsiderationKind.Finally,
-                    column.CalcResult.OutputList.Ultimate[PressDir.YPositive],
-                    column.CalcResult.OutputStress.Ultimate[PressDir.YPositive], column.InputStress.Ultimate[PressDir.YPositive],
+                    "Y", colPos, rowPos, PressDir.YL, StressDir.Y, ConsiderationKind.Ultimate,
+                    column.CalcResult.OutputList.Ultimate[PressDir.YL],
+                    column.CalcResult.OutputStress.Ultimate[PressDir.YL], column.InputStress.Ultimate[PressDir.YL],
                     Properties.Settings.Default.colorUltimateLight, Properties.Settings.Default.colorUltimate
                 );
                 colPos += setOutput(
-                    "Y", colPos, rowPos, PressDir.YNegative, StressDir.Y, ConsiderationKind.Finally,
-                    column.CalcResult.OutputList.Ultimate[PressDir.YNegative],
-                    column.CalcResult.OutputStress.Ultimate[PressDir.YNegative], column.InputStress.Ultimate[PressDir.YNegative],
+                    "Y", colPos, rowPos, PressDir.YR, StressDir.Y, ConsiderationKind.Ultimate,
+                    column.CalcResult.OutputList.Ultimate[PressDir.YR],
+                    column.CalcResult.OutputStress.Ultimate[PressDir.YR], column.InputStress.Ultimate[PressDir.YR],
                     Properties.Settings.Default.colorUltimateLight, Properties.Settings.Default.colorUltimate
                 );
 
@@ -366,56 +366,56 @@ namespace Selvavel.HibaseNeo.Forms {
             else {
                 // 2軸方向
                 colPos += setOutputXY(
-                    colPos, rowPos, PressDir.XPositive, ConsiderationKind.Long,
+                    colPos, rowPos, PressDir.XL, ConsiderationKind.Long,
                     column.CalcResult.OutputList.Long, column.CalcResult.OutputStress.Long, column.InputStress.Long,
                     Properties.Settings.Default.colorLongLight, Properties.Settings.Default.colorLong
                 );
                 colPos += setOutputXY(
-                    colPos, rowPos, PressDir.XPositive, ConsiderationKind.Rarely,
-                    column.CalcResult.OutputList.Short[PressDir.XPositive],
-                    column.CalcResult.OutputStress.Short[PressDir.XPositive], column.InputStress.Short[PressDir.XPositive],
+                    colPos, rowPos, PressDir.XL, ConsiderationKind.Short,
+                    column.CalcResult.OutputList.Short[PressDir.XL],
+                    column.CalcResult.OutputStress.Short[PressDir.XL], column.InputStress.Short[PressDir.XL],
                     Properties.Settings.Default.colorShortLight, Properties.Settings.Default.colorShort
                 );
                 colPos += setOutputXY(
-                    colPos, rowPos, PressDir.XNegative, ConsiderationKind.Rarely,
-                    column.CalcResult.OutputList.Short[PressDir.XNegative],
-                    column.CalcResult.OutputStress.Short[PressDir.XNegative], column.InputStress.Short[PressDir.XNegative],
+                    colPos, rowPos, PressDir.XR, ConsiderationKind.Short,
+                    column.CalcResult.OutputList.Short[PressDir.XR],
+                    column.CalcResult.OutputStress.Short[PressDir.XR], column.InputStress.Short[PressDir.XR],
                     Properties.Settings.Default.colorShortLight, Properties.Settings.Default.colorShort
                 );
                 colPos += setOutputXY(
-                    colPos, rowPos, PressDir.YPositive, ConsiderationKind.Rarely,
-                    column.CalcResult.OutputList.Short[PressDir.YPositive],
-                    column.CalcResult.OutputStress.Short[PressDir.YPositive], column.InputStress.Short[PressDir.YPositive],
+                    colPos, rowPos, PressDir.YL, ConsiderationKind.Short,
+                    column.CalcResult.OutputList.Short[PressDir.YL],
+                    column.CalcResult.OutputStress.Short[PressDir.YL], column.InputStress.Short[PressDir.YL],
                     Properties.Settings.Default.colorShortLight, Properties.Settings.Default.colorShort
                 );
                 colPos += setOutputXY(
-                    colPos, rowPos, PressDir.YNegative, ConsiderationKind.Rarely,
-                    column.CalcResult.OutputList.Short[PressDir.YNegative],
-                    column.CalcResult.OutputStress.Short[PressDir.YNegative], column.InputStress.Short[PressDir.YNegative],
+                    colPos, rowPos, PressDir.YR, ConsiderationKind.Short,
+                    column.CalcResult.OutputList.Short[PressDir.YR],
+                    column.CalcResult.OutputStress.Short[PressDir.YR], column.InputStress.Short[PressDir.YR],
                     Properties.Settings.Default.colorShortLight, Properties.Settings.Default.colorShort
                 );
                 colPos += setOutputXY(
-                    colPos, rowPos, PressDir.XPositive, ConsiderationKind.Finally,
-                    column.CalcResult.OutputList.Ultimate[PressDir.XPositive],
-                    column.CalcResult.OutputStress.Ultimate[PressDir.XPositive], column.InputStress.Ultimate[PressDir.XPositive],
+                    colPos, rowPos, PressDir.XL, ConsiderationKind.Ultimate,
+                    column.CalcResult.OutputList.Ultimate[PressDir.XL],
+                    column.CalcResult.OutputStress.Ultimate[PressDir.XL], column.InputStress.Ultimate[PressDir.XL],
                     Properties.Settings.Default.colorUltimateLight, Properties.Settings.Default.colorUltimate
                 );
                 colPos += setOutputXY(
-                    colPos, rowPos, PressDir.XNegative, ConsiderationKind.Finally,
-                    column.CalcResult.OutputList.Ultimate[PressDir.XNegative],
-                    column.CalcResult.OutputStress.Ultimate[PressDir.XNegative], column.InputStress.Ultimate[PressDir.XNegative],
+                    colPos, rowPos, PressDir.XR, ConsiderationKind.Ultimate,
+                    column.CalcResult.OutputList.Ultimate[PressDir.XR],
+                    column.CalcResult.OutputStress.Ultimate[PressDir.XR], column.InputStress.Ultimate[PressDir.XR],
                     Properties.Settings.Default.colorUltimateLight, Properties.Settings.Default.colorUltimate
                 );
                 colPos += setOutputXY(
-                    colPos, rowPos, PressDir.YPositive, ConsiderationKind.Finally,
-                    column.CalcResult.OutputList.Ultimate[PressDir.YPositive],
-                    column.CalcResult.OutputStress.Ultimate[PressDir.YPositive], column.InputStress.Ultimate[PressDir.YPositive],
+                    colPos, rowPos, PressDir.YL, ConsiderationKind.Ultimate,
+                    column.CalcResult.OutputList.Ultimate[PressDir.YL],
+                    column.CalcResult.OutputStress.Ultimate[PressDir.YL], column.InputStress.Ultimate[PressDir.YL],
                     Properties.Settings.Default.colorUltimateLight, Properties.Settings.Default.colorUltimate
                 );
                 colPos += setOutputXY(
-                    colPos, rowPos, PressDir.YNegative, ConsiderationKind.Finally,
-                    column.CalcResult.OutputList.Ultimate[PressDir.YNegative],
-                    column.CalcResult.OutputStress.Ultimate[PressDir.YNegative], column.InputStress.Ultimate[PressDir.YNegative],
+                    colPos, rowPos, PressDir.YR, ConsiderationKind.Ultimate,
+                    column.CalcResult.OutputList.Ultimate[PressDir.YR],
+                    column.CalcResult.OutputStress.Ultimate[PressDir.YR], column.InputStress.Ultimate[PressDir.YR],
                     Properties.Settings.Default.colorUltimateLight, Properties.Settings.Default.colorUltimate
                 );
 
