@@ -14,8 +14,6 @@ namespace Selvavel.HibaseNeo.Forms
         [STAThread]
         private static System.Int32 Main(string[] args)
         {
-            // スプラッシュスレッドの開始
-            var splash = SplashThread.OpenSplash();
             // ユーザーフォルダ作成(保証)
             // ファイルパス取得用
             // システムフォルダを使うようにした
@@ -49,6 +47,8 @@ namespace Selvavel.HibaseNeo.Forms
                 Application.ThreadException += ApplicationThreadExceptionHandler;
                 Thread.GetDomain().UnhandledException += ApplicationUnhandledException;
             }
+            // スプラッシュスレッドの開始
+            var splash = SplashThread.OpenSplash();
             ConfigurationManager.OpenMachineConfiguration();
             var calcLogDir = Properties.Settings.Default.calcLogFolder;
             // Falls back to the common application data folder when the setting is empty or names
@@ -59,13 +59,14 @@ namespace Selvavel.HibaseNeo.Forms
             Hibase.Calculation.ErrorLogFlg = Properties.Settings.Default.calcLogErrorEnable;
             Hibase.Calculation.CalcDataFlg = Properties.Settings.Default.calcLogCalcEnable;
             Hibase.Calculation.ResponseFlg = Properties.Settings.Default.calcLogReponseEnable;
+            Hibase.Calculation.FfcMax = Properties.Settings.Default.limitBreak ? decimal.MaxValue : Properties.Settings.Default.fcMax;
 
             // データベースファイルの場所を決定する
 
             // 探索するファイル
             var dbNameList = new string[]{
-                    "\\HibaseNeoPgm.mdb",
-                    "\\Database\\HibaseNeoPgm.mdb"
+                    Path.DirectorySeparatorChar + "HibaseNeoPgm.mdb",
+                    Path.DirectorySeparatorChar + "Database" + Path.DirectorySeparatorChar + "HibaseNeoPgm.mdb"
                 };
             // 探索スタート位置
             var dbBasePath = Path.GetDirectoryName(Application.ExecutablePath);
