@@ -155,7 +155,7 @@ namespace Selvavel.HibaseNeo.Forms
             labelCalc2.Text = Expression.CreateExpression("Y");
 
             // The verdict looks only at the judgement for the current StressDir.
-            labelOkNg.Text = FormUtilities.IsOK(Expression.GetOutput().QJudge[StressDir]) ? Properties.Resources.FormatShearOK : Properties.Resources.FormatShearNG;
+            labelOkNg.Text = FormUtilities.IsOK((CalcJudge)Expression.GetOutput().QJudge[StressDir]) ? Properties.Resources.FormatShearOK : Properties.Resources.FormatShearNG;
             labelSize.Text = string.Format(
                         Properties.Resources.FormatShearSize,
                         Data.Base.L1, Data.Base.t2,

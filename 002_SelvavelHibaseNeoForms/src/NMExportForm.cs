@@ -102,7 +102,7 @@ namespace Selvavel.HibaseNeo.Forms
                 ColumnListDatum col = (ColumnListDatum)item.Tag;
                 // The OK filter checks both OK and OKAnother. Every other judgement is unchecked.
                 item.Checked = col.CalcResult.DispJudgement == Models.DispJudge.OK ||
-                    col.CalcResult.DispJudgement == Models.DispJudge.OKAnother;
+                    col.CalcResult.DispJudgement == Models.DispJudge.OK_C;
             }
         }
 
@@ -117,8 +117,8 @@ namespace Selvavel.HibaseNeo.Forms
             {
                 ColumnListDatum col = (ColumnListDatum)item.Tag;
                 // The NG filter checks NG and also NA.
-                item.Checked = col.CalcResult.DispJudgement == Models.DispJudge.NG ||
-                    col.CalcResult.DispJudgement == Models.DispJudge.NA;
+                item.Checked = col.CalcResult.DispJudgement == Models.DispJudge.NG_M ||
+                    col.CalcResult.DispJudgement == Models.DispJudge.NG_Q;
             }
         }
 

@@ -225,9 +225,9 @@ namespace Selvavel.HibaseNeo.Forms
             new FetchUpdate("ShortYLQJudgeYSkip", "ShortYLQJudgeY", new string[]{ "ShortYLQaY", "ShortYLQApprovalY" }),
             new FetchUpdate("ShortXRQJudgeXSkip", "ShortXRQJudgeX", new string[]{ "ShortXRQaX", "ShortXRQApprovalX" }),
             new FetchUpdate("ShortYRQJudgeYSkip", "ShortYRQJudgeY", new string[]{ "ShortYRQaY", "ShortYRQApprovalY" }),
-            new FetchUpdate("UltimateXLQJudgeXSkip", "UltimateXLQJudgeY", new string[]{"UltimateXLQaX", "UltimateXRLApprovalX" }),
-            new FetchUpdate("UltimateYLQJudgeYSkip", "UltimateYLQJudgeY", new string[]{"UltimateYLQaY", "UltimateYRLApprovalY" }),
-            new FetchUpdate("UltimateXRQJudgeXSkip", "UltimateXRQJudgeY", new string[]{"UltimateXRQaX", "UltimateXRQApprovalX" }),
+            new FetchUpdate("UltimateXLQJudgeXSkip", "UltimateXLQJudgeX", new string[]{"UltimateXLQaX", "UltimateXLQApprovalX" }),
+            new FetchUpdate("UltimateYLQJudgeYSkip", "UltimateYLQJudgeY", new string[]{"UltimateYLQaY", "UltimateYLQApprovalY" }),
+            new FetchUpdate("UltimateXRQJudgeXSkip", "UltimateXRQJudgeX", new string[]{"UltimateXRQaX", "UltimateXRQApprovalX" }),
             new FetchUpdate("UltimateYRQJudgeYSkip", "UltimateYRQJudgeY", new string[]{"UltimateYRQaY", "UltimateYRQApprovalY" })
          };
         /// <summary>

@@ -272,7 +272,7 @@ namespace Selvavel.HibaseNeo.Forms
 				ColumnListDatum columnListDatum = (ColumnListDatum)item.Tag;
 				// Only Good and Excellent count as OK. Judgements that fall in neither this set
 				// nor the NG set end up unchecked by both buttons.
-				item.Checked = (columnListDatum.CalcResult.DispJudgement == DispJudge.Good || columnListDatum.CalcResult.DispJudgement == DispJudge.Excellent);
+				item.Checked = (columnListDatum.CalcResult.DispJudgement == DispJudge.OK || columnListDatum.CalcResult.DispJudgement == DispJudge.OK_C);
 			}
 		}
 
@@ -281,7 +281,7 @@ namespace Selvavel.HibaseNeo.Forms
 			foreach (ListViewItem item in listColumn.Items)
 			{
 				ColumnListDatum columnListDatum = (ColumnListDatum)item.Tag;
-				item.Checked = (columnListDatum.CalcResult.DispJudgement == DispJudge.Bad || columnListDatum.CalcResult.DispJudgement == DispJudge.Error);
+				item.Checked = (columnListDatum.CalcResult.DispJudgement == DispJudge.NG_M || columnListDatum.CalcResult.DispJudgement == DispJudge.NG_Q);
 			}
 		}
 
@@ -487,12 +487,12 @@ namespace Selvavel.HibaseNeo.Forms
                                 {
                                     param = CreatePrintParameter();
                                 }
-                                param.listCnt = source.Count;
+                                param.listCnt = source == null ? 0 : source.Count;
                                 ((IPrintReport)report).PrintParameter = param;
                                 report.DataSource = source;
                                 if (source != null)
                                 {
-                                    mainReport.FetchData += delegate (object se, SectionReport.FetchEventArgs ev)
+                                    report.FetchData += delegate (object se, SectionReport.FetchEventArgs ev)
                                     {
                                         completeOperation++;
                                         updateProgress.Invoke();
@@ -968,16 +968,16 @@ namespace Selvavel.HibaseNeo.Forms
 				// short and ultimate in all four press directions.
 				shearItems = new PrintForm.ShearListItem[]
 				{
-					new PrintForm.ShearListItem(ConsiderationKind.Long, column.CalcResult.OutputList.Long, PressDir.XPlus, StressDir.X),
-					new PrintForm.ShearListItem(ConsiderationKind.Long, column.CalcResult.OutputList.Long, PressDir.YPlus, StressDir.Y),
-					new PrintForm.ShearListItem(ConsiderationKind.Short, column.CalcResult.OutputList.Short[PressDir.XPlus], PressDir.XPlus, StressDir.X),
-					new PrintForm.ShearListItem(ConsiderationKind.Short, column.CalcResult.OutputList.Short[PressDir.XMinus], PressDir.XMinus, StressDir.X),
-					new PrintForm.ShearListItem(ConsiderationKind.Short, column.CalcResult.OutputList.Short[PressDir.YPlus], PressDir.YPlus, StressDir.Y),
-					new PrintForm.ShearListItem(ConsiderationKind.Short, column.CalcResult.OutputList.Short[PressDir.YMinus], PressDir.YMinus, StressDir.Y),
-					new PrintForm.ShearListItem(ConsiderationKind.Ultimate, column.CalcResult.OutputList.Ultimate[PressDir.XPlus], PressDir.XPlus, StressDir.X),
-					new PrintForm.ShearListItem(ConsiderationKind.Ultimate, column.CalcResult.OutputList.Ultimate[PressDir.XMinus], PressDir.XMinus, StressDir.X),
-					new PrintForm.ShearListItem(ConsiderationKind.Ultimate, column.CalcResult.OutputList.Ultimate[PressDir.YPlus], PressDir.YPlus, StressDir.Y),
-					new PrintForm.ShearListItem(ConsiderationKind.Ultimate, column.CalcResult.OutputList.Ultimate[PressDir.YMinus], PressDir.YMinus, StressDir.Y)
+					new PrintForm.ShearListItem(ConsiderationKind.Long, column.CalcResult.OutputList.Long, PressDir.XL, StressDir.X),
+					new PrintForm.ShearListItem(ConsiderationKind.Long, column.CalcResult.OutputList.Long, PressDir.YL, StressDir.Y),
+					new PrintForm.ShearListItem(ConsiderationKind.Short, column.CalcResult.OutputList.Short[PressDir.XL], PressDir.XL, StressDir.X),
+					new PrintForm.ShearListItem(ConsiderationKind.Short, column.CalcResult.OutputList.Short[PressDir.XR], PressDir.XR, StressDir.X),
+					new PrintForm.ShearListItem(ConsiderationKind.Short, column.CalcResult.OutputList.Short[PressDir.YL], PressDir.YL, StressDir.Y),
+					new PrintForm.ShearListItem(ConsiderationKind.Short, column.CalcResult.OutputList.Short[PressDir.YR], PressDir.YR, StressDir.Y),
+					new PrintForm.ShearListItem(ConsiderationKind.Ultimate, column.CalcResult.OutputList.Ultimate[PressDir.XL], PressDir.XL, StressDir.X),
+					new PrintForm.ShearListItem(ConsiderationKind.Ultimate, column.CalcResult.OutputList.Ultimate[PressDir.XR], PressDir.XR, StressDir.X),
+					new PrintForm.ShearListItem(ConsiderationKind.Ultimate, column.CalcResult.OutputList.Ultimate[PressDir.YL], PressDir.YL, StressDir.Y),
+					new PrintForm.ShearListItem(ConsiderationKind.Ultimate, column.CalcResult.OutputList.Ultimate[PressDir.YR], PressDir.YR, StressDir.Y)
 				};
 				if (this.SingleColumn == null)
 				{
@@ -988,26 +988,26 @@ namespace Selvavel.HibaseNeo.Forms
 						// for XPlus and YPlus only.
 						if (this.CalcParam.Biaxial)
 						{
-							if ((item.consider == ConsiderationKind.Long && item.pressDir != PressDir.XPlus) || (this.CalcParam.ShortLoad.Type == LoadType.Snowfall && item.consider == ConsiderationKind.Short && item.pressDir != PressDir.XPlus))
+							if ((item.consider == ConsiderationKind.Long && item.pressDir != PressDir.XL) || (this.CalcParam.ShortLoad.Type == LoadType.Snowfall && item.consider == ConsiderationKind.Short && item.pressDir != PressDir.XL))
 							{
 								continue;
 							}
 						}
-						else if (this.CalcParam.ShortLoad.Type == LoadType.Snowfall && item.consider == ConsiderationKind.Short && item.pressDir != PressDir.XPlus && item.pressDir != PressDir.YPlus)
+						else if (this.CalcParam.ShortLoad.Type == LoadType.Snowfall && item.consider == ConsiderationKind.Short && item.pressDir != PressDir.XL && item.pressDir != PressDir.YL)
 						{
 							continue;
 						}
 						// Not-calculated cases print unless Option1 is checked, and Good cases
 						// unless Option2 is checked. Any other judgement is never printed here.
 						CalcJudge judge = (CalcJudge)item.output.QJudge[item.stressDir];
-						if (judge == CalcJudge.NotCalc)
+						if (judge == CalcJudge.NoneByBending)
 						{
 							if (this.checkOption1.Checked)
 							{
 								continue;
 							}
 						}
-						else if (judge == CalcJudge.Good)
+						else if (judge == CalcJudge.OK)
 						{
 							if (this.checkOption2.Checked)
 							{

@@ -190,6 +190,7 @@ namespace Selvavel.HibaseNeo.Forms
 		private System.Drawing.Font GraphFont = new System.Drawing.Font( "ＭＳ 明朝", 9 );
 		private System.Drawing.Font CartoonFont = new System.Drawing.Font( "ＭＳ 明朝", 6 );
 		public PrintParameter PrintParameter { get; set; }
+		private float? NotesHeight;
 
 		/// <summary>
 		/// Each entry ties a skip field to the judge box it controls and to the two boxes next to
@@ -203,9 +204,9 @@ namespace Selvavel.HibaseNeo.Forms
 			new FetchUpdate( "ShortYLQJudgeYSkip", "ShortYLQJudgeY", new string[] { "ShortYLQaY", "ShortYLQApprovalY" }, null ),
 			new FetchUpdate( "ShortXRQJudgeXSkip", "ShortXRQJudgeX", new string[] { "ShortXRQaX", "ShortXRQApprovalX" }, null ),
 			new FetchUpdate( "ShortYRQJudgeYSkip", "ShortYRQJudgeY", new string[] { "ShortYRQaY", "ShortYRQApprovalY" }, null ),
-			new FetchUpdate( "UltimateXLQJudgeXSkip", "UltimateXLQJudgeY", new string[] { "UltimateXLQaX", "UltimateXRLApprovalX" }, null ),
-			new FetchUpdate( "UltimateYLQJudgeYSkip", "UltimateYLQJudgeY", new string[] { "UltimateYLQaY", "UltimateYRLApprovalY" }, null ),
-			new FetchUpdate( "UltimateXRQJudgeXSkip", "UltimateXRQJudgeY", new string[] { "UltimateXRQaX", "UltimateXRQApprovalX" }, null ),
+			new FetchUpdate( "UltimateXLQJudgeXSkip", "UltimateXLQJudgeX", new string[] { "UltimateXLQaX", "UltimateXLQApprovalX" }, null ),
+			new FetchUpdate( "UltimateYLQJudgeYSkip", "UltimateYLQJudgeY", new string[] { "UltimateYLQaY", "UltimateYLQApprovalY" }, null ),
+			new FetchUpdate( "UltimateXRQJudgeXSkip", "UltimateXRQJudgeX", new string[] { "UltimateXRQaX", "UltimateXRQApprovalX" }, null ),
 			new FetchUpdate( "UltimateYRQJudgeYSkip", "UltimateYRQJudgeY", new string[] { "UltimateYRQaY", "UltimateYRQApprovalY" }, null ),
 		};
 
@@ -303,9 +304,9 @@ namespace Selvavel.HibaseNeo.Forms
 
 				// これから文字列を追加する文でレイアウトして、それから文字列を追加する文が表示されてなくて一番の文が表示されるという問題が出たので、計算して Notes の高さをここで増やします。
 				var cnt = Notes.Text.Split( new[] { "\r\n" }, StringSplitOptions.None ).Length;
-				// Notes.Height is scaled by the line count, so a note of three lines gets three
-				// times the height it has when this line runs.
-				Notes.Height = Notes.Height * cnt;
+				// Notes.Height is the designed one-line height scaled by the line count, so a note of
+				// three lines gets three times that height on every page.
+				Notes.Height = ( NotesHeight ?? ( NotesHeight = Notes.Height ) ).Value * cnt;
 
 				// The grade names are compared exactly against the resource strings, with case and
 				// full text both mattering.
@@ -332,10 +333,10 @@ namespace Selvavel.HibaseNeo.Forms
 		/// <summary>ブレースの取り付き点の偏心の絶対値が柱サイズを越えているか否か調査します</summary>
 		private bool checkColumnSizeCompatible( PrintRecord record )
 		{
-			var xrPositive = record.Column.Brace[ Models.BraceDirXY.X ][ Models.BraceDirLR.Positive ].RawVerticalEccentric;
-			var xrNegative = record.Column.Brace[ Models.BraceDirXY.X ][ Models.BraceDirLR.Negative ].RawVerticalEccentric;
-			var yrPositive = record.Column.Brace[ Models.BraceDirXY.Y ][ Models.BraceDirLR.Positive ].RawVerticalEccentric;
-			var yrNegative = record.Column.Brace[ Models.BraceDirXY.Y ][ Models.BraceDirLR.Negative ].RawVerticalEccentric;
+			var xrPositive = record.Column.Brace[ Models.BraceDirXY.X ][ Models.BraceDirLR.R ].RawVerticalEccentric;
+			var xrNegative = record.Column.Brace[ Models.BraceDirXY.X ][ Models.BraceDirLR.L ].RawVerticalEccentric;
+			var yrPositive = record.Column.Brace[ Models.BraceDirXY.Y ][ Models.BraceDirLR.R ].RawVerticalEccentric;
+			var yrNegative = record.Column.Brace[ Models.BraceDirXY.Y ][ Models.BraceDirLR.L ].RawVerticalEccentric;
 			var xe = record.Column.Brace[ Models.BraceDirXY.X ].RawEccentricHorizontal;
 			var ye = record.Column.Brace[ Models.BraceDirXY.Y ].RawEccentricHorizontal;
 

@@ -377,7 +377,7 @@ namespace Selvavel.HibaseNeo.Forms
                 // The long-term situation text differs only by whether heavy snow is selected.
                 var long1 = new Func<string>(() =>
                 {
-                    if (CalcParam.ShortLoad.Snow == ShortLoadHandling.SnowType.HeavySnowStorm)
+                    if (CalcParam.ShortLoad.Snow == ShortLoadHandling.SnowType.Heavy)
                     {
                         //長期荷重状態 + 多雪
                         return Properties.Resources.PrintGraphSituationLongHeavySnow;
@@ -398,7 +398,7 @@ namespace Selvavel.HibaseNeo.Forms
                     {
                         case LoadType.Seismic:
                             //短期荷重（地震） + 多雪
-                            if (CalcParam.ShortLoad.Snow == ShortLoadHandling.SnowType.HeavySnowStorm)
+                            if (CalcParam.ShortLoad.Snow == ShortLoadHandling.SnowType.Heavy)
                             {
                                 return Properties.Resources.PrintGraphSituationShortSeismicWithHeavySnow;
                             }
@@ -409,7 +409,7 @@ namespace Selvavel.HibaseNeo.Forms
 
                         case LoadType.Windstorm:
                             //短期荷重（風圧） + 多雪
-                            if (CalcParam.ShortLoad.Snow == ShortLoadHandling.SnowType.HeavySnowStorm)
+                            if (CalcParam.ShortLoad.Snow == ShortLoadHandling.SnowType.Heavy)
                             {
                                 return Properties.Resources.PrintGraphSituationShortWindstormWithHeavySnow;
                             }
@@ -420,9 +420,9 @@ namespace Selvavel.HibaseNeo.Forms
 
                         // For snow loading, heavy snow selects a separate heading rather than an
                         // added suffix.
-                        case LoadType.Snow:
+                        case LoadType.Snowfall:
                             //短期荷重（積雪）
-                            if (CalcParam.ShortLoad.Snow == ShortLoadHandling.SnowType.HeavySnowStorm)
+                            if (CalcParam.ShortLoad.Snow == ShortLoadHandling.SnowType.Heavy)
                             {
                                 return Properties.Resources.PrintGraphSituationShortHeavySnow;
                             }
@@ -443,13 +443,13 @@ namespace Selvavel.HibaseNeo.Forms
                 {
                     // Either condition alone blanks the ultimate text, even when the other
                     // settings would select one.
-                    if (CalcParam.Route.Route == CalculationRoute.RouteClass.SlabPlateGodown || !CalcParam.UltimateAuto)
+                    if (CalcParam.Route.Route == CalculationRoute.RouteClass.Route1_1 || !CalcParam.UltimateAuto)
                     {
                         return string.Empty;
                     }
                     else
                     {
-                        if (CalcParam.ShortLoad.Snow == ShortLoadHandling.SnowType.HeavySnowStorm)
+                        if (CalcParam.ShortLoad.Snow == ShortLoadHandling.SnowType.Heavy)
                         {
                             if (CalcParam.UltimateAutoIncludeDetermination)
                             {
@@ -580,7 +580,7 @@ namespace Selvavel.HibaseNeo.Forms
 
                         return Properties.Resources.PrintCalc1AxisShortWindstormL;
 
-                    case LoadType.Snow:
+                    case LoadType.Snowfall:
                         if (Column.CalcResult.OutputStress.Short.XL.Ignore)
                         {
                             return null;
@@ -619,7 +619,7 @@ namespace Selvavel.HibaseNeo.Forms
 
                         return Properties.Resources.PrintCalc1AxisShortWindstormR;
 
-                    case LoadType.Snow:
+                    case LoadType.Snowfall:
                         if (Column.CalcResult.OutputStress.Short.XR.Ignore)
                         {
                             return null;
@@ -682,7 +682,7 @@ namespace Selvavel.HibaseNeo.Forms
                     case LoadType.Windstorm:
                         return Properties.Resources.PrintGraphCalcShortTitleWindstorm;
 
-                    case LoadType.Snow:
+                    case LoadType.Snowfall:
                         return Properties.Resources.PrintGraphCalcShortTitleSnowfall;
                 }
 
@@ -718,7 +718,7 @@ namespace Selvavel.HibaseNeo.Forms
                 StringBuilder result = new StringBuilder(Properties.Resources.PrintGraphNotes1);
                 // A moment NG or Warning in either axis of any result adds note 2. A single
                 // Warning is enough.
-                if (outputs.Any(output => output.MJudgeX == CalcJudge.NG || output.MJudgeY == CalcJudge.NG || output.MJudgeX == CalcJudge.Warning || output.MJudgeY == CalcJudge.Warning))
+                if (outputs.Any(output => output.MJudgeX == CalcJudge.NG || output.MJudgeY == CalcJudge.NG || output.MJudgeX == CalcJudge.OK_C || output.MJudgeY == CalcJudge.OK_C))
                 {
                     result.Append(Environment.NewLine);
                     result.Append(Properties.Resources.PrintGraphNotes2);
@@ -766,7 +766,7 @@ namespace Selvavel.HibaseNeo.Forms
             // cell.
             get
             {
-                return Column.CalcResult.OutputList.Long.QJudgeX == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Long.QJudgeX == CalcJudge.OK_Skip;
             }
         }
 
@@ -777,7 +777,7 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                return Column.CalcResult.OutputList.Long.QJudgeY == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Long.QJudgeY == CalcJudge.OK_Skip;
             }
         }
 
@@ -796,7 +796,7 @@ namespace Selvavel.HibaseNeo.Forms
             // each direction and axis in these skip flags.
             get
             {
-                return Column.CalcResult.OutputList.Short[PressDir.XL].QJudgeX == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Short[PressDir.XL].QJudgeX == CalcJudge.OK_Skip;
             }
         }
 
@@ -811,7 +811,7 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                return Column.CalcResult.OutputList.Short[PressDir.XR].QJudgeX == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Short[PressDir.XR].QJudgeX == CalcJudge.OK_Skip;
             }
         }
 
@@ -826,7 +826,7 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                return Column.CalcResult.OutputList.Short[PressDir.YL].QJudgeX == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Short[PressDir.YL].QJudgeX == CalcJudge.OK_Skip;
             }
         }
 
@@ -841,7 +841,7 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                return Column.CalcResult.OutputList.Short[PressDir.YR].QJudgeX == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Short[PressDir.YR].QJudgeX == CalcJudge.OK_Skip;
             }
         }
 
@@ -856,7 +856,7 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                return Column.CalcResult.OutputList.Short[PressDir.XL].QJudgeY == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Short[PressDir.XL].QJudgeY == CalcJudge.OK_Skip;
             }
         }
 
@@ -871,7 +871,7 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                return Column.CalcResult.OutputList.Short[PressDir.XR].QJudgeY == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Short[PressDir.XR].QJudgeY == CalcJudge.OK_Skip;
             }
         }
 
@@ -886,7 +886,7 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                return Column.CalcResult.OutputList.Short[PressDir.YL].QJudgeY == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Short[PressDir.YL].QJudgeY == CalcJudge.OK_Skip;
             }
         }
 
@@ -901,7 +901,7 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                return Column.CalcResult.OutputList.Short[PressDir.YR].QJudgeY == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Short[PressDir.YR].QJudgeY == CalcJudge.OK_Skip;
             }
         }
 
@@ -922,7 +922,7 @@ namespace Selvavel.HibaseNeo.Forms
             // each direction and axis below.
             get
             {
-                return Column.CalcResult.OutputList.Ultimate[PressDir.XL].QJudgeX == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Ultimate[PressDir.XL].QJudgeX == CalcJudge.OK_Skip;
             }
         }
 
@@ -937,7 +937,7 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                return Column.CalcResult.OutputList.Ultimate[PressDir.XR].QJudgeX == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Ultimate[PressDir.XR].QJudgeX == CalcJudge.OK_Skip;
             }
         }
 
@@ -952,7 +952,7 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                return Column.CalcResult.OutputList.Ultimate[PressDir.YL].QJudgeX == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Ultimate[PressDir.YL].QJudgeX == CalcJudge.OK_Skip;
             }
         }
 
@@ -967,7 +967,7 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                return Column.CalcResult.OutputList.Ultimate[PressDir.YR].QJudgeX == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Ultimate[PressDir.YR].QJudgeX == CalcJudge.OK_Skip;
             }
         }
 
@@ -982,7 +982,7 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                return Column.CalcResult.OutputList.Ultimate[PressDir.XL].QJudgeY == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Ultimate[PressDir.XL].QJudgeY == CalcJudge.OK_Skip;
             }
         }
 
@@ -997,7 +997,7 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                return Column.CalcResult.OutputList.Ultimate[PressDir.XR].QJudgeY == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Ultimate[PressDir.XR].QJudgeY == CalcJudge.OK_Skip;
             }
         }
 
@@ -1012,7 +1012,7 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                return Column.CalcResult.OutputList.Ultimate[PressDir.YL].QJudgeY == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Ultimate[PressDir.YL].QJudgeY == CalcJudge.OK_Skip;
             }
         }
 
@@ -1027,7 +1027,7 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                return Column.CalcResult.OutputList.Ultimate[PressDir.YR].QJudgeY == CalcJudge.Ignore;
+                return Column.CalcResult.OutputList.Ultimate[PressDir.YR].QJudgeY == CalcJudge.OK_Skip;
             }
         }
 

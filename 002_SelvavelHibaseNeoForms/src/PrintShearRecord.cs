@@ -70,9 +70,9 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                // PressDir has four values here: R and RY map to R, and every other value,
+                // PressDir has four values here: XR and YR map to R, and every other value,
                 // including any value added later, falls to L.
-                if (Expression.PressDir == PressDir.R || Expression.PressDir == PressDir.RY) return PressDirLR.R;
+                if (Expression.PressDir == PressDir.XR || Expression.PressDir == PressDir.YR) return PressDirLR.R;
                 else return PressDirLR.L;
             }
         }
@@ -82,9 +82,9 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                // Only R and L count as the X direction, so RY and any other value are reported as
+                // Only XR and XL count as the X direction, so YR and any other value are reported as
                 // Y. This must stay consistent with the split in PressDirectionLR.
-                if (Expression.PressDir == PressDir.R || Expression.PressDir == PressDir.L) return PressDirXY.X;
+                if (Expression.PressDir == PressDir.XR || Expression.PressDir == PressDir.XL) return PressDirXY.X;
                 else return PressDirXY.Y;
             }
         }
@@ -176,12 +176,10 @@ namespace Selvavel.HibaseNeo.Forms
         {
             get
             {
-                // True when there is no seismic consideration, or when a damper is considered and
-                // the short-term load is vertical only. The report uses this to print the
-                // short-term case without a direction.
-                return Expression.Consider == ConsiderationKind.None ||
-                       (Expression.Consider == ConsiderationKind.Damper &&
-                        CalcParam.ShortLoad.Type == LoadType.Vertical);
+                // True for the short-term case under snowfall, the one short-term load without a
+                // direction (CalculationParameter.IsShortNondirectinal).
+                return Expression.Consider == ConsiderationKind.Short &&
+                        CalcParam.ShortLoad.Type == LoadType.Snowfall;
             }
         }
 

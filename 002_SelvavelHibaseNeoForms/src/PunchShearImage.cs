@@ -41,20 +41,20 @@ namespace Selvavel.HibaseNeo.Forms
             StringBuilder builder = new StringBuilder();
             System.Action AddAngle = () =>
             {
-                // Any angle value not listed here falls back to "000", the same as B.
+                // Any angle value not listed here falls back to "000", the same as Angle0.
                 switch (column.Angle.Angle)
                 {
-                    case ColumnAnglePattern.B:
+                    case ColumnAnglePattern.Angle0:
                     default:
                         builder.Append("000");
                         break;
-                    case ColumnAnglePattern.X:
+                    case ColumnAnglePattern.Angle90:
                         builder.Append("090");
                         break;
-                    case ColumnAnglePattern.Y:
+                    case ColumnAnglePattern.Angle180:
                         builder.Append("180");
                         break;
-                    case ColumnAnglePattern.BX:
+                    case ColumnAnglePattern.Angle270:
                         builder.Append("270");
                         break;
                 }

@@ -17,7 +17,7 @@ namespace Selvavel.HibaseNeo.Forms
 
         private string[] VariableNames { get; set; }
 
-        public ShearExpression(ColumnListDatum column, CalculationParameter calcParam, ConsiderationKind consider, StressDir stressDir, PressDir pressDir = PressDir.X)
+        public ShearExpression(ColumnListDatum column, CalculationParameter calcParam, ConsiderationKind consider, StressDir stressDir, PressDir pressDir = PressDir.XL)
         {
             this.Column = column;
             this.Consider = consider;
@@ -248,16 +248,16 @@ namespace Selvavel.HibaseNeo.Forms
                     // choice.
                     switch ((CalFormulaQuFor1)OutList.CalFormulaQu[StressDir])
                     {
-                        case CalFormulaQuFor1.Normal1:
+                        case CalFormulaQuFor1.Etc_WasherSlab:
                             subformat = "FormatDispShear1AxisGeneral";
                             break;
-                        case CalFormulaQuFor1.WashrNormal1:
+                        case CalFormulaQuFor1.aQa_SpecShapeWasher:
                             subformat = "FormatDispShear1AxisWithSpecShapeWasher";
                             break;
-                        case CalFormulaQuFor1.EcoNormal1:
+                        case CalFormulaQuFor1.Etc_Slab:
                             subformat = "FormatDispShear1AxisEco";
                             break;
-                        case CalFormulaQuFor1.SpecNormal1:
+                        case CalFormulaQuFor1.aQa_SpecShape:
                             subformat = "FormatDispShear1AxisWithSpecShape";
                             break;
                     }
@@ -321,7 +321,7 @@ namespace Selvavel.HibaseNeo.Forms
                 GetOutput().Q1Strength[StressDir.Y],
                 GetOutput().Q2Strength[StressDir.Y],
                 Format(expression
-                    , Format(FormUtilities.IsOK(GetOutput().QJudge[StressDir])
+                    , Format(FormUtilities.IsOK((CalcJudge)GetOutput().QJudge[StressDir])
                         ? Properties.Resources.FormatShearExpressionOK // 成立
                         : Properties.Resources.FormatShearExpressionNG // 不成立
                         ,
@@ -360,16 +360,16 @@ namespace Selvavel.HibaseNeo.Forms
                 {
                     switch ((CalFormulaQuFor1)OutList.CalFormulaQu[StressDir])
                     {
-                        case CalFormulaQuFor1.Normal1:
+                        case CalFormulaQuFor1.Etc_WasherSlab:
                             expression = "FormatPrintShear1AxisWithSpecShapeWasherSlab";
                             break;
-                        case CalFormulaQuFor1.WashrNormal1:
+                        case CalFormulaQuFor1.aQa_SpecShapeWasher:
                             expression = "FormatPrintShear1AxisWithSpecShapeWasher";
                             break;
-                        case CalFormulaQuFor1.EcoNormal1:
+                        case CalFormulaQuFor1.Etc_Slab:
                             expression = "FormatPrintShear1AxisWithSpecShapeSlab";
                             break;
-                        case CalFormulaQuFor1.SpecNormal1:
+                        case CalFormulaQuFor1.aQa_SpecShape:
                             expression = "FormatPrintShear1AxisWithSpecShape";
                             break;
                     }
@@ -405,7 +405,7 @@ namespace Selvavel.HibaseNeo.Forms
             StressDir CalStressDir = CalcParam.Biaxial ? StressDir.X : StressDir;
             StressDir CalStressDir1 = CalcParam.Biaxial ? StressDir.Y : StressDir;
             // The judgement is computed once and drives both the 1-axis and the 2-axis OK/NG text.
-            bool reibetsu = FormUtilities.IsOK(GetOutput().QJudge[StressDir]);
+            bool reibetsu = FormUtilities.IsOK((CalcJudge)GetOutput().QJudge[StressDir]);
             return Format(subformat,
                 OutputStress.ShearForce[CalStressDir],
                 OutputStress.ShearForce[CalStressDir1],
@@ -417,7 +417,7 @@ namespace Selvavel.HibaseNeo.Forms
                 OutList.Q1Strength[CalStressDir1],
                 OutList.Q2Strength[CalStressDir],
                 OutList.Q2Strength[CalStressDir1]
-                , Format(FormUtilities.IsOK(GetOutput().QJudge[StressDir])
+                , Format(FormUtilities.IsOK((CalcJudge)GetOutput().QJudge[StressDir])
                     ? Properties.Resources.PrintFormatShearExpression1AxisOK // 成立
                     : Properties.Resources.PrintFormatShearExpression1AxisNG // 不成立
                     ,
