@@ -275,12 +275,12 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
             {
                 case 3:
                     dt.SetStep(OriginX, OriginY);
-                    // Because the centres are chained, the three-bolt case lands at (-C1/2, 0),
-                    // (0, D1/2), (C1/2, 0) and (0, -D1/2).
+                    // Because the centres are chained, the three-bolt case lands at the middle of
+                    // each side: (-C1/2, 0), (0, D1/2), (C1/2, 0) and (0, -D1/2).
                     dt.CircleStep(-C1 / 2, 0, d, 0, 360);
                     dt.CircleStep(C1 / 2, D1 / 2, d, 0, 360);
                     dt.CircleStep(C1 / 2, -D1 / 2, d, 0, 360);
-                    dt.CircleStep(-C1 / 2, D1 / 2, d, 0, 360);
+                    dt.CircleStep(-C1 / 2, -D1 / 2, d, 0, 360);
                     break;
                 case 4:
                     dt.SetStep(OriginX, OriginY);
