@@ -5,6 +5,7 @@ using System;
 using System.Diagnostics;
 using System.Text;
 using System.Windows.Forms;
+using Settings = Selvavel.HibaseNeo.Forms.Properties.Settings;
 
 namespace Selvavel.HibaseNeo.Forms
 {
@@ -45,9 +46,9 @@ namespace Selvavel.HibaseNeo.Forms
             BraceDiscussionParam.HasDeviation = rdBraceDeviationYes.Enabled && rdBraceDeviationYes.Checked;
             BraceDiscussionParam.StressDataPath = string.Empty;
             BraceDiscussionParam.BraceDataPath = string.Empty;
-            // Stays DEFAULT until a radio is clicked, because the initially checked rdSS3 raises
+            // Stays NONE until a radio is clicked, because the initially checked rdSS3 raises
             // no Click.
-            BraceDiscussionParam.DiscussionSoftType = SoftType.DEFAULT;
+            BraceDiscussionParam.DiscussionSoftType = SoftType.NONE;
         }
         #endregion
 
@@ -137,6 +138,8 @@ namespace Selvavel.HibaseNeo.Forms
                         // box.
                         txtStressFile.Select(txtStressFile.Text.Length, 0);
                         BraceDiscussionParam.StressDataPath = openFileDialog.FileName;
+                        // ブレースの情報も同じインポートファイルから読む
+                        BraceDiscussionParam.BraceDataPath = openFileDialog.FileName;
                     }
                 }
             }
@@ -184,7 +187,7 @@ namespace Selvavel.HibaseNeo.Forms
                 // whatever the user chose.
                 if (rdBus.Checked && this.BusTypeVersion(versionNoFrom: 4, versionNoTo: (decimal) 4.1))
                 {
-                    BraceDiscussionParam.DiscussionSoftType = SoftType.BUSJIKUSOU;
+                    BraceDiscussionParam.DiscussionSoftType = SoftType.BUS4;
                     BraceDiscussionParam.HasDeviation = true;
                 }
             }

@@ -149,6 +149,7 @@ namespace Selvavel.HibaseNeo.Forms
             // 
             this.imageListState.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageListState.ImageStream")));
             this.imageListState.TransparentColor = System.Drawing.Color.Transparent;
+            this.imageListState.Images.AddRange(new System.Drawing.Image[] { new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16) });
             this.imageListState.Images.SetKeyName(0, "109_AllAnnotations_Complete_16x16_72.png");
             this.imageListState.Images.SetKeyName(1, "109_AllAnnotations_Error_16x16_72.png");
             this.imageListState.Images.SetKeyName(2, "109_AllAnnotations_Warning_16x16_72.png");
@@ -549,6 +550,7 @@ namespace Selvavel.HibaseNeo.Forms
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "インポート一覧";
             this.Load += new System.EventHandler(this.ImportColumnForm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ImportColumnForm_FormClosing);
             this.panelSize.ResumeLayout(false);
             this.panelSize.PerformLayout();
             this.panelStrength.ResumeLayout(false);

@@ -392,7 +392,7 @@ namespace Selvavel.HibaseNeo.Forms
             {
                 column.Column.Size.RefThickness = (decimal)refThickness;
                 //柱タイプ以外の場合、ドロップダウンで変更した幅と板厚は反映しない
-                if (column.Column.Type != ColumnType.Eh)
+                if (column.Column.Type != ColumnType.Universal)
                 {
                     column.Column.Size = column.MasColSize;
                 }
@@ -504,7 +504,7 @@ namespace Selvavel.HibaseNeo.Forms
                 column.Base.Fc = value.Concrete;
             }
             //柱種類がEHタイプは柱強度一覧を表示する
-            if (column.Column.Type == ColumnType.Eh)
+            if (column.Column.Type == ColumnType.Universal)
             {
                 ResetStrengthCombo(column);
                 GetStrengthCombo(column);
@@ -528,7 +528,7 @@ namespace Selvavel.HibaseNeo.Forms
                         GetSizeFromCombo(column, false);
                         panelSize.Visible = true;
                         //幅、板厚、H柱一覧と連動、EH工法の場合のみ、強度選択を出す
-                        if (column.Column.Type == ColumnType.Eh)
+                        if (column.Column.Type == ColumnType.Universal)
                         {
                             panelStrength.Visible = true;
                         }
@@ -562,7 +562,7 @@ namespace Selvavel.HibaseNeo.Forms
                         panelBase.Visible = false;
                     }
                     //function：柱データインポート画面でH柱一覧からH柱を選択できるように
-                    if (column.Column.Type != ColumnType.Eh)
+                    if (column.Column.Type != ColumnType.Universal)
                     {
                         labelFlangeWidth.Visible = labelUniversal.Visible = comboUniversalSize.Visible = false;
                         labelTickness.Visible = true;
@@ -755,7 +755,7 @@ namespace Selvavel.HibaseNeo.Forms
                 GetTicknessFromCombo(column);
                 UpdateColumn(column);
                 //PBH工法設定で239が反映しないの処理
-                if (column.Column.Type == ColumnType.Eh)
+                if (column.Column.Type == ColumnType.Universal)
                 {
                     ResetBaseCombo(column);
                     GetBaseFromCombo(column);
