@@ -112,7 +112,6 @@ namespace Selvavel.HibaseNeo.Forms
 
             // 最近使ったファイル
             DocModel.Recents = Settings.Default.recentFiles ?? new RecentList();
-            DocModel.Recents.CheckRecents();
 
             Controller = new FormControlController(this);
             Controller.Add("New", (s, e) => New());
@@ -296,9 +295,39 @@ namespace Selvavel.HibaseNeo.Forms
             toolStripDateTime.Text = DateTime.Now.ToString("yyyy/MM/dd HH:mm");
         }
 
-        // ステータスバー項目の表示・非表示
+        // 物件名とステータスバー（計算条件の表示、表示メニューによる表示・非表示）
         private void UpdateStrip()
         {
+            var param = DocModel.CalcParam;
+            toolStripTextBoxBuildingName.Text = DocModel.Building.Name;
+            toolStripSymmetricItemSymmetry.Checked = param.Symmetrical;
+            toolStripSymmetricItemAsymmetry.Checked = !param.Symmetrical;
+            toolStripSymmetric.Text = param.Symmetrical ? toolStripSymmetricItemSymmetry.Text : toolStripSymmetricItemAsymmetry.Text;
+            toolStripRouteMenuItem1_1.Checked = param.Route.Route == CalculationRoute.RouteClass.Route1_1;
+            toolStripRouteMenuItem1_2.Checked = param.Route.Route == CalculationRoute.RouteClass.Route1_2;
+            toolStripRouteMenuItem2.Checked = param.Route.Route == CalculationRoute.RouteClass.Route2;
+            toolStripRouteMenuItem3.Checked = param.Route.Route == CalculationRoute.RouteClass.Route3;
+            toolStripRoute.Text = FormUtilities.GetRouteString(param.Route, param.UltimateAuto);
+            toolStripBiaxialMenuItemBiaxial.Checked = param.Biaxial;
+            toolStripBiaxialMenuItemUniaxial.Checked = !param.Biaxial;
+            toolStripBiaxial.Text = param.Biaxial ? toolStripBiaxialMenuItemBiaxial.Text : toolStripBiaxialMenuItemUniaxial.Text;
+            toolStripColumnUltimateMenuItem10.Checked = param.UltimateColumnStrengthCoefficient == 1.0M;
+            toolStripColumnUltimateMenuItem11.Checked = param.UltimateColumnStrengthCoefficient == 1.1M;
+            toolStripColumnUltimate.Text = "柱の終局耐力算定係数:" + param.UltimateColumnStrengthCoefficient.ToString("0.0");
+            toolStripShortLoadingItemSeismic.Checked = param.ShortLoad.Type == LoadType.Seismic;
+            toolStripShortLoadingItemWindstorm.Checked = param.ShortLoad.Type == LoadType.Windstorm;
+            toolStripShortLoadingItemSnowfall.Checked = param.ShortLoad.Type == LoadType.Snowfall;
+            toolStripShortLoading.Text = param.ShortLoad.Type == LoadType.Seismic ? "地震" : param.ShortLoad.Type == LoadType.Windstorm ? "暴風" : "積雪";
+            toolStripItemSnowVolumeNone.Checked = param.ShortLoad.Snow == ShortLoadHandling.SnowType.None;
+            toolStripItemSnowVolumeGeneral.Checked = param.ShortLoad.Snow == ShortLoadHandling.SnowType.General;
+            toolStripItemSnowVolumeHeavy.Checked = param.ShortLoad.Snow == ShortLoadHandling.SnowType.Heavy;
+            toolStripSnowVolume.Text = FormUtilities.GetSnowfallString(param.ShortLoad);
+            toolStripShortModeMenuItemAuto.Checked = param.ShortAuto;
+            toolStripShortModeMenuItemManual.Checked = !param.ShortAuto;
+            toolStripShortMode.Text = param.ShortAuto ? toolStripShortModeMenuItemAuto.Text : toolStripShortModeMenuItemManual.Text;
+            toolStripUltimateModeMenuItemAuto.Checked = param.UltimateAuto;
+            toolStripUltimateModeMenuItemManual.Checked = !param.UltimateAuto;
+            toolStripUltimateMode.Text = param.UltimateAuto ? toolStripUltimateModeMenuItemAuto.Text : toolStripUltimateModeMenuItemManual.Text;
             foreach (var link in StatusStripLinks)
             {
                 link.Item.Visible = link.Menu.Checked;

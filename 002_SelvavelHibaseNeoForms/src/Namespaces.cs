@@ -8,3 +8,13 @@ namespace Selvavel.HibaseNeo.CalcWrapper
 {
     internal static class NamespaceMarker { }
 }
+
+namespace Selvavel.HibaseNeo.Reports
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace Selvavel.HibaseNeo.Reports.Extensions
+{
+    internal static class NamespaceMarker { }
+}
