@@ -687,7 +687,7 @@ namespace Selvavel.HibaseNeo.Forms
 
         private void buttonCancel_Click(object sender, EventArgs e)
         {
-            this.DialogResult = DialogResult.OK;
+            this.DialogResult = DialogResult.Cancel;
             this.Close();
         }
 

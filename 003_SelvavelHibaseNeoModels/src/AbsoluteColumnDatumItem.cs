@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using BRARERIX.Common.Utilities;
 
@@ -110,6 +111,11 @@ namespace Selvavel.HibaseNeo.Models
 		/// 柱形状が1～27以外は必要ない
 		/// </summary>
 		public string MiddleNodeGenerateFlg { get; set; }
+
+		/// <summary>
+		/// 断面形状の名前（柱マスタの形式名と照合）
+		/// </summary>
+		public string TypeName { get { return this.Type.ToString(); } }
 
 		/// <summary>
 		/// 柱の断面形状
@@ -276,6 +282,29 @@ namespace Selvavel.HibaseNeo.Models
 		public string ToString(string format, IFormatProvider formatProvider)
 		{
 			return this.Info;
+		}
+
+		/// <summary>
+		/// 辺比（長辺／短辺、未入力の辺があれば1。柱マスタの辺比と照合）
+		/// </summary>
+		public decimal CalcSidesRatio()
+		{
+			var size = this.RefSize;
+			return (size.Length < 2 || size.Min() == 0) ? 1 : size.Max() / size.Min();
+		}
+		/// <summary>
+		/// 辺数（角形4、H形2、円形0。柱マスタの辺数と照合）
+		/// </summary>
+		public int NumberOfSides
+		{
+			get { return this.Type == ColumnType.Square ? 4 : this.Type == ColumnType.Universal ? 2 : 0; }
+		}
+		/// <summary>
+		/// サイズ未入力、または柱成が柱マスタの行と同じ時はtrue
+		/// </summary>
+		public bool CompareMatch(HibaseNeoPgmDataSet.柱Row row)
+		{
+			return this.RefSize.All(s => s == 0) || decimal.Parse(row.柱成) == this.RefSize[0];
 		}
 	}
 
@@ -634,6 +663,32 @@ namespace Selvavel.HibaseNeo.Models
 	[global::System.Serializable]
 	public class ColumnBaseMethod : AbsoluteColumnDatumItem
 	{
+		public ColumnBaseMethod()
+		{ }
+		/// <summary>
+		/// 工法CDと工法名から。命名規則と各フラグは工法CDがHbVに一致する柱脚工法マスタの行から取る。
+		/// </summary>
+		public ColumnBaseMethod(int methodDB, string name)
+		{
+			this.MethodDB = methodDB;
+			this.Name = name;
+			foreach (var method in Master.Instance.TableColumnBaseName) {
+				if (method.HbV == methodDB) {
+					this.NamingRule = method.NamingRule;
+					this.IsPossibleConnectBraceDB = method.IsPossibleConnectBrace;
+					this.IsClearbaseDB = method.IsClearbase;
+					this.IsNeoDB = method.IsNEO;
+					this.IsEcoDB = method.IsECO;
+					this.IsGDB = method.IsG;
+					this.IsNhbDB = method.IsNhb;
+					this.IsLBDB = method.IsLB;
+					this.isKBDB = method.IsKB;
+					this.IsPINDB = method.IsPIN;
+					break;
+				}
+			}
+		}
+
 		/// <summary>
 		/// 工法CD
 		/// </summary>
@@ -968,6 +1023,11 @@ namespace Selvavel.HibaseNeo.Models
 		/// 式 89 式 90 式 91 式 92
 		/// </summary>
 		public decimal L1 { get; set; }
+
+		/// <summary>
+		/// 最大鉄筋径（配筋統合.最大径・PINData.th_dia と照合）
+		/// </summary>
+		public double MaxBar { get; set; }
 
 		public static string CreateName(ColumnBaseMethod method, ColumnBaseModel model, AnchorBoltSpec anchorBolt)
 		{

@@ -97,9 +97,9 @@ namespace Selvavel.HibaseNeo.Models
 
         public BraceSingle this[BraceDirLR dir]
         {
-            // Any value other than LEFT selects the right brace.
-            get { return VarBrace[(dir == BraceDirLR.LEFT) ? 0 : 1]; }
-            set { VarBrace[(dir == BraceDirLR.LEFT) ? 0 : 1] = value; VarBrace[(dir == BraceDirLR.LEFT) ? 0 : 1].parent = this; }
+            // Any value other than L selects the right brace.
+            get { return VarBrace[(dir == BraceDirLR.L) ? 0 : 1]; }
+            set { VarBrace[(dir == BraceDirLR.L) ? 0 : 1] = value; VarBrace[(dir == BraceDirLR.L) ? 0 : 1].parent = this; }
         }
 
         public decimal EccentricHorizontal { get { return parent.IsJointable ? RawEccentricHorizontal : 0; } set { RawEccentricHorizontal = value; } }

@@ -50,12 +50,12 @@ namespace Selvavel.HibaseNeo.Models
             get
             {
                 if (dirXY == PressDirXY.X) { 
-                    if (dirLR == PressDirLR.Plus) { 
+                    if (dirLR == PressDirLR.L) { 
                         return XL; } 
                     else { 
                         return XR; } 
                 } else { 
-                    if (dirLR == PressDirLR.Plus) { 
+                    if (dirLR == PressDirLR.L) { 
                         return YL; } 
                     else { 
                         return YR; } }
@@ -64,11 +64,11 @@ namespace Selvavel.HibaseNeo.Models
             {
                 if (dirXY == PressDirXY.X)
                 {
-                    if (dirLR == PressDirLR.Plus) { XL = value; } else { XR = value; }
+                    if (dirLR == PressDirLR.L) { XL = value; } else { XR = value; }
                 }
                 else
                 {
-                    if (dirLR == PressDirLR.Plus) { YL = value; } else { YR = value; }
+                    if (dirLR == PressDirLR.L) { YL = value; } else { YR = value; }
                 }
             }
         }

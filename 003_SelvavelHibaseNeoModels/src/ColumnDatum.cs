@@ -144,6 +144,12 @@ namespace Selvavel.HibaseNeo.Models
 		/// <summary>基礎部材名称</summary>
 		public string BpName { get; set; }
 
+		/// <summary>柱断面のサイズ</summary>
+		public AbstractColumnSize Size { get { return this.Column.Size; } }
+
+		/// <summary>適用する強度の下限（柱材料のF値。クリアベースの各MIN許容最小値と照合）</summary>
+		public decimal ApplicableBoltStrengthMinColumn { get { return this.Column.Material.F; } }
+
 
 		// 実際に取得した総合計算機、次世代クエリ（バージョン変更用）
 		public SoftType SoftType { get; set; }

@@ -35,6 +35,12 @@ namespace Selvavel.HibaseNeo.Models
             Short = initShort;
             Ultimate = initUltimate;
         }
+        /// <summary>
+        /// Long and short only; Ultimate gets a new default value.
+        /// </summary>
+        public ConsiderationKindVar(type initLong, type initShort) : this(initLong, initShort, new type())
+        {
+        }
         public type this[ConsiderationKind kind]
         {
             get { return Value[(int)kind]; }

@@ -19,7 +19,7 @@ namespace Selvavel.HibaseNeo.Models
             // thickness, e.g. 16 bars, 400, 9 gives "4-400-9".
             var step0 = TableColumnBase.Join(TableColumnBaseName, x => (double)x.柱脚No, y => (double)y.柱脚No, (x, y) => new { BaseRow = x, MethodRow = y })
                 .Join(TableHibaseData, x => (double)x.BaseRow.参照鋼No, y => y.ID, (x, y) => new { BaseRow = x.BaseRow, MethodRow = x.MethodRow, HbDataRow = y })
-                .Join(TableUnionReinforcement, x => $"{(int)Math.Round(x.MethodRow.鉄筋本数[0] / 4.0)}-{x.HbDataRow.せい}-{x.HbDataRow.TW}", y => y.柱脚符号, (x, y) => new { x.BaseRow, x.MethodRow, x.HbDataRow, UnionReinforcementRow = y })
+                .Join(TableUnionReinforcement, x => $"{(int)Math.Round(int.Parse(x.MethodRow.鉄筋本数) / 4.0)}-{x.HbDataRow.せい}-{x.HbDataRow.TW}", y => y.柱脚符号, (x, y) => new { x.BaseRow, x.MethodRow, x.HbDataRow, UnionReinforcementRow = y })
                 .Where(x => new[] { size, width }.Min() >= x.MethodRow.適用サイズMin && new[] { size, width }.Max() <= x.MethodRow.適用サイズMax && x.BaseRow.鉄筋種類パターン == tableClass)
                 .OrderBy(x => x.MethodRow.柱脚No)
                 .GroupBy(x => x.MethodRow.Name, x => x.MethodRow.Name)
@@ -27,7 +27,7 @@ namespace Selvavel.HibaseNeo.Models
             // Pin bases skip the reinforcement pattern filter and key only on bar count over four
             // plus the pin bar code.
             var step1 = TableColumnBaseName.Join(TablePINData, x => (double)x.柱脚No, y => (double)y.柱脚No, (x, y) => new { MethodRow = x, PinRow = y })
-                .Join(TablePINReinforcement, x => $"{(int)Math.Round(x.MethodRow.鉄筋本数[0] / 4.0)}-{x.PinRow.配筋符号}", y => y.PIN配筋, (x, y) => new { x.MethodRow, x.PinRow, PinReinforcementRow = y })
+                .Join(TablePINReinforcement, x => $"{(int)Math.Round(int.Parse(x.MethodRow.鉄筋本数) / 4.0)}-{x.PinRow.配筋符号}", y => y.PIN配筋, (x, y) => new { x.MethodRow, x.PinRow, PinReinforcementRow = y })
                 .Where(x => new[] { size, width }.Min() >= x.MethodRow.適用サイズMin && new[] { size, width }.Max() <= x.MethodRow.適用サイズMax)
                 .OrderBy(x => x.MethodRow.柱脚No)
                 .GroupBy(x => x.MethodRow.Name, x => x.MethodRow.Name)

@@ -23,20 +23,20 @@ namespace Selvavel.HibaseNeo.Models
             // reinforcement row. Grouping by FC folds those repeats into one entry per FC. Because
             // FC must equal the design Fc, the result holds at most that one strength. It is empty
             // when no reinforcement row matches the direction, maximum diameter and table class.
-            // Remark[0] throws if the upper column has no remark.
+            // The design Fc is the slab Fc of the calculation parameters.
             var compressiveStrengths =
                 from column_ in this.TableColumnBase
                 from hb in column_.GetHbDataRows()
                 from hbPos in hb.Get配筋統合Rows()
                 from fc in this.TableCompressiveStrength
                 where
-                    hbPos.種類 == (int)column.Datum.DirectionKind
+                    hbPos.種類 == (int)column.Column.Type
                     &&
                     hbPos.最大径 == column.Base.MaxBar
                     &&
                     hbPos.table_class == tableClass
                     &&
-                    fc.FC == column.UpperColumn.Remark[0].DesignFc
+                    fc.FC == column.CalcParam.SlabFc
                 orderby
                     fc.CalcFC
                 group
@@ -61,7 +61,7 @@ namespace Selvavel.HibaseNeo.Models
 /// <summary>pin構法の柱の場合、この柱の最大径が対応する(modelに紐付いた)、配筋詳細表No.が対応する(直径と配筋方法が対応する)、強度の一覧を取得します。
         public List<FcSpec> GetPinCompressiveStrengths(ColumnDatum column)
         {
-            int intTableNo = column.Base.GetReinforceTablePattern();
+            int intTableNo = (int)column.Base.GetReinforceTablePattern();
 
             // The PIN data and reinforcement rows are joined by configuration version, then
             // filtered by model name, diameter and table number. As above, grouping folds the
@@ -77,7 +77,7 @@ namespace Selvavel.HibaseNeo.Models
                     &&
                     sp.TableNo == intTableNo
                     &&
-                    fc.FC == column.UpperColumn.Remark[0].DesignFc
+                    fc.FC == column.CalcParam.SlabFc
                 orderby
                     fc.CalcFC
                 group
@@ -178,7 +178,7 @@ namespace Selvavel.HibaseNeo.Models
                 from column_ in this.TableColumnBase
                 from anchorBolt1 in column_.GetABoltRows()
                 join anchorBolt2 in this.TableAnchorBoltArea on anchorBolt1.AbD equals anchorBolt2.呼び名
-                where column_.sector_id == (int)column.Datum.DirectionKind
+                where column_.sector_id == (int)column.Column.Type
                 orderby anchorBolt1.AbD
                 select
                     new { AnchorBolt = anchorBolt1, A = anchorBolt2.断面積, AeC = anchorBolt2.有効断面係数 }

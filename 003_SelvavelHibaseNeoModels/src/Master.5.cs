@@ -35,7 +35,7 @@ namespace Selvavel.HibaseNeo.Models
                     .SelectMany(b => TableUnionReinforcement, (b, rein) => new { b, rein })
                     .Where(b => b.rein.Class == tableClass && b.rein.Name == b.b.hibase.Name && b.rein.Fc == column.Base.Fc.DispFc)
                     .Select(b => b.rein);
-                    if (column.Foundation.ReinforceArrange == AReinforceArrangePattern.Lined)
+                    if (column.Foundation.ReinforceArrange == ReinforceArrangeZone.Zone1)
                     {
                         if (!column.Base.InnerColumnFlag)
                         {
@@ -63,7 +63,7 @@ namespace Selvavel.HibaseNeo.Models
                     .SelectMany(b => TableUnionReinforcement, (b, rein) => new { b, rein })
                     .Where(b => b.rein.Class == tableClass && b.rein.Name == b.b.hibase.Name && b.rein.Fc == column.Base.Fc.DispFc)
                     .Select(b => b.rein);
-                    if (column.Foundation.ReinforceArrange == AReinforceArrangePattern.Lined)
+                    if (column.Foundation.ReinforceArrange == ReinforceArrangeZone.Zone1)
                     {
                         if (!column.Base.InnerColumnFlag)
                         {

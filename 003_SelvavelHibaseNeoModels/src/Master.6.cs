@@ -35,7 +35,7 @@ namespace Selvavel.HibaseNeo.Models {
             switch (column.Angle.Angle) {
                 case ColumnAnglePattern.Angle0:
                 case ColumnAnglePattern.Angle180:
-                    if (column.Foundation.ReinforceArrange == ReinforceArrange.Lengthwise) {
+                    if (column.Foundation.ReinforceArrange == ReinforceArrangeZone.Zone1) {
                         if (!column.Base.InnerColumnFlag) {
 
                             // Angle 0 and 180 take the X-direction diameter PINRCX. The NG1, NG2
@@ -66,7 +66,7 @@ namespace Selvavel.HibaseNeo.Models {
                     break;
                 case ColumnAnglePattern.Angle90:
                 case ColumnAnglePattern.Angle270:
-                    if (column.Foundation.ReinforceArrange == ReinforceArrange.Lengthwise) {
+                    if (column.Foundation.ReinforceArrange == ReinforceArrangeZone.Zone1) {
                         if (!column.Base.InnerColumnFlag) {
                             // Angle 90 and 270 use the same flags but take the Y-direction
                             // diameter PINRCY, so turning the column swaps the axis it reads.

@@ -127,9 +127,9 @@ namespace Selvavel.HibaseNeo.Models
 
             // 配筋すべきものは表の列記号「NG1」，「NG2」，「NG3」が１
             // X、Y方向で処理の分岐
-            if (column.Foundation.ReinforceArrange == ColumnReinforceArrange.Type3)
+            if (column.Foundation.ReinforceArrange == ReinforceArrangeZone.Zone1)
             {
-                // Under arrangement Type3 the NG column depends on direction: NG1 for the X case
+                // Under arrangement Zone1 the NG column depends on direction: NG1 for the X case
                 // and NG2 for the Y case, chosen by InnerColumnFlag. Every other arrangement uses
                 // NG3.
                 if (column.Base.InnerColumnFlag == false)
@@ -197,7 +197,7 @@ namespace Selvavel.HibaseNeo.Models
             });
             var table2 = table.Select(b => b.pinrein); // 配筋
 
-            if (column.Foundation.ReinforceArrange == ColumnReinforceArrange.Type3)
+            if (column.Foundation.ReinforceArrange == ReinforceArrangeZone.Zone1)
             {
                 if (column.Base.InnerColumnFlag == false)
                 {

@@ -28,6 +28,7 @@ namespace Selvavel.HibaseNeo.Models
                 join cb in this.TableClearbaseData on h.柱脚工法ID equals double.Parse(cb.柱脚工法ID) into clearbases
                 from c in clearbases
                 where 
+                    b.形式名 == column.Base.Model.Name && h.ID == b.ID && h.AbD == column.Base.AnchorBolt.D &&
                     column.ApplicableBoltStrengthMinColumn <= c.鉄骨コラムMIN許容最小値 &&
                     column.ApplicableBoltStrengthMinColumn <= c.ベースプレートMIN許容最小値 &&
                     column.ApplicableBoltStrengthMinColumn <= c.回転抑制プレートMIN許容最小値 &&
@@ -44,14 +45,14 @@ namespace Selvavel.HibaseNeo.Models
                     FoundationSize = new ToppleXY<decimal>(c.基礎幅X, c.基礎幅Y),
                     BasePlateThickness = c.ベースプレート厚,
                     AnchorBoltCount = c.アンカーボルト本数,
-                    AnchorBoltDiameter = c.アンカーボルト径,
+                    AnchorBoltDiameter = new[] { (decimal)b.Ab径1, (decimal)b.Ab径2, (decimal)b.Ab径3, (decimal)b.Ab径4 },
                     AnchorBoltLength = c.アンカーボルト長さ,
                     AnchorBoltStrength = c.アンカーボルト強度,
                     AnchorBoltEffectiveArea = c.アンカーボルト有効断面積,
                     BasePlateStrength = c.ベースプレート強度,
                     MortarThickness = c.モルタル厚,
                     ConcreteStrength = c.コンクリート強度,
-                    AnchorBoltArrangement = new AnchorBoltArrangementSpec(c.アンカーボルト配置),
+                    AnchorBoltArrangement = (AnchorBoltArrangementSpec)c.アンカーボルト配置,
                     SectionNumber = c.番号,
                     AnchorBoltPositions = new[] { c.アンカーボルト位置1, c.アンカーボルト位置2 },
                     RotationalStiffness = new ConsiderationKindVar<ToppleXY<decimal>>(
@@ -74,6 +75,37 @@ namespace Selvavel.HibaseNeo.Models
                     Weight = c.重量,
                     AllowableAxialForce = new ConsiderationKindVar<decimal>(c.許容軸力長期, c.許容軸力短期),
                     DisplayOrder = c.表示順,
+                    // The base model and Hibase data rows give the values the calculation reads.
+                    External = new ToppleXY<decimal>((decimal)b.A, (decimal)b.B),
+                    Dt1 = new ToppleXY<decimal>((decimal)b.Dt1_1, (decimal)b.Dt1_2),
+                    Dt2 = new ToppleXY<decimal>((decimal)b.Dt2_1, (decimal)b.Dt2_2),
+                    Dt3 = new ToppleXY<decimal>((decimal)b.Dt3_1, (decimal)b.Dt3_2),
+                    Eccentric = new ToppleXY<decimal>((decimal)b.ex, (decimal)b.ey),
+                    C = (decimal)b.C,
+                    Ta0 = b.Ta0,
+                    Alpha = (decimal)b.α,
+                    Beta1 = (decimal)b.β1,
+                    Beta2 = (decimal)b.β2,
+                    Beta3 = (decimal)(b.β3 == 0 ? 1 : b.β3),
+                    Fc2Long = (decimal)b._fc2_L_,
+                    Fc2Short = (decimal)b._fc2_S_,
+                    TensionAnchorBoltNumber = (int)b.AbN,
+                    t2 = (decimal)b.t2,
+                    bb = (decimal)b.bb,
+                    Kbs = new ToppleXY<decimal>((decimal)h._KbsX_SI_, (decimal)h._KbsY_SI_),
+                    Pu = new ConsiderationKindVar<ToppleXY<decimal>>(
+                        new ToppleXY<decimal>((decimal)h.PalX, (decimal)h.PalY),
+                        new ToppleXY<decimal>((decimal)h.PasX, (decimal)h.PasY),
+                        new ToppleXY<decimal>((decimal)h.PuX, (decimal)h.PuY)),
+                    master_min_qc_aQab = new ConsiderationKindVar<ToppleXY<decimal>>(
+                        new ToppleXY<decimal>((decimal)h.min_qc_aQab_lx, (decimal)h.min_qc_aQab_ly),
+                        new ToppleXY<decimal>((decimal)h.min_qc_aQab_sx, (decimal)h.min_qc_aQab_sy),
+                        new ToppleXY<decimal>((decimal)h.min_qc_aQub_ux, (decimal)h.min_qc_aQub_uy)),
+                    NAlpha = (decimal)h.NAlpha,
+                    L_C = (decimal)h.L_C,
+                    L1 = (decimal)h.L1,
+                    Tu = new ConsiderationKindVar<decimal>(c.lTa, c.sTa, c.Tu),
+                    RotateFlag = h.RotateFlag,
                 };
             // Exactly one row must survive. Zero rows give the not-found error, and two or more
             // give the multiple-found error. Nothing is copied in either case.
@@ -87,9 +119,9 @@ namespace Selvavel.HibaseNeo.Models
             }
 
             var record = match.First();
-            // The empty array excludes no property. The flags limit the copy to public instance
-            // properties declared on the anonymous record type.
-            BRARERIX.Common.Utilities.Utilities.PropertyCopy(column.Base, record, new string[0], BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public);
+            // With null, record properties that column.Base does not have are skipped. The flags
+            // limit the copy to public instance properties declared on the anonymous record type.
+            BRARERIX.Common.Utilities.Utilities.PropertyCopy(column.Base, record, null, BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public);
         }
 
         /// <summary>
@@ -133,7 +165,7 @@ namespace Selvavel.HibaseNeo.Models
                         BasePlateStrength = c.ベースプレート強度,
                         MortarThickness = c.モルタル厚,
                         ConcreteStrength = c.コンクリート強度,
-                        AnchorBoltArrangement = new AnchorBoltArrangementSpec(c.アンカーボルト配置),
+                        AnchorBoltArrangement = (AnchorBoltArrangementSpec)c.アンカーボルト配置,
                         SectionNumber = c.番号,
                         AnchorBoltPositions = new[] { c.アンカーボルト位置1, c.アンカーボルト位置2 },
                         RotationalStiffness = new ConsiderationKindVar<ToppleXY<decimal>>(
@@ -183,9 +215,9 @@ namespace Selvavel.HibaseNeo.Models
             var record = match.First();
             // The shared base values are copied before the pin values. If the second copy throws,
             // column.Base is already updated.
-            BRARERIX.Common.Utilities.Utilities.PropertyCopy(column.Base, record.recordsBase, new string[0], BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public);
+            BRARERIX.Common.Utilities.Utilities.PropertyCopy(column.Base, record.recordsBase, null, BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public);
             // Only the pin-specific fields from the pin table reach column.PinBase.
-            BRARERIX.Common.Utilities.Utilities.PropertyCopy(column.PinBase, record.recordsPinBase, new string[0], BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public);
+            BRARERIX.Common.Utilities.Utilities.PropertyCopy(column.PinBase, record.recordsPinBase, null, BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public);
         }
     }
 }

@@ -154,7 +154,7 @@ namespace Selvavel.HibaseNeo.Models
                     柱.辺比 == column.Size.CalcSidesRatio().ToString() &&
                     柱.辺数 == column.Size.NumberOfSides.ToString() &&
                     column.Size.CompareMatch(柱)
-                orderby (string)柱.Row["input_seq"]
+                orderby (string)柱["input_seq"]
                 group f値 by f値.柱材料 into g
                 select g;
 

@@ -1,4 +1,4 @@
-using HibaseNeoPgmDataSet;
+using static Selvavel.HibaseNeo.Models.HibaseNeoPgmDataSet;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using HibaseNeoPgmDataSetTableAdapters;
+using Selvavel.HibaseNeo.Models.HibaseNeoPgmDataSetTableAdapters;
 
 namespace Selvavel.HibaseNeo.Models
 {
@@ -42,7 +42,7 @@ namespace Selvavel.HibaseNeo.Models
                                       where (col.柱種類 == (int)column.Column.Type && f.柱材料 == column.Column.Material.Name)
                                       orderby decimal.Parse(col.柱成)
                                       select new { col = col, f = f }).Select(col => new { size = new { 柱成 = decimal.Parse(col.col.柱成), フランジ幅 = decimal.Parse(col.col.フランジ幅) != 0 ? decimal.Parse(col.col.フランジ幅) : decimal.Parse(col.col.柱成) }, col = col.col }).GroupBy(b => b.size, b => b.col)
-                                 select size)
+                                 select b)
                 colSizes.Add(new decimal[] { size.Key.柱成, size.Key.フランジ幅 });
             return colSizes;
         }
@@ -57,7 +57,7 @@ namespace Selvavel.HibaseNeo.Models
                                       where (col.柱種類 == (int)column.Column.Type && f.柱材料 == column.Column.Material.Name && decimal.Parse(col.柱成) == column.Column.Size.RefSize[0] && decimal.Parse(col.フランジ幅) == (column.Column.Size.RefSize[0] == column.Column.Size.RefSize[1] ? 0m : column.Column.Size.RefSize[1]))
                                       orderby decimal.Parse(col.フランジ厚)
                                       select new { col = col, f = f }).Select(b => new { thickness = decimal.Parse(b.col.フランジ厚), col = b.col }).GroupBy(b => b.thickness, b => b.col) 
-                                 select size)
+                                 select b)
                 colThicknesses.Add(size.Key);
             return colThicknesses;
         }
