@@ -424,7 +424,7 @@ namespace Selvavel.HibaseNeo.Forms
         /// </summary>
         private void buttonCancel_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.OK;
+            DialogResult = DialogResult.Cancel;
             Close();
         }
 
