@@ -103,7 +103,7 @@ namespace Selvavel.HibaseNeo.Forms
             if (string.IsNullOrEmpty(iraFilePath) || !System.IO.File.Exists(iraFilePath))
             {
                 var name = PunchShearImage.GetPunchImage(Data);
-                if (name != null) picturePunch.Image = (System.Drawing.Image)rm.GetObject(name);
+                if (name != null) picturePunch.Image = (System.Drawing.Image)rm.GetObject(name) ?? new System.Drawing.Bitmap(picturePunch.Width, picturePunch.Height);
             }
             else
             {
@@ -213,7 +213,7 @@ namespace Selvavel.HibaseNeo.Forms
             if (string.IsNullOrEmpty(iraFilePath) || !System.IO.File.Exists(iraFilePath))
             {
                 var name = PunchShearImage.GetPunchImage(Data);
-                if (name != null) picturePunch.Image = (System.Drawing.Image)rm.GetObject(name);
+                if (name != null) picturePunch.Image = (System.Drawing.Image)rm.GetObject(name) ?? new System.Drawing.Bitmap(picturePunch.Width, picturePunch.Height);
             }
             else
             {

@@ -19,7 +19,7 @@ namespace Selvavel.HibaseNeo.Forms
         /// <summary>
         /// ドキュメントモデルを取得または設定します。
         /// </summary>
-        public Model DocModel { get; set; }
+        public Models.Model DocModel { get; set; }
 
         /// <summary>
         /// 新しいインスタンスを生成します。

@@ -190,6 +190,19 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 		}
 	}
 
+	public class Picture : ARControl
+	{
+		public Image Image { get; set; }
+
+		internal override void Render(Page page, RectangleF bounds)
+		{
+			if (Image != null)
+			{
+				page.Items.Add(new ImageItem((Image)Image.Clone(), bounds));
+			}
+		}
+	}
+
 	/// <summary>Hosts a Windows Forms control, drawn onto the page as a picture.</summary>
 	public class CustomControl : ARControl
 	{
