@@ -2,6 +2,8 @@
 -- The build runs: sqlite3 HibaseNeoPgm.mdb < HibaseNeoPgm.sql  (see Selvavel.HibaseNeo.Models.csproj).
 -- Sample rows: one square tube, one round pipe and one H column with a base model each,
 -- anchor bolts M24/M27, concrete Fc 18-36 N/mm2 and foundation rebar tables. Not product data.
+-- Units: lengths mm; column areas cm2, section moduli cm3; bolt areas cm2; forces kN; moments kN*m;
+-- stiffness kN*m/rad; strengths N/mm2.
 
 CREATE TABLE "柱" (
   "規格" TEXT,
@@ -113,9 +115,9 @@ CREATE TABLE "柱脚工法" (
   "柱脚工法名" TEXT,
   "AnchorBoltF" DOUBLE
 );
-INSERT INTO "柱脚工法" ("柱脚No", "鉄筋本数", "適用サイズMin", "適用サイズMax", "Name", "HbV", "名称", "NamingRule", "IsPossibleConnectBrace", "IsClearbase", "IsNEO", "IsECO", "IsG", "IsNhb", "IsLB", "IsKB", "IsPIN", "ID", "柱脚工法CD", "柱脚工法名", "AnchorBoltF") VALUES (1, '16', 250, 320, '角形鋼管柱脚', 1, '角形鋼管柱脚', '{0}-M{1}', 1, 0, 0, 0, 0, 0, 0, 0, 0, '1', 1, '角形鋼管柱脚', 325);
-INSERT INTO "柱脚工法" ("柱脚No", "鉄筋本数", "適用サイズMin", "適用サイズMax", "Name", "HbV", "名称", "NamingRule", "IsPossibleConnectBrace", "IsClearbase", "IsNEO", "IsECO", "IsG", "IsNhb", "IsLB", "IsKB", "IsPIN", "ID", "柱脚工法CD", "柱脚工法名", "AnchorBoltF") VALUES (2, '16', 340, 370, '円形鋼管柱脚', 2, '円形鋼管柱脚', '{0}-M{1}', 1, 0, 0, 0, 0, 0, 0, 0, 0, '2', 2, '円形鋼管柱脚', 325);
-INSERT INTO "柱脚工法" ("柱脚No", "鉄筋本数", "適用サイズMin", "適用サイズMax", "Name", "HbV", "名称", "NamingRule", "IsPossibleConnectBrace", "IsClearbase", "IsNEO", "IsECO", "IsG", "IsNhb", "IsLB", "IsKB", "IsPIN", "ID", "柱脚工法CD", "柱脚工法名", "AnchorBoltF") VALUES (3, '16', 190, 410, 'H形鋼柱脚', 3, 'H形鋼柱脚', '{0}-M{1}', 1, 0, 0, 0, 0, 0, 0, 0, 0, '3', 3, 'H形鋼柱脚', 325);
+INSERT INTO "柱脚工法" ("柱脚No", "鉄筋本数", "適用サイズMin", "適用サイズMax", "Name", "HbV", "名称", "NamingRule", "IsPossibleConnectBrace", "IsClearbase", "IsNEO", "IsECO", "IsG", "IsNhb", "IsLB", "IsKB", "IsPIN", "ID", "柱脚工法CD", "柱脚工法名", "AnchorBoltF") VALUES (1, '16', 250, 320, '角形鋼管柱脚', 1, '角形鋼管柱脚', '{0}-M{1}', 1, 0, 1, 0, 0, 0, 0, 0, 0, '1', 1, '角形鋼管柱脚', 325);
+INSERT INTO "柱脚工法" ("柱脚No", "鉄筋本数", "適用サイズMin", "適用サイズMax", "Name", "HbV", "名称", "NamingRule", "IsPossibleConnectBrace", "IsClearbase", "IsNEO", "IsECO", "IsG", "IsNhb", "IsLB", "IsKB", "IsPIN", "ID", "柱脚工法CD", "柱脚工法名", "AnchorBoltF") VALUES (2, '16', 340, 370, '円形鋼管柱脚', 2, '円形鋼管柱脚', '{0}-M{1}', 1, 0, 1, 0, 0, 0, 0, 0, 0, '2', 2, '円形鋼管柱脚', 325);
+INSERT INTO "柱脚工法" ("柱脚No", "鉄筋本数", "適用サイズMin", "適用サイズMax", "Name", "HbV", "名称", "NamingRule", "IsPossibleConnectBrace", "IsClearbase", "IsNEO", "IsECO", "IsG", "IsNhb", "IsLB", "IsKB", "IsPIN", "ID", "柱脚工法CD", "柱脚工法名", "AnchorBoltF") VALUES (3, '16', 190, 410, 'H形鋼柱脚', 3, 'H形鋼柱脚', '{0}-M{1}', 1, 0, 1, 0, 0, 0, 0, 0, 0, '3', 3, 'H形鋼柱脚', 325);
 
 CREATE TABLE "FC" (
   "FC" INTEGER,
@@ -146,8 +148,8 @@ CREATE TABLE "AB断面積" (
   "断面積" DOUBLE,
   "有効断面係数" DOUBLE
 );
-INSERT INTO "AB断面積" ("呼び名", "断面積", "有効断面係数") VALUES (24, 452, 0.78);
-INSERT INTO "AB断面積" ("呼び名", "断面積", "有効断面係数") VALUES (27, 573, 0.8);
+INSERT INTO "AB断面積" ("呼び名", "断面積", "有効断面係数") VALUES (24, 4.52, 0.78);
+INSERT INTO "AB断面積" ("呼び名", "断面積", "有効断面係数") VALUES (27, 5.73, 0.8);
 
 CREATE TABLE "配筋" (
   "Name" TEXT
@@ -169,6 +171,18 @@ CREATE TABLE "HbData" (
   "InnerColumnFlag" INTEGER,
   "_KbsX_SI_" DOUBLE,
   "_KbsY_SI_" DOUBLE,
+  "Ql1X" DOUBLE,
+  "Ql1Y" DOUBLE,
+  "Ql2X" DOUBLE,
+  "Ql2Y" DOUBLE,
+  "Qa1X" DOUBLE,
+  "Qa1Y" DOUBLE,
+  "Qa2X" DOUBLE,
+  "Qa2Y" DOUBLE,
+  "Qu1X" DOUBLE,
+  "Qu1Y" DOUBLE,
+  "Qu2X" DOUBLE,
+  "Qu2Y" DOUBLE,
   "PalX" DOUBLE,
   "PalY" DOUBLE,
   "PasX" DOUBLE,
@@ -186,10 +200,10 @@ CREATE TABLE "HbData" (
   "L1" DOUBLE,
   "RotateFlag" INTEGER
 );
-INSERT INTO "HbData" ("ID", "せい", "TW", "Name", "AbD", "柱脚工法CD", "柱脚工法ID", "ShearInputPunchPath", "InnerColumnFlag", "_KbsX_SI_", "_KbsY_SI_", "PalX", "PalY", "PasX", "PasY", "PuX", "PuY", "min_qc_aQab_lx", "min_qc_aQab_ly", "min_qc_aQab_sx", "min_qc_aQab_sy", "min_qc_aQub_ux", "min_qc_aQub_uy", "NAlpha", "L_C", "L1", "RotateFlag") VALUES (1, 300, 32, 'B300S-24', 24, 1, 1, NULL, 0, 40000, 40000, 150, 150, 225, 225, 300, 300, 120, 120, 180, 180, 240, 240, 380, 0, 480, 7);
-INSERT INTO "HbData" ("ID", "せい", "TW", "Name", "AbD", "柱脚工法CD", "柱脚工法ID", "ShearInputPunchPath", "InnerColumnFlag", "_KbsX_SI_", "_KbsY_SI_", "PalX", "PalY", "PasX", "PasY", "PuX", "PuY", "min_qc_aQab_lx", "min_qc_aQab_ly", "min_qc_aQab_sx", "min_qc_aQab_sy", "min_qc_aQub_ux", "min_qc_aQub_uy", "NAlpha", "L_C", "L1", "RotateFlag") VALUES (1, 300, 32, 'B300S-27', 27, 1, 1, NULL, 0, 44000, 44000, 165, 165, 248, 248, 330, 330, 132, 132, 198, 198, 264, 264, 380, 0, 540, 7);
-INSERT INTO "HbData" ("ID", "せい", "TW", "Name", "AbD", "柱脚工法CD", "柱脚工法ID", "ShearInputPunchPath", "InnerColumnFlag", "_KbsX_SI_", "_KbsY_SI_", "PalX", "PalY", "PasX", "PasY", "PuX", "PuY", "min_qc_aQab_lx", "min_qc_aQab_ly", "min_qc_aQab_sx", "min_qc_aQab_sy", "min_qc_aQub_ux", "min_qc_aQub_uy", "NAlpha", "L_C", "L1", "RotateFlag") VALUES (2, 355.6, 36, 'B355R-27', 27, 2, 2, NULL, 0, 44000, 44000, 165, 165, 248, 248, 330, 330, 132, 132, 198, 198, 264, 264, 420, 0, 540, 7);
-INSERT INTO "HbData" ("ID", "せい", "TW", "Name", "AbD", "柱脚工法CD", "柱脚工法ID", "ShearInputPunchPath", "InnerColumnFlag", "_KbsX_SI_", "_KbsY_SI_", "PalX", "PalY", "PasX", "PasY", "PuX", "PuY", "min_qc_aQab_lx", "min_qc_aQab_ly", "min_qc_aQab_sx", "min_qc_aQab_sy", "min_qc_aQub_ux", "min_qc_aQub_uy", "NAlpha", "L_C", "L1", "RotateFlag") VALUES (3, 400, 32, 'B400H-24', 24, 3, 3, NULL, 0, 40000, 25000, 150, 150, 225, 225, 300, 300, 120, 120, 180, 180, 240, 240, 480, 0, 480, 2);
+INSERT INTO "HbData" ("ID", "せい", "TW", "Name", "AbD", "柱脚工法CD", "柱脚工法ID", "ShearInputPunchPath", "InnerColumnFlag", "_KbsX_SI_", "_KbsY_SI_", "Ql1X", "Ql1Y", "Ql2X", "Ql2Y", "Qa1X", "Qa1Y", "Qa2X", "Qa2Y", "Qu1X", "Qu1Y", "Qu2X", "Qu2Y", "PalX", "PalY", "PasX", "PasY", "PuX", "PuY", "min_qc_aQab_lx", "min_qc_aQab_ly", "min_qc_aQab_sx", "min_qc_aQab_sy", "min_qc_aQub_ux", "min_qc_aQub_uy", "NAlpha", "L_C", "L1", "RotateFlag") VALUES (1, 300, 32, 'B300S-24', 24, 1, 1, NULL, 0, 40000, 40000, 100, 100, 60, 60, 150, 150, 90, 90, 200, 200, 120, 120, 150, 150, 225, 225, 300, 300, 120, 120, 180, 180, 240, 240, 380, 0, 480, 7);
+INSERT INTO "HbData" ("ID", "せい", "TW", "Name", "AbD", "柱脚工法CD", "柱脚工法ID", "ShearInputPunchPath", "InnerColumnFlag", "_KbsX_SI_", "_KbsY_SI_", "Ql1X", "Ql1Y", "Ql2X", "Ql2Y", "Qa1X", "Qa1Y", "Qa2X", "Qa2Y", "Qu1X", "Qu1Y", "Qu2X", "Qu2Y", "PalX", "PalY", "PasX", "PasY", "PuX", "PuY", "min_qc_aQab_lx", "min_qc_aQab_ly", "min_qc_aQab_sx", "min_qc_aQab_sy", "min_qc_aQub_ux", "min_qc_aQub_uy", "NAlpha", "L_C", "L1", "RotateFlag") VALUES (1, 300, 32, 'B300S-27', 27, 1, 1, NULL, 0, 44000, 44000, 110, 110, 66, 66, 165, 165, 99, 99, 220, 220, 132, 132, 165, 165, 248, 248, 330, 330, 132, 132, 198, 198, 264, 264, 380, 0, 540, 7);
+INSERT INTO "HbData" ("ID", "せい", "TW", "Name", "AbD", "柱脚工法CD", "柱脚工法ID", "ShearInputPunchPath", "InnerColumnFlag", "_KbsX_SI_", "_KbsY_SI_", "Ql1X", "Ql1Y", "Ql2X", "Ql2Y", "Qa1X", "Qa1Y", "Qa2X", "Qa2Y", "Qu1X", "Qu1Y", "Qu2X", "Qu2Y", "PalX", "PalY", "PasX", "PasY", "PuX", "PuY", "min_qc_aQab_lx", "min_qc_aQab_ly", "min_qc_aQab_sx", "min_qc_aQab_sy", "min_qc_aQub_ux", "min_qc_aQub_uy", "NAlpha", "L_C", "L1", "RotateFlag") VALUES (2, 355.6, 36, 'B355R-27', 27, 2, 2, NULL, 0, 44000, 44000, 110, 110, 66, 66, 165, 165, 99, 99, 220, 220, 132, 132, 165, 165, 248, 248, 330, 330, 132, 132, 198, 198, 264, 264, 420, 0, 540, 7);
+INSERT INTO "HbData" ("ID", "せい", "TW", "Name", "AbD", "柱脚工法CD", "柱脚工法ID", "ShearInputPunchPath", "InnerColumnFlag", "_KbsX_SI_", "_KbsY_SI_", "Ql1X", "Ql1Y", "Ql2X", "Ql2Y", "Qa1X", "Qa1Y", "Qa2X", "Qa2Y", "Qu1X", "Qu1Y", "Qu2X", "Qu2Y", "PalX", "PalY", "PasX", "PasY", "PuX", "PuY", "min_qc_aQab_lx", "min_qc_aQab_ly", "min_qc_aQab_sx", "min_qc_aQab_sy", "min_qc_aQub_ux", "min_qc_aQub_uy", "NAlpha", "L_C", "L1", "RotateFlag") VALUES (3, 400, 32, 'B400H-24', 24, 3, 3, NULL, 0, 40000, 25000, 100, 100, 60, 60, 150, 150, 90, 90, 200, 200, 120, 120, 150, 150, 225, 225, 300, 300, 120, 120, 180, 180, 240, 240, 480, 0, 480, 2);
 
 CREATE TABLE "H柱材料名" (
   "柱材料" TEXT,
@@ -260,9 +274,9 @@ CREATE TABLE "Ta_CB" (
   "sTa" NUMERIC,
   "Tu" NUMERIC
 );
-INSERT INTO "Ta_CB" ("柱脚工法ID", "鉄骨コラムMIN許容最小値", "ベースプレートMIN許容最小値", "回転抑制プレートMIN許容最小値", "定着筋MIN許容最小値", "柱せいX", "柱せいY", "ベースプレート幅X", "ベースプレート幅Y", "アンカーボルトピッチX", "アンカーボルトピッチY", "アンカーボルト縁端距離X", "アンカーボルト縁端距離Y", "基礎幅X", "基礎幅Y", "ベースプレート厚", "アンカーボルト本数", "アンカーボルト径", "アンカーボルト長さ", "アンカーボルト強度", "アンカーボルト有効断面積", "ベースプレート強度", "モルタル厚", "コンクリート強度", "アンカーボルト配置", "番号", "アンカーボルト位置1", "アンカーボルト位置2", "回転剛性長期X", "回転剛性長期Y", "回転剛性短期X", "回転剛性短期Y", "許容曲げ長期X", "許容曲げ長期Y", "許容曲げ短期X", "許容曲げ短期Y", "許容せん断力X", "許容せん断力Y", "終局曲げ長期X", "終局曲げ長期Y", "終局曲げ短期X", "終局曲げ短期Y", "全塑性モーメント長期X", "全塑性モーメント長期Y", "全塑性モーメント短期X", "全塑性モーメント短期Y", "許容引張力", "許容圧縮力", "せん断係数", "摩擦係数", "重量", "許容軸力長期", "許容軸力短期", "表示順", "lTa", "sTa", "Tu") VALUES ('1', 490, 490, 490, 490, 300, 300, 500, 500, 380, 380, 60, 60, 1000, 1000, 32, 4, 24, 600, 490, 352.56, 325, 50, 21, 0, 1, 60, 440, 40000, 40000, 40000, 40000, 60, 60, 90, 90, 120, 120, 120, 120, 150, 150, 180, 180, 220, 220, 150, 900, 0.4, 0.4, 62, 1200, 1800, 1, 60, 90, 120);
-INSERT INTO "Ta_CB" ("柱脚工法ID", "鉄骨コラムMIN許容最小値", "ベースプレートMIN許容最小値", "回転抑制プレートMIN許容最小値", "定着筋MIN許容最小値", "柱せいX", "柱せいY", "ベースプレート幅X", "ベースプレート幅Y", "アンカーボルトピッチX", "アンカーボルトピッチY", "アンカーボルト縁端距離X", "アンカーボルト縁端距離Y", "基礎幅X", "基礎幅Y", "ベースプレート厚", "アンカーボルト本数", "アンカーボルト径", "アンカーボルト長さ", "アンカーボルト強度", "アンカーボルト有効断面積", "ベースプレート強度", "モルタル厚", "コンクリート強度", "アンカーボルト配置", "番号", "アンカーボルト位置1", "アンカーボルト位置2", "回転剛性長期X", "回転剛性長期Y", "回転剛性短期X", "回転剛性短期Y", "許容曲げ長期X", "許容曲げ長期Y", "許容曲げ短期X", "許容曲げ短期Y", "許容せん断力X", "許容せん断力Y", "終局曲げ長期X", "終局曲げ長期Y", "終局曲げ短期X", "終局曲げ短期Y", "全塑性モーメント長期X", "全塑性モーメント長期Y", "全塑性モーメント短期X", "全塑性モーメント短期Y", "許容引張力", "許容圧縮力", "せん断係数", "摩擦係数", "重量", "許容軸力長期", "許容軸力短期", "表示順", "lTa", "sTa", "Tu") VALUES ('2', 490, 490, 490, 490, 355.6, 355.6, 550, 550, 420, 420, 65, 65, 1050, 1050, 36, 4, 27, 675, 490, 458.40000000000003, 325, 50, 21, 0, 2, 65, 485, 40000, 40000, 40000, 40000, 60, 60, 90, 90, 120, 120, 120, 120, 150, 150, 180, 180, 220, 220, 150, 900, 0.4, 0.4, 85, 1200, 1800, 2, 60, 90, 120);
-INSERT INTO "Ta_CB" ("柱脚工法ID", "鉄骨コラムMIN許容最小値", "ベースプレートMIN許容最小値", "回転抑制プレートMIN許容最小値", "定着筋MIN許容最小値", "柱せいX", "柱せいY", "ベースプレート幅X", "ベースプレート幅Y", "アンカーボルトピッチX", "アンカーボルトピッチY", "アンカーボルト縁端距離X", "アンカーボルト縁端距離Y", "基礎幅X", "基礎幅Y", "ベースプレート厚", "アンカーボルト本数", "アンカーボルト径", "アンカーボルト長さ", "アンカーボルト強度", "アンカーボルト有効断面積", "ベースプレート強度", "モルタル厚", "コンクリート強度", "アンカーボルト配置", "番号", "アンカーボルト位置1", "アンカーボルト位置2", "回転剛性長期X", "回転剛性長期Y", "回転剛性短期X", "回転剛性短期Y", "許容曲げ長期X", "許容曲げ長期Y", "許容曲げ短期X", "許容曲げ短期Y", "許容せん断力X", "許容せん断力Y", "終局曲げ長期X", "終局曲げ長期Y", "終局曲げ短期X", "終局曲げ短期Y", "全塑性モーメント長期X", "全塑性モーメント長期Y", "全塑性モーメント短期X", "全塑性モーメント短期Y", "許容引張力", "許容圧縮力", "せん断係数", "摩擦係数", "重量", "許容軸力長期", "許容軸力短期", "表示順", "lTa", "sTa", "Tu") VALUES ('3', 490, 490, 490, 490, 400, 200, 600, 400, 480, 280, 60, 60, 1100, 900, 32, 4, 24, 600, 490, 352.56, 325, 50, 21, 0, 3, 60, 540, 40000, 40000, 40000, 40000, 60, 60, 90, 90, 120, 120, 120, 120, 150, 150, 180, 180, 220, 220, 150, 900, 0.4, 0.4, 60, 1200, 1800, 3, 60, 90, 120);
+INSERT INTO "Ta_CB" ("柱脚工法ID", "鉄骨コラムMIN許容最小値", "ベースプレートMIN許容最小値", "回転抑制プレートMIN許容最小値", "定着筋MIN許容最小値", "柱せいX", "柱せいY", "ベースプレート幅X", "ベースプレート幅Y", "アンカーボルトピッチX", "アンカーボルトピッチY", "アンカーボルト縁端距離X", "アンカーボルト縁端距離Y", "基礎幅X", "基礎幅Y", "ベースプレート厚", "アンカーボルト本数", "アンカーボルト径", "アンカーボルト長さ", "アンカーボルト強度", "アンカーボルト有効断面積", "ベースプレート強度", "モルタル厚", "コンクリート強度", "アンカーボルト配置", "番号", "アンカーボルト位置1", "アンカーボルト位置2", "回転剛性長期X", "回転剛性長期Y", "回転剛性短期X", "回転剛性短期Y", "許容曲げ長期X", "許容曲げ長期Y", "許容曲げ短期X", "許容曲げ短期Y", "許容せん断力X", "許容せん断力Y", "終局曲げ長期X", "終局曲げ長期Y", "終局曲げ短期X", "終局曲げ短期Y", "全塑性モーメント長期X", "全塑性モーメント長期Y", "全塑性モーメント短期X", "全塑性モーメント短期Y", "許容引張力", "許容圧縮力", "せん断係数", "摩擦係数", "重量", "許容軸力長期", "許容軸力短期", "表示順", "lTa", "sTa", "Tu") VALUES ('1', 490, 490, 490, 490, 300, 300, 500, 500, 380, 380, 60, 60, 1000, 1000, 32, 4, 24, 600, 490, 3.53, 325, 50, 21, 0, 1, 60, 440, 40000, 40000, 40000, 40000, 60, 60, 90, 90, 120, 120, 120, 120, 150, 150, 180, 180, 220, 220, 150, 900, 0.4, 0.4, 62, 1200, 1800, 1, 60, 90, 120);
+INSERT INTO "Ta_CB" ("柱脚工法ID", "鉄骨コラムMIN許容最小値", "ベースプレートMIN許容最小値", "回転抑制プレートMIN許容最小値", "定着筋MIN許容最小値", "柱せいX", "柱せいY", "ベースプレート幅X", "ベースプレート幅Y", "アンカーボルトピッチX", "アンカーボルトピッチY", "アンカーボルト縁端距離X", "アンカーボルト縁端距離Y", "基礎幅X", "基礎幅Y", "ベースプレート厚", "アンカーボルト本数", "アンカーボルト径", "アンカーボルト長さ", "アンカーボルト強度", "アンカーボルト有効断面積", "ベースプレート強度", "モルタル厚", "コンクリート強度", "アンカーボルト配置", "番号", "アンカーボルト位置1", "アンカーボルト位置2", "回転剛性長期X", "回転剛性長期Y", "回転剛性短期X", "回転剛性短期Y", "許容曲げ長期X", "許容曲げ長期Y", "許容曲げ短期X", "許容曲げ短期Y", "許容せん断力X", "許容せん断力Y", "終局曲げ長期X", "終局曲げ長期Y", "終局曲げ短期X", "終局曲げ短期Y", "全塑性モーメント長期X", "全塑性モーメント長期Y", "全塑性モーメント短期X", "全塑性モーメント短期Y", "許容引張力", "許容圧縮力", "せん断係数", "摩擦係数", "重量", "許容軸力長期", "許容軸力短期", "表示順", "lTa", "sTa", "Tu") VALUES ('2', 490, 490, 490, 490, 355.6, 355.6, 550, 550, 420, 420, 65, 65, 1050, 1050, 36, 4, 27, 675, 490, 4.58, 325, 50, 21, 0, 2, 65, 485, 40000, 40000, 40000, 40000, 60, 60, 90, 90, 120, 120, 120, 120, 150, 150, 180, 180, 220, 220, 150, 900, 0.4, 0.4, 85, 1200, 1800, 2, 60, 90, 120);
+INSERT INTO "Ta_CB" ("柱脚工法ID", "鉄骨コラムMIN許容最小値", "ベースプレートMIN許容最小値", "回転抑制プレートMIN許容最小値", "定着筋MIN許容最小値", "柱せいX", "柱せいY", "ベースプレート幅X", "ベースプレート幅Y", "アンカーボルトピッチX", "アンカーボルトピッチY", "アンカーボルト縁端距離X", "アンカーボルト縁端距離Y", "基礎幅X", "基礎幅Y", "ベースプレート厚", "アンカーボルト本数", "アンカーボルト径", "アンカーボルト長さ", "アンカーボルト強度", "アンカーボルト有効断面積", "ベースプレート強度", "モルタル厚", "コンクリート強度", "アンカーボルト配置", "番号", "アンカーボルト位置1", "アンカーボルト位置2", "回転剛性長期X", "回転剛性長期Y", "回転剛性短期X", "回転剛性短期Y", "許容曲げ長期X", "許容曲げ長期Y", "許容曲げ短期X", "許容曲げ短期Y", "許容せん断力X", "許容せん断力Y", "終局曲げ長期X", "終局曲げ長期Y", "終局曲げ短期X", "終局曲げ短期Y", "全塑性モーメント長期X", "全塑性モーメント長期Y", "全塑性モーメント短期X", "全塑性モーメント短期Y", "許容引張力", "許容圧縮力", "せん断係数", "摩擦係数", "重量", "許容軸力長期", "許容軸力短期", "表示順", "lTa", "sTa", "Tu") VALUES ('3', 490, 490, 490, 490, 400, 200, 600, 400, 480, 280, 60, 60, 1100, 900, 32, 4, 24, 600, 490, 3.53, 325, 50, 21, 0, 3, 60, 540, 40000, 40000, 40000, 40000, 60, 60, 90, 90, 120, 120, 120, 120, 150, 150, 180, 180, 220, 220, 150, 900, 0.4, 0.4, 60, 1200, 1800, 3, 60, 90, 120);
 
 CREATE TABLE "配筋統合" (
   "柱脚符号" TEXT,

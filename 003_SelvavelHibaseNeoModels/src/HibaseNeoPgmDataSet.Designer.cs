@@ -1062,6 +1062,18 @@ namespace Selvavel.HibaseNeo.Models {
             private global::System.Data.DataColumn columnInnerColumnFlag;
             private global::System.Data.DataColumn column_KbsX_SI_;
             private global::System.Data.DataColumn column_KbsY_SI_;
+            private global::System.Data.DataColumn columnQl1X;
+            private global::System.Data.DataColumn columnQl1Y;
+            private global::System.Data.DataColumn columnQl2X;
+            private global::System.Data.DataColumn columnQl2Y;
+            private global::System.Data.DataColumn columnQa1X;
+            private global::System.Data.DataColumn columnQa1Y;
+            private global::System.Data.DataColumn columnQa2X;
+            private global::System.Data.DataColumn columnQa2Y;
+            private global::System.Data.DataColumn columnQu1X;
+            private global::System.Data.DataColumn columnQu1Y;
+            private global::System.Data.DataColumn columnQu2X;
+            private global::System.Data.DataColumn columnQu2Y;
             private global::System.Data.DataColumn columnPalX;
             private global::System.Data.DataColumn columnPalY;
             private global::System.Data.DataColumn columnPasX;
@@ -1130,6 +1142,54 @@ namespace Selvavel.HibaseNeo.Models {
             
             internal global::System.Data.DataColumn _KbsY_SI_Column {
                 get { return this.column_KbsY_SI_; }
+            }
+            
+            internal global::System.Data.DataColumn Ql1XColumn {
+                get { return this.columnQl1X; }
+            }
+            
+            internal global::System.Data.DataColumn Ql1YColumn {
+                get { return this.columnQl1Y; }
+            }
+            
+            internal global::System.Data.DataColumn Ql2XColumn {
+                get { return this.columnQl2X; }
+            }
+            
+            internal global::System.Data.DataColumn Ql2YColumn {
+                get { return this.columnQl2Y; }
+            }
+            
+            internal global::System.Data.DataColumn Qa1XColumn {
+                get { return this.columnQa1X; }
+            }
+            
+            internal global::System.Data.DataColumn Qa1YColumn {
+                get { return this.columnQa1Y; }
+            }
+            
+            internal global::System.Data.DataColumn Qa2XColumn {
+                get { return this.columnQa2X; }
+            }
+            
+            internal global::System.Data.DataColumn Qa2YColumn {
+                get { return this.columnQa2Y; }
+            }
+            
+            internal global::System.Data.DataColumn Qu1XColumn {
+                get { return this.columnQu1X; }
+            }
+            
+            internal global::System.Data.DataColumn Qu1YColumn {
+                get { return this.columnQu1Y; }
+            }
+            
+            internal global::System.Data.DataColumn Qu2XColumn {
+                get { return this.columnQu2X; }
+            }
+            
+            internal global::System.Data.DataColumn Qu2YColumn {
+                get { return this.columnQu2Y; }
             }
             
             internal global::System.Data.DataColumn PalXColumn {
@@ -1221,6 +1281,30 @@ namespace Selvavel.HibaseNeo.Models {
                 base.Columns.Add(this.column_KbsX_SI_);
                 this.column_KbsY_SI_ = new global::System.Data.DataColumn("_KbsY_SI_", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column_KbsY_SI_);
+                this.columnQl1X = new global::System.Data.DataColumn("Ql1X", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQl1X);
+                this.columnQl1Y = new global::System.Data.DataColumn("Ql1Y", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQl1Y);
+                this.columnQl2X = new global::System.Data.DataColumn("Ql2X", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQl2X);
+                this.columnQl2Y = new global::System.Data.DataColumn("Ql2Y", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQl2Y);
+                this.columnQa1X = new global::System.Data.DataColumn("Qa1X", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQa1X);
+                this.columnQa1Y = new global::System.Data.DataColumn("Qa1Y", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQa1Y);
+                this.columnQa2X = new global::System.Data.DataColumn("Qa2X", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQa2X);
+                this.columnQa2Y = new global::System.Data.DataColumn("Qa2Y", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQa2Y);
+                this.columnQu1X = new global::System.Data.DataColumn("Qu1X", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQu1X);
+                this.columnQu1Y = new global::System.Data.DataColumn("Qu1Y", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQu1Y);
+                this.columnQu2X = new global::System.Data.DataColumn("Qu2X", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQu2X);
+                this.columnQu2Y = new global::System.Data.DataColumn("Qu2Y", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQu2Y);
                 this.columnPalX = new global::System.Data.DataColumn("PalX", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPalX);
                 this.columnPalY = new global::System.Data.DataColumn("PalY", typeof(double), null, global::System.Data.MappingType.Element);
@@ -3539,6 +3623,78 @@ namespace Selvavel.HibaseNeo.Models {
             public double _KbsY_SI_ {
                 get {
                     return ((double)(this[this.tableHbData._KbsY_SI_Column]));
+                }
+            }
+            
+            public double Ql1X {
+                get {
+                    return ((double)(this[this.tableHbData.Ql1XColumn]));
+                }
+            }
+            
+            public double Ql1Y {
+                get {
+                    return ((double)(this[this.tableHbData.Ql1YColumn]));
+                }
+            }
+            
+            public double Ql2X {
+                get {
+                    return ((double)(this[this.tableHbData.Ql2XColumn]));
+                }
+            }
+            
+            public double Ql2Y {
+                get {
+                    return ((double)(this[this.tableHbData.Ql2YColumn]));
+                }
+            }
+            
+            public double Qa1X {
+                get {
+                    return ((double)(this[this.tableHbData.Qa1XColumn]));
+                }
+            }
+            
+            public double Qa1Y {
+                get {
+                    return ((double)(this[this.tableHbData.Qa1YColumn]));
+                }
+            }
+            
+            public double Qa2X {
+                get {
+                    return ((double)(this[this.tableHbData.Qa2XColumn]));
+                }
+            }
+            
+            public double Qa2Y {
+                get {
+                    return ((double)(this[this.tableHbData.Qa2YColumn]));
+                }
+            }
+            
+            public double Qu1X {
+                get {
+                    return ((double)(this[this.tableHbData.Qu1XColumn]));
+                }
+            }
+            
+            public double Qu1Y {
+                get {
+                    return ((double)(this[this.tableHbData.Qu1YColumn]));
+                }
+            }
+            
+            public double Qu2X {
+                get {
+                    return ((double)(this[this.tableHbData.Qu2XColumn]));
+                }
+            }
+            
+            public double Qu2Y {
+                get {
+                    return ((double)(this[this.tableHbData.Qu2YColumn]));
                 }
             }
             

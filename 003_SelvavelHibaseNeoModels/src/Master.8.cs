@@ -93,6 +93,14 @@ namespace Selvavel.HibaseNeo.Models
                     t2 = (decimal)b.t2,
                     bb = (decimal)b.bb,
                     Kbs = new ToppleXY<decimal>((decimal)h._KbsX_SI_, (decimal)h._KbsY_SI_),
+                    QEco = new ConsiderationKindVar<ToppleXY<decimal>>(
+                        new ToppleXY<decimal>((decimal)h.Ql1X, (decimal)h.Ql1Y),
+                        new ToppleXY<decimal>((decimal)h.Qa1X, (decimal)h.Qa1Y),
+                        new ToppleXY<decimal>((decimal)h.Qu1X, (decimal)h.Qu1Y)),
+                    QG = new ConsiderationKindVar<ToppleXY<decimal>>(
+                        new ToppleXY<decimal>((decimal)h.Ql2X, (decimal)h.Ql2Y),
+                        new ToppleXY<decimal>((decimal)h.Qa2X, (decimal)h.Qa2Y),
+                        new ToppleXY<decimal>((decimal)h.Qu2X, (decimal)h.Qu2Y)),
                     Pu = new ConsiderationKindVar<ToppleXY<decimal>>(
                         new ToppleXY<decimal>((decimal)h.PalX, (decimal)h.PalY),
                         new ToppleXY<decimal>((decimal)h.PasX, (decimal)h.PasY),
