@@ -56,6 +56,7 @@ namespace Selvavel.HibaseNeo.Forms
             this.textDetail.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             this.textDetail.Size = new System.Drawing.Size(460, 200);
             this.textDetail.TabIndex = 1;
+            this.textDetail.TabStop = false;
             this.textDetail.WordWrap = false;
             // 
             // buttonContinue
