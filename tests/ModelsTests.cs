@@ -63,6 +63,7 @@ namespace Hibase.Tests
             Assert.Equal(2, column.Base.TensionAnchorBoltNumber);
             Assert.True(column.Base.Kbs.X > 0 && column.Base.Pu.Short.X > 0 && column.Base.Tu.Ultimate > 0);
             Assert.True(column.Foundation.Rebar.FixLength > 0);
+            Assert.True(column.CanOnBase(out _));
         }
 
         [Fact]
@@ -74,6 +75,16 @@ namespace Hibase.Tests
 
             Assert.Equal(new[] { "B300S-M24", "B300S-M27" },
                 models.Select(s => ColumnBaseSpec.CreateName(s.Method, s.Model, s.Anchor)));
+        }
+
+        [Fact]
+        public void TubeThickerThanTheBaseTakesIsRejectedWithTheLimit()
+        {
+            var column = DefaultColumn(ColumnType.Square);
+            column.Column.Size.RefThickness = 25m;
+
+            Assert.False(column.CanOnBase(out var message));
+            Assert.Equal("板厚は22mm以下としてください。", message);
         }
 
         [Fact]
