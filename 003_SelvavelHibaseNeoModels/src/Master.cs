@@ -64,9 +64,9 @@ namespace Selvavel.HibaseNeo.Models
         }
 
         /// <summary>
-        /// Reloads every master table from the database in a fixed sequence. Fill appends to or
-        /// merges into rows already held, and each adapter is disposed as soon as its table is
-        /// loaded.
+        /// Reloads every master table from the database in a fixed sequence. Fill first clears the
+        /// rows already held (ClearBeforeFill), and each adapter is disposed as soon as its table
+        /// is loaded.
         /// </summary>
         public void Refresh()
         {
