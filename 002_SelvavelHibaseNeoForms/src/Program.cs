@@ -48,7 +48,9 @@ namespace Selvavel.HibaseNeo.Forms
                 Thread.GetDomain().UnhandledException += ApplicationUnhandledException;
             }
             // スプラッシュスレッドの開始
-            var splash = SplashThread.OpenSplash();
+            // Not under Mono: its libgdiplus is not thread-safe, and the splash thread drawing text
+            // while the main window is built crashed the start now and then.
+            var splash = Type.GetType("Mono.Runtime") == null ? SplashThread.OpenSplash() : null;
             ConfigurationManager.OpenMachineConfiguration();
             var calcLogDir = Properties.Settings.Default.calcLogFolder;
             // Falls back to the common application data folder when the setting is empty or names
