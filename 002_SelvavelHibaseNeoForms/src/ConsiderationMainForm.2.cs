@@ -810,7 +810,7 @@ namespace Selvavel.HibaseNeo.Forms
 					MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				// An invalid name is reverted to the stored one, which raises this handler again
 				// with a valid value.
-				toolStripTextBoxBuildingName.Text = DocModel.Building.Name;
+				toolStripTextBoxBuildingName.TextBox.Text = DocModel.Building.Name;
 			}
 			else
 			{

@@ -508,7 +508,7 @@ namespace Selvavel.HibaseNeo.Forms
                         {
                             // A recovery load passes false as the second argument.
                             DocModel.Load(DocModel.SerializePath, !RecoveryMode);
-                            toolStripTextBoxBuildingName.Text = DocModel.Building.Name;
+                            toolStripTextBoxBuildingName.TextBox.Text = DocModel.Building.Name;
                             ExtractColumns(false);
                             if (RecoveryMode)
                             {

@@ -299,7 +299,7 @@ namespace Selvavel.HibaseNeo.Forms
         private void UpdateStrip()
         {
             var param = DocModel.CalcParam;
-            toolStripTextBoxBuildingName.Text = DocModel.Building.Name;
+            toolStripTextBoxBuildingName.TextBox.Text = DocModel.Building.Name;
             toolStripSymmetricItemSymmetry.Checked = param.Symmetrical;
             toolStripSymmetricItemAsymmetry.Checked = !param.Symmetrical;
             toolStripSymmetric.Text = param.Symmetrical ? toolStripSymmetricItemSymmetry.Text : toolStripSymmetricItemAsymmetry.Text;

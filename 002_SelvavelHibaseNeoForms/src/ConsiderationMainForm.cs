@@ -162,6 +162,10 @@ namespace Selvavel.HibaseNeo.Forms {
             // value cell is chosen.
             gridCalculate.ClearSelection();
 
+            // Merged cells are drawn relative to FirstDisplayedCell, which Mono leaves null until
+            // it is set.
+            gridCalculate.FirstDisplayedCell = gridCalculate[0, 0];
+
             // Set before UpdateCalcGrid so that anything it triggers sees the grid as built.
             GridCreated = true;
 
