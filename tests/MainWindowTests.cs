@@ -1,0 +1,245 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Selvavel.HibaseNeo.Forms;
+using Selvavel.HibaseNeo.Models;
+using Xunit;
+using FormsSettings = Selvavel.HibaseNeo.Forms.Properties.Settings;
+
+namespace Hibase.Tests
+{
+    [CollectionDefinition("MainWindow", DisableParallelization = true)]
+    public class MainWindowCollection { }
+
+    /// <summary>The document (Model) and the main window's column list, run under xvfb.</summary>
+    [Collection("MainWindow")]
+    public class MainWindowTests
+    {
+        static MainWindowTests()
+        {
+            // As Program.cs does at start: the shipped master database and the Fc cap.
+            Settings.ConnectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HibaseNeoPgm.mdb");
+            global::Hibase.Calculation.FfcMax = FormsSettings.Default.fcMax;
+        }
+
+        private static string TempFile()
+        {
+            return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".hbd");
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        private static ColumnListDatum NewColumn(string name)
+        {
+            var column = (ColumnListDatum)ColumnListDatum.DefaultColumnData.Clone(false);
+            column.ColName = name;
+            return column;
+        }
+
+        [Fact]
+        public void SavedDocumentOpensWithTheSameColumns()
+        {
+            var path = TempFile();
+            try
+            {
+                using (var form = new ConsiderationMainForm { EULASkipMode = true })
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
+                    Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
+                    form.DocModel.Columns[0].ColName = "C1";
+                    form.DocModel.Columns[1].ColName = "C2";
+                    form.DocModel.Building.Name = "物件A";
+                    form.DocModel.SerializePath = path;
+
+                    Field<ToolStripItem>(form, "toolStripButtonSave").PerformClick();
+                    Assert.False(form.DocModel.ModifyFlag);
+                    form.Close();
+                }
+
+                // As a file named on the command line: the window opens it while loading.
+                using (var form = new ConsiderationMainForm { EULASkipMode = true })
+                {
+                    form.DocModel.SerializePath = path;
+                    form.Show();
+                    Application.DoEvents();
+                    var grid = Field<DataGridView>(form, "gridColumns");
+
+                    Assert.Equal(new[] { "C1", "C2" }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((ColumnListDatum)r.Tag).ColName));
+                    Assert.Equal("物件A", form.DocModel.Building.Name);
+                    Assert.Equal(path, form.DocModel.Recents.First());
+                    Assert.False(form.DocModel.ModifyFlag);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void MainWindowAddsCopiesMovesAndDeletesColumns()
+        {
+            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            {
+                form.Show();
+                Application.DoEvents();
+                var grid = Field<DataGridView>(form, "gridColumns");
+                Action<string> click = name => Field<ToolStripItem>(form, name).PerformClick();
+                Func<string[]> names = () => form.DocModel.Columns.Select(c => c.ColName).ToArray();
+
+                click("toolStripButtonColumnAdd");
+                click("toolStripButtonColumnAdd");
+                Assert.Equal(2, grid.RowCount);
+                Assert.True(form.DocModel.ModifyFlag);
+                form.DocModel.Columns[0].ColName = "A";
+                form.DocModel.Columns[1].ColName = "B";
+
+                // The second row is selected after adding; moving it up renumbers the list.
+                click("toolStripButtonColumnUp");
+                Assert.Equal(new[] { "B", "A" }, names());
+                Assert.Equal(new[] { 1, 2 }, form.DocModel.Columns.Select(c => c.DispNo));
+
+                click("toolStripButtonColumnCopy");
+                Assert.Equal(new[] { "B", "A", "B" }, names());
+                Assert.NotSame(form.DocModel.Columns[0], form.DocModel.Columns[2]);
+
+                grid.CurrentCell = grid[1, 1];
+                click("toolStripButtonColumnDelete");
+                Assert.Equal(new[] { "B", "B" }, names());
+                Assert.Equal(2, grid.RowCount);
+
+                form.DocModel.ModifyFlag = false;
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ColumnCommandsFollowTheSelection()
+        {
+            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            {
+                form.Show();
+                Application.DoEvents();
+                var grid = Field<DataGridView>(form, "gridColumns");
+                Func<string, bool> enabled = name => Field<ToolStripItem>(form, name).Enabled;
+
+                // Nothing to copy, delete or move in an empty list; a new document is unmodified.
+                Assert.False(enabled("toolStripButtonColumnCopy"));
+                Assert.False(enabled("toolStripButtonColumnDelete"));
+                Assert.False(enabled("toolStripButtonSave"));
+
+                Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
+                Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
+                // The last row can move up but not down.
+                Assert.True(enabled("toolStripButtonColumnUp"));
+                Assert.False(enabled("toolStripButtonColumnDown"));
+                Assert.True(enabled("toolStripButtonSave"));
+                grid.CurrentCell = grid[1, 0];
+                Assert.False(enabled("toolStripButtonColumnUp"));
+                Assert.True(enabled("toolStripButtonColumnDown"));
+
+                form.DocModel.ModifyFlag = false;
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void StatusBarFollowsTheViewMenuAndTheParameters()
+        {
+            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            {
+                form.Show();
+                Application.DoEvents();
+                var view = Field<ToolStripMenuItem>(form, "toolStripMenuItemViewRoute");
+                var route = Field<ToolStripItem>(form, "toolStripRoute");
+
+                view.PerformClick();
+                Assert.False(route.Available);
+                Assert.Equal(CheckState.Unchecked, FormsSettings.Default.toolStripMenuItemViewRoute);
+                view.PerformClick();
+                Assert.True(route.Available);
+
+                Field<ToolStripMenuItem>(form, "toolStripShortLoadingItemWindstorm").PerformClick();
+                Assert.Equal(LoadType.Windstorm, form.DocModel.CalcParam.ShortLoad.Type);
+                Assert.Equal("暴風", Field<ToolStripItem>(form, "toolStripShortLoading").Text);
+                Assert.True(Field<ToolStripMenuItem>(form, "toolStripShortLoadingItemWindstorm").Checked);
+                Assert.False(Field<ToolStripMenuItem>(form, "toolStripShortLoadingItemSeismic").Checked);
+
+                form.DocModel.ModifyFlag = false;
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void NewDocumentIsEmptyAndUnmodified()
+        {
+            var model = new Model();
+            model.Columns.Add(new ColumnListDatum());
+            model.Building.Name = "物件A";
+            model.SerializePath = TempFile();
+
+            // Unmodified: no question is asked.
+            Assert.True(model.ConfirmClose());
+            Assert.True(model.NewModel());
+            Assert.Empty(model.Columns);
+            Assert.Null(model.SerializePath);
+            Assert.NotEqual("物件A", model.Building.Name);
+            // Columns calculate only when the document's generation differs from theirs (0 at start).
+            Assert.NotEqual(0, model.CalcParamGeneration);
+        }
+
+        [Fact]
+        public void RecoveryLoadLeavesTheRecentFilesAlone()
+        {
+            var path = TempFile();
+            try
+            {
+                var model = new Model { SerializePath = path };
+                model.Save();
+
+                var recovered = new Model();
+                recovered.Load(path, false);
+                Assert.Empty(recovered.Recents);
+
+                Assert.Throws<FileNotFoundException>(() => recovered.Load(path + ".missing", true));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void RecentFilesKeepTheNewestTwentyOnce()
+        {
+            var recents = new RecentList();
+            for (int i = 0; i < 21; i++)
+            {
+                recents.AddRecent("f" + i);
+            }
+            recents.AddRecent("f5");
+
+            Assert.Equal(RecentList.NumberRecent, recents.Count);
+            Assert.Equal(new[] { "f5", "f20", "f19" }, recents.Take(3));
+            Assert.Single(recents, "f5");
+            Assert.DoesNotContain("f0", recents);
+        }
+
+        [Fact]
+        public void FilesOfTheOldAssemblyNameAreReadAsTheCurrentOne()
+        {
+            var binder = new AssembleNameConvert();
+            var assembly = typeof(Model).Assembly.FullName.Replace("Selvavel", "Draviria");
+
+            Assert.Equal(typeof(Model), binder.BindToType(assembly, typeof(Model).FullName));
+        }
+    }
+}
