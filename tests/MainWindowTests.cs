@@ -179,6 +179,29 @@ namespace Hibase.Tests
         }
 
         [Fact]
+        public void LimitBreakLiftsTheFcCapUntilChosenAgain()
+        {
+            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            {
+                form.Show();
+                Application.DoEvents();
+                var item = Field<ToolStripMenuItem>(form, "toolStripMenuItemLimitBreak");
+                var before = FormsSettings.Default.limitBreak;
+
+                item.PerformClick();
+                Assert.Equal(!before, FormsSettings.Default.limitBreak);
+                Assert.Equal(!before, item.Checked);
+                Assert.Equal(before ? FormsSettings.Default.fcMax : decimal.MaxValue, global::Hibase.Calculation.FfcMax);
+                item.PerformClick();
+                Assert.Equal(before, FormsSettings.Default.limitBreak);
+                Assert.Equal(before ? decimal.MaxValue : FormsSettings.Default.fcMax, global::Hibase.Calculation.FfcMax);
+
+                form.DocModel.ModifyFlag = false;
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void NewDocumentIsEmptyAndUnmodified()
         {
             var model = new Model();
