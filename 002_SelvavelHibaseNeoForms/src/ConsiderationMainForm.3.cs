@@ -573,8 +573,10 @@ namespace Selvavel.HibaseNeo.Forms
 
         private void ConsiderationMainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // If ConfirmClose returns false, the close is cancelled.
+            // If ConfirmClose returns false, the close is cancelled and the window carries on
+            // as it was (background calculation included).
             e.Cancel = DocModel.ConfirmClose() == false;
+            if (e.Cancel) return;
 
             BackgroundCalcEnable = false;
 

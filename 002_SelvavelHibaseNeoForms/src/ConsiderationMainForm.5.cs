@@ -332,6 +332,7 @@ namespace Selvavel.HibaseNeo.Forms
             {
                 link.Item.Visible = link.Menu.Checked;
             }
+            UpdateWindowTitle();
         }
 
         // 物件名 - ファイル名（変更ありは *） - 柱脚検討
