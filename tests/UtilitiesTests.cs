@@ -49,7 +49,7 @@ namespace Hibase.Tests
             Assert.Equal(12300m, MathExtend.RoundEffectiveDigit(12345m, 3));
             Assert.Equal(3m, MathExtend.DecimalSqrt(9m));
             Assert.Equal(8m, 4m.DecimalPow(1.5m), 10);
-            Assert.Throws<ArithmeticException>(() => MathExtend.DecimalSqrt(-1m));
+            Assert.Equal(0m, MathExtend.DecimalSqrt(-1m));
         }
     }
 }

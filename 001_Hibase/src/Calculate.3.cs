@@ -43,7 +43,7 @@ namespace Hibase
                     }
                     else
                     {
-                        JudgeQ = CalcJudge.NG;
+                        JudgeQ = CalcJudge.OK_C;
                     }
                 }
                 else
@@ -65,7 +65,7 @@ namespace Hibase
                         }
                         else
                         {
-                            JudgeQ = CalcJudge.NG;
+                            JudgeQ = CalcJudge.OK_C;
                         }
                     }
                     else

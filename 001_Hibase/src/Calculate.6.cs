@@ -85,7 +85,7 @@ namespace Hibase
                 {
                     // This is the reduction from the ellipse (1 - x^2) under the square root. If
                     // |NRatio*(mu1[0]-N0)/nTp1| > 1 the root argument is negative, and DecimalSqrt
-                    // may throw an ArithmeticException, which is logged and rethrown. The result
+                    // gives 0 for it. The result
                     // is capped at beta so it never exceeds the full shear factor.
                     p0 = MathExtend.DecimalSqrt(1.0M - MathExtend.DecimalPow(NRatio * (mu1[0] - N0) / nTp1, 2));
                     if (beta < p0)

@@ -88,8 +88,7 @@ namespace Hibase
                     num = source;
                     // This expression and num6 differ only by Math.Abs. Squaring makes them equal,
                     // so the DecimalSqrt argument is the same for both. A ratio whose magnitude is
-                    // above 1 makes that argument negative, and the ArithmeticException handler
-                    // logs it.
+                    // above 1 makes that argument negative, and DecimalSqrt then gives 0.
                     decimal decimalSqrt = MathExtend.DecimalSqrt(1.0M - MathExtend.DecimalPow((nRatio * (-num7 - n0)) / num7, 2));
                     num6 = MathExtend.DecimalSqrt(1.0M - MathExtend.DecimalPow(Math.Abs(nRatio * (-num7 - n0) / num7), 2));
                     // The interaction factor is capped at Beta, so num2 never uses more than the

@@ -58,7 +58,7 @@ namespace Hibase
             int dataLength = 1;
             // 分割数偶数の区分フラグ（0:等分、1:少）
             int divFlag = 0;
-            // A rotatable base produces two categories, Small and Large. Otherwise there is a
+            // A rotatable base produces two categories, X and Y. Otherwise there is a
             // single one.
             if (colDatum.Base.CanRotate)
             {
@@ -82,7 +82,7 @@ namespace Hibase
                     OutputCsvNMData csvNMDataSlot = outputNMCsvDataSlot.CsvNMData[i];
                     if (dataLength >= 2)
                     {
-                        // The first slot is always Small and the second Large.
+                        // The first slot is always X and the second Y.
                         csvNMDataSlot.Category = i == 0 ? CategoryCsvNM.X : CategoryCsvNM.Y;
                         // The flag is toggled before use. With two categories, i=0 gets 0 and i=1
                         // gets 1, and after two toggles it is back to 1, so every consideration

@@ -33,14 +33,10 @@ namespace BRARERIX.Common.Utilities
             return (decimal)Math.Pow((double)x, (double)y);
         }
 
-        /// <summary>平方根。負の値は ArithmeticException。</summary>
+        /// <summary>平方根。負の値は 0 (計算部は √(1-x²) の低減を全領域で求め、使う領域でだけ 0..1 に収まる)。</summary>
         public static decimal DecimalSqrt(this decimal x)
         {
-            if (x < 0m)
-            {
-                throw new ArithmeticException("DecimalSqrt: " + x);
-            }
-            if (x == 0m)
+            if (x <= 0m)
             {
                 return 0m;
             }

@@ -1,0 +1,283 @@
+using System;
+using System.IO;
+using System.Linq;
+using BRARERIX.Common.Utilities;
+using Selvavel.HibaseNeo.Models;
+using Xunit;
+
+namespace Hibase.Tests
+{
+    /// <summary>Run apart from the other classes: the settings (connection string) are not safe to set from parallel tests.</summary>
+    [CollectionDefinition("Calculation", DisableParallelization = true)]
+    public class CalculationCollection { }
+
+    /// <summary>The calculation engine (001) as the program calls it, on the shipped master database.</summary>
+    [Collection("Calculation")]
+    public class CalculationTests
+    {
+        static CalculationTests()
+        {
+            Settings.ConnectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HibaseNeoPgm.mdb");
+            Calculation.LogPath = Path.Combine(Path.GetTempPath(), "hibase-calculation-tests");
+            // The Fc cap as the program sets it at start (002 Program.cs):
+            // Settings.Default.limitBreak ? decimal.MaxValue : Settings.Default.fcMax (default 36).
+            Calculation.FfcMax = 36m;
+        }
+
+        /// <summary>A square-tube column built like 002's ColumnListDatum.CreateDefault (through Master.Instance),
+        /// with stresses typed where the stress input form puts them (ColumnStress).</summary>
+        private static ColumnDatum SquareColumn(decimal n, decimal m, decimal q)
+        {
+            var master = Master.Instance;
+            var column = new ColumnDatum();
+            column.CalcParam.EmbeddedSlab = false;
+            column.CalcParam.SlabFc = master.GetCompressiveStrengthsForSlab()[0];
+            column.Column.Name = "C1";
+            column.Column.Type = ColumnType.Square;
+            column.Column.Material = master.GetMaterials(column)[0];
+            column.Column.Size.RefSize = master.GetColSizes(column)[0];
+            column.Column.Size.RefThickness = master.GetColThicknesses(column)[0];
+            column.Column.Size = master.GetColSize(column);
+            master.UpdateColumnPerformance(column);
+            column.Base.Method = master.GetBaseMethods(column)[0];
+            column.Base.Model = master.GetBaseModels(column)[0];
+            column.Base.Fc = master.GetCompressiveStrengths(column)[0];
+            column.Base.AnchorBolt = master.GetAnchorBolts(column)[0];
+            master.UpdateColumnBaseDetail(column);
+            column.Angle = new ColumnAngle(ColumnAnglePattern.Angle0);
+            column.Foundation.A = master.GetASizes(column)[0];
+            column.Foundation.B = master.GetBSizes(column)[0];
+            column.Foundation.Rebar.Name = master.GetRebars(column)[0];
+            master.UpdateColumnFoundationDetail(column);
+
+            column.ColumnStress.Long.AxialForce = n;
+            column.ColumnStress.Long.BendingMomentX = m;
+            column.ColumnStress.Long.ShearForceX = q;
+            return column;
+        }
+
+        private static CalculationResult Calc(ColumnDatum column, CalculationParameter param = null)
+        {
+            return new Calculation().calcStressData(column, param ?? new CalculationParameter(), true);
+        }
+
+        [Fact]
+        public void StressesOfASquareTubeBaseGiveCapacitiesRatiosAndJudgements()
+        {
+            var result = Calc(SquareColumn(300m, 20m, 30m));
+
+            var l = result.OutputList.Long;
+            Assert.True(l.NStrengthX > 0 && l.MStrengthX > 0 && l.QStrengthX > 0);
+            Assert.Equal(20m / l.MStrengthX, l.MApprovalX, 10);
+            Assert.Equal(30m / l.QStrengthX, l.QApprovalX, 10);
+            Assert.Equal(CalcJudge.OK, l.MJudgeX);
+            // no welding washer and no embedded slab: the shear formula is the plain one (code 0), marked OK_C
+            Assert.Equal(CalcJudge.OK_C, l.QJudgeX);
+            Assert.Equal(DispJudge.OK_C, result.DispJudgement);
+            // the short-term pass takes the long-term stress plus the (zero) seismic one, at the short-term capacity
+            var s = result.OutputList.Short[PressDir.XL];
+            Assert.True(s.MStrengthX > l.MStrengthX);
+            Assert.Equal(20m / s.MStrengthX, s.MApprovalX, 10);
+        }
+
+        [Fact]
+        public void NMGraphDataFollowsTheCapacities()
+        {
+            var column = SquareColumn(300m, 20m, 30m);
+            var param = new CalculationParameter();
+            var calc = new Calculation();
+            var result = calc.calcStressData(column, param, true);
+
+            var graph = calc.calcGraphData(0, column, param);
+
+            var g = graph[ConsiderationKind.Long];
+            Assert.Equal(result.OutputList.Long.NStrengthX, g.maxNu);
+            Assert.True(g.MuMax > 0 && g.List_ColStrength.Count > 2);
+            Assert.Contains(g.List_ColStrength, p => p.X > 0);
+            Assert.Contains(g.List_Stress, p => p.X == 20m && p.Y == 300m);
+            Assert.True(graph[ConsiderationKind.Short].maxNu > g.maxNu);
+        }
+
+        [Fact]
+        public void NMCsvRowsRunFromCompressionToTension()
+        {
+            var column = SquareColumn(0m, 0m, 0m);
+
+            var csv = new Calculation().calcNMCsv(10, column);
+
+            var rows = csv.Long.CsvNMData[0].ListCsvNM;
+            Assert.Equal(11, rows.Count);
+            Assert.Equal(0m, rows.First().X);
+            Assert.True(rows.First().Y > 0);
+            Assert.Equal(0m, rows.Last().X);
+            Assert.True(rows.Last().Y < 0);
+            Assert.True(rows.Skip(1).Take(9).All(p => p.X > 0));
+            Assert.True(csv.Short.CsvNMData[0].ListCsvNM.First().Y > rows.First().Y);
+        }
+
+        [Fact]
+        public void ColumnSectionPropertiesCopyIntoThePerformance()
+        {
+            // as ColumnDetailForm's 計算(&C) button: PropertyCopy(Column.Performance, calcColSpec(size))
+            var performance = new ColumnPerformance();
+            var calc = new Calculation();
+
+            Utilities.PropertyCopy(performance, calc.calcColSpec(new UniversalColumnSize(200m, 100m, 200m, 100m, 5.5m, 8m, 8m)));
+
+            // H-200x100x5.5x8: A cm², Z and Zp cm³ (4 and 3 significant digits)
+            Assert.Equal(26.12m, performance.A);
+            Assert.Equal(176m, performance.Zx);
+            Assert.Equal(26.7m, performance.Zy);
+            Assert.Equal(200m, performance.Zpx);
+            Assert.Equal(41.4m, performance.Zpy);
+
+            Utilities.PropertyCopy(performance, calc.calcColSpec(new RoundColumnSize(165.2m, 5m)));
+
+            // P-165.2x5: A = π(D-t)t, Z = π(D⁴-d⁴)/(32D), Zp = (D³-d³)/6 about both axes
+            Assert.Equal(25.16m, performance.A);
+            Assert.Equal(97.8m, performance.Zx);
+            Assert.Equal(performance.Zx, performance.Zy);
+            Assert.Equal(128m, performance.Zpx);
+            Assert.Equal(performance.Zpx, performance.Zpy);
+        }
+
+        [Fact]
+        public void LoadsBeyondTheCapacityAreJudgedNG()
+        {
+            var ok = Calc(SquareColumn(300m, 20m, 30m)).OutputList.Long;
+
+            var moment = Calc(SquareColumn(300m, ok.MStrengthX * 1.5m, 30m));
+            Assert.Equal(CalcJudge.NG, moment.OutputList.Long.MJudgeX);
+            Assert.Equal(1.5m, moment.OutputList.Long.MApprovalX, 10);
+            Assert.Equal(DispJudge.NG_M, moment.DispJudgement);
+
+            var shear = Calc(SquareColumn(300m, 20m, ok.QStrengthX * 2m));
+            Assert.Equal(CalcJudge.OK, shear.OutputList.Long.MJudgeX);
+            Assert.Equal(CalcJudge.NG, shear.OutputList.Long.QJudgeX);
+            Assert.Equal(DispJudge.NG_Q, shear.DispJudgement);
+
+            var axial = Calc(SquareColumn(ok.NStrengthX * 1.1m, 0m, 0m));
+            Assert.Equal(CalcJudge.NG, axial.OutputList.Long.MJudgeX);
+        }
+
+        [Fact]
+        public void UltimateStressesAreJudgedAndMarkTheYieldZone()
+        {
+            // typed ultimate stresses (UltimateAuto off): compression keeps every case out of the
+            // yield zone, one tension point past N = -NAlpha·Tu puts the base in it
+            var column = SquareColumn(300m, 20m, 30m);
+            foreach (PressDirXY xy in Enum.GetValues(typeof(PressDirXY)))
+                foreach (PressDirLR lr in Enum.GetValues(typeof(PressDirLR)))
+                {
+                    var stress = column.ColumnStress.Ultimate[xy, lr];
+                    stress.AxialForce = 300m;
+                    stress.BendingMoment[xy == PressDirXY.X ? StressDir.X : StressDir.Y] = lr == PressDirLR.L ? 40m : -40m;
+                }
+            var result = Calc(column);
+            var u = result.OutputList.Ultimate[PressDir.XL];
+            Assert.Equal(40m / u.MStrengthX, u.MApprovalX, 10);
+            Assert.Equal(CalcJudge.OK, u.MJudgeX);
+            Assert.Equal(ReinforceArrangeZone.Zone1, result.DispRAZone);
+
+            column.ColumnStress.Ultimate[PressDirXY.X, PressDirLR.L].AxialForce = -100m;
+            column.ColumnStress.Ultimate[PressDirXY.X, PressDirLR.L].BendingMomentX = 5m;
+            result = Calc(column);
+            Assert.Equal(ReinforceArrangeZone.Zone2, result.DispRAZone);
+        }
+
+        [Fact]
+        public void BiaxialBendingIsJudgedOnTheSumOfBothRatios()
+        {
+            var column = SquareColumn(300m, 20m, 30m);
+            column.ColumnStress.Long.BendingMomentY = 20m;
+            var single = Calc(SquareColumn(300m, 20m, 30m)).OutputList.Long;
+            var param = new CalculationParameter { Biaxial = true };
+
+            var l = Calc(column, param).OutputList.Long;
+
+            Assert.Equal(l.MApprovalX, l.MApprovalY);
+            Assert.True(l.MApprovalX > single.MApprovalX);
+            Assert.Equal(CalcJudge.OK, l.MJudgeX);
+            column.ColumnStress.Long.BendingMomentY = single.MStrengthY;
+            Assert.Equal(CalcJudge.NG, Calc(column, param).OutputList.Long.MJudgeX);
+        }
+
+        [Fact]
+        public void AWeldingWasherOnTheLoadedFaceGivesAPlainOKShearJudgement()
+        {
+            var column = SquareColumn(300m, 20m, 30m);
+            column.CalcParam.WeldingWasher = true;
+            column.CalcParam.EffectiveXPlus = true;
+
+            var result = Calc(column);
+
+            Assert.Equal(CalcJudge.OK, result.OutputList.Long.QJudgeX);
+            Assert.Equal(CalcJudge.OK, result.OutputList.Short[PressDir.XL].QJudgeX);
+            // no shear in Y: no loaded face there, the plain formula stays
+            Assert.Equal(CalcJudge.OK_C, result.OutputList.Long.QJudgeY);
+        }
+
+        [Fact]
+        public void FcAboveTheCapIsTakenAtTheCap()
+        {
+            var capped = SquareColumn(300m, 20m, 30m);
+            try
+            {
+                Calculation.FfcMax = capped.Base.Fc.CalcFc - 3m;
+                var low = Calc(capped).OutputList.Long.NStrengthX;
+                Calculation.FfcMax = decimal.MaxValue;   // Fc上限の解除 (limitBreak)
+                var free = Calc(SquareColumn(300m, 20m, 30m)).OutputList.Long.NStrengthX;
+
+                Assert.True(low > 0 && low < free);
+            }
+            finally
+            {
+                Calculation.FfcMax = 36m;
+            }
+        }
+
+        [Fact]
+        public void AnEccentricBaseLowersTheAxialLimits()
+        {
+            var plain = SquareColumn(300m, 20m, 30m);
+            var eccentric = SquareColumn(300m, 20m, 30m);
+            eccentric.Base.Eccentric = new ToppleXY<decimal>(50m, 50m);
+            var param = new CalculationParameter();
+
+            var n = new Calculation().calcGraphData(0, plain, param)[ConsiderationKind.Long].maxNu;
+            var ne = new Calculation().calcGraphData(0, eccentric, param)[ConsiderationKind.Long].maxNu;
+
+            Assert.True(ne > 0 && ne < n);
+        }
+
+        [Fact]
+        public void SnowLoadIsOneSided()
+        {
+            var column = SquareColumn(300m, 20m, 30m);
+            column.ColumnStress.Snowfall.AxialForce = 100m;
+            column.ColumnStress.Snowfall.BendingMomentX = 10m;
+            var param = new CalculationParameter();
+            param.ShortLoad.Type = LoadType.Snowfall;
+            var calc = new Calculation();
+
+            var result = calc.calcStressData(column, param, true);
+            var graph = calc.calcGraphData(0, column, param);
+
+            var stress = result.OutputStress.Short;
+            Assert.Equal(400m, stress[PressDir.XL].AxialForce);
+            Assert.Equal(0m, stress[PressDir.XR].AxialForce);
+            Assert.False(stress[PressDir.XL].Ignore);
+            Assert.True(stress[PressDir.XR].Ignore && stress[PressDir.YR].Ignore);
+            // the short-term graph shows the snow case and not the zeroed side
+            var points = graph[ConsiderationKind.Short].List_Stress;
+            Assert.Contains(points, p => p.X == 30m && p.Y == 400m);
+            Assert.DoesNotContain(points, p => p.Y == 0m);
+        }
+
+        [Fact]
+        public void ASectionWithNoDiameterFailsWithAnArithmeticError()
+        {
+            Assert.Throws<DivideByZeroException>(() => new Calculation().calcColSpec(new RoundColumnSize(0m, 0m)));
+        }
+    }
+}
