@@ -720,6 +720,9 @@ namespace Selvavel.HibaseNeo.Forms
         /// </summary>
         private void CommonValidating(object sender, CancelEventArgs e)
         {
+            // Mono validates every child when the form closes, hidden ones included; the hidden
+            // H-column boxes of a square or round column hold 0 and would stop OK from closing.
+            if (!((Control)sender).Visible) return;
             var process = new Action<string, Control>((tag, ctrl) =>
             {
                 if (tag != null)

@@ -1,0 +1,190 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Selvavel.HibaseNeo.Forms;
+using Selvavel.HibaseNeo.Models;
+using Xunit;
+using FormsSettings = Selvavel.HibaseNeo.Forms.Properties.Settings;
+
+namespace Hibase.Tests
+{
+    /// <summary>Column detail, stress input and building windows, and the calculation shown in the main window (xvfb).</summary>
+    [Collection("MainWindow")]
+    public class ColumnFormsTests
+    {
+        static ColumnFormsTests()
+        {
+            Settings.ConnectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HibaseNeoPgm.mdb");
+            global::Hibase.Calculation.FfcMax = FormsSettings.Default.fcMax;
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        private static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+        }
+
+        private static ColumnListDatum NewColumn()
+        {
+            return (ColumnListDatum)ColumnListDatum.DefaultColumnData.Clone(false);
+        }
+
+        /// <summary>Runs the action while a timer closes any modal dialog (message box) it opens; returns how many were closed.</summary>
+        private static int ClosingDialogs(Form owner, Action action)
+        {
+            int closed = 0;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f != owner && f.Modal).ToArray())
+                    {
+                        closed++;
+                        dialog.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return closed;
+        }
+
+        private static FormUtilities.Binder FindBinder(DataGridView grid, object stress, string property)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>())
+                .Select(c => c.Tag as FormUtilities.Binder)
+                .First(b => b != null && b.Object == stress && b.Property == property);
+        }
+
+        [Fact]
+        public void DetailWindowChangesTheColumnsSectionAndAnchorBolt()
+        {
+            var column = NewColumn();
+            var area = column.Column.Performance.A;
+            string boltName;
+            using (var form = new ColumnDetailForm { Data = column, CalcParam = new CalculationParameter() })
+            {
+                form.Show();
+                Application.DoEvents();
+                var thickness = Field<ComboBox>(form, "comboTickness");
+                thickness.SelectedIndex = thickness.Items.Count - 1;
+                Call(form, "comboTickness_SelectionChangeCommitted", thickness, EventArgs.Empty);
+                var bolt = Field<ComboBox>(form, "comboAnchorBolt");
+                bolt.SelectedIndex = bolt.Items.Count - 1;
+                boltName = bolt.Text;
+                Call(form, "CommonSelectionChangeCommitted", bolt, EventArgs.Empty);
+
+                Field<Button>(form, "buttonOk").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Equal(16m, ((SquareColumnSize)column.Column.Size).Thickness);
+            Assert.True(column.Column.Performance.A > area);
+            Assert.EndsWith(boltName, column.ColBase);
+        }
+
+        [Fact]
+        public void StressesEnteredInTheStressWindowAreJudgedInTheMainWindow()
+        {
+            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            {
+                form.Show();
+                Application.DoEvents();
+                Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
+                var grid = Field<DataGridView>(form, "gridColumns");
+                var column = (ColumnListDatum)grid.Rows[0].Tag;
+                var before = column.CalcResult.OutputList.Long.MApprovalX;
+
+                // The stress window binds its cells to the column's stresses; closing it recalculates.
+                var input = new NewInputStressForm(0) { Parameter = form.DocModel.CalcParam, Column = column, DocModel = form.DocModel };
+                input.FormClosed += (s, e) => Call(form, "ModelessInputForm_FormClosed", s, e);
+                input.Show(form);
+                Application.DoEvents();
+                var stressGrid = Field<DataGridView>(input, "stressGrid");
+                Assert.True(FindBinder(stressGrid, column.ColumnStress.Long, "AxialForce").SetValue("100", true, false));
+                Assert.True(FindBinder(stressGrid, column.ColumnStress.Long, "BendingMomentX").SetValue("50", true, false));
+                input.Close();
+                Application.DoEvents();
+
+                var row = (ColumnListDatum)grid.Rows[0].Tag;
+                Assert.Equal(50m, row.ColumnStress.Long.BendingMomentX);
+                Assert.False(row.CalcException);
+                Assert.True(row.CalcResult.OutputList.Long.MApprovalX > before);
+                Assert.Equal(row.ColDispJudge, grid[(int)4, 0].Value);
+                Assert.NotNull(Field<NMGraph>(form, "graphX").Graph);
+
+                form.DocModel.ModifyFlag = false;
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void BuildingWindowKeepsItsChangesOnlyOnOk()
+        {
+            var building = new BuildingInfo { Name = "物件A" };
+            var param = new CalculationParameter();
+            using (var form = new BuildingCalculationForm { BuildInfo = building, CalcParam = param })
+            {
+                form.Show();
+                Field<TextBox>(form, "textName").Text = "物件B";
+                Field<TextBox>(form, "textGamma2").Text = "1.5";
+                Field<Button>(form, "buttonCancel").PerformClick();
+            }
+            Assert.Equal("物件A", building.Name);
+
+            using (var form = new BuildingCalculationForm { BuildInfo = building, CalcParam = param })
+            {
+                form.Show();
+                Field<TextBox>(form, "textName").Text = "物件B";
+                Field<TextBox>(form, "textGamma2").Text = "1.5";
+                Field<Button>(form, "buttonOk").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Equal("物件B", building.Name);
+            Assert.Equal(1.5m, param.Route.GammaRoute2);
+        }
+
+        [Fact]
+        public void OkRefusesAColumnTheBaseCannotTake()
+        {
+            var column = NewColumn();
+            using (var form = new ColumnDetailForm { Data = column, CalcParam = new CalculationParameter() })
+            {
+                form.Show();
+                Application.DoEvents();
+                // A wall far thicker than any base allows.
+                ((SquareColumnSize)column.Column.Size).Thickness = 999m;
+                var messages = ClosingDialogs(form, () => Field<Button>(form, "buttonOk").PerformClick());
+
+                Assert.Equal(1, messages);
+                Assert.True(column.WarningColumnSize);
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                Assert.True(form.Visible);
+
+                Field<Button>(form, "buttonCancel").PerformClick();
+                Assert.Equal(DialogResult.Cancel, form.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void AnEmptyOrOutOfRangeStressCellIsRefusedAndKeepsTheValue()
+        {
+            var stress = NewColumn().ColumnStress.Long;
+            stress.AxialForce = 12m;
+            var binder = new FormUtilities.Binder(stress, "AxialForce", "軸力");
+
+            Assert.False(binder.SetValue("", true, false));
+            Assert.False(binder.SetValue("100000", true, false));
+            Assert.Equal(12m, stress.AxialForce);
+
+            // Accepted values are rounded to the validator's unit (0.01).
+            Assert.True(binder.SetValue("3.456", true, false));
+            Assert.Equal(3.46m, stress.AxialForce);
+        }
+    }
+}
