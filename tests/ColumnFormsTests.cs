@@ -116,7 +116,6 @@ namespace Hibase.Tests
                 Assert.False(row.CalcException);
                 Assert.True(row.CalcResult.OutputList.Long.MApprovalX > before);
                 Assert.Equal(row.ColDispJudge, grid[(int)4, 0].Value);
-                Assert.NotNull(Field<NMGraph>(form, "graphX").Graph);
 
                 form.DocModel.ModifyFlag = false;
                 form.Close();

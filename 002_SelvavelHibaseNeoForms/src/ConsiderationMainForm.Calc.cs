@@ -372,8 +372,12 @@ namespace Selvavel.HibaseNeo.Forms
 			graphX.Invalidate();
 			graphY.Invalidate();
 
-			baseCartoon.Column = column;
-			foundationCartoon.Column = column;
+			// 図の描画クラスは柱なしを扱えない（IsSupport(null)）ので、柱があるときだけ渡す
+			if (column != null)
+			{
+				baseCartoon.Column = column;
+				foundationCartoon.Column = column;
+			}
 			baseCartoon.Invalidate();
 			foundationCartoon.Invalidate();
 		}
