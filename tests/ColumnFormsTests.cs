@@ -110,12 +110,15 @@ namespace Hibase.Tests
                 Assert.True(FindBinder(stressGrid, column.ColumnStress.Long, "BendingMomentX").SetValue("50", true, false));
                 input.Close();
                 Application.DoEvents();
+                // The column list drops its current row while another window has the focus; the user selects the column again.
+                grid.CurrentCell = grid[1, 0];
 
                 var row = (ColumnListDatum)grid.Rows[0].Tag;
                 Assert.Equal(50m, row.ColumnStress.Long.BendingMomentX);
                 Assert.False(row.CalcException);
                 Assert.True(row.CalcResult.OutputList.Long.MApprovalX > before);
                 Assert.Equal(row.ColDispJudge, grid[(int)4, 0].Value);
+                Assert.NotNull(Field<NMGraph>(form, "graphX").Graph);
 
                 form.DocModel.ModifyFlag = false;
                 form.Close();
