@@ -126,6 +126,48 @@ namespace Hibase.Tests
         }
 
         [Fact]
+        public void ColumnEditedInTheMainWindowReplacesItsRow()
+        {
+            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            {
+                form.Show();
+                Application.DoEvents();
+                Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
+                var grid = Field<DataGridView>(form, "gridColumns");
+                var before = (ColumnListDatum)grid.Rows[0].Tag;
+                form.DocModel.ModifyFlag = false;
+
+                // The detail window opens modally: a timer picks the thicker wall and presses OK.
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var detail = Application.OpenForms.OfType<ColumnDetailForm>().FirstOrDefault();
+                        if (detail == null)
+                            return;
+                        timer.Stop();
+                        var thickness = Field<ComboBox>(detail, "comboTickness");
+                        thickness.SelectedIndex = thickness.Items.Count - 1;
+                        Call(detail, "comboTickness_SelectionChangeCommitted", thickness, EventArgs.Empty);
+                        Field<Button>(detail, "buttonOk").PerformClick();
+                    };
+                    timer.Start();
+                    Call(form, "ColumnEdit");
+                }
+
+                var after = (ColumnListDatum)grid.Rows[0].Tag;
+                Assert.NotSame(before, after);
+                Assert.Equal(12m, ((SquareColumnSize)before.Column.Size).Thickness);
+                Assert.Equal(16m, ((SquareColumnSize)after.Column.Size).Thickness);
+                Assert.Equal(after.ColSize, grid[2, 0].Value);
+                Assert.True(form.DocModel.ModifyFlag);
+
+                form.DocModel.ModifyFlag = false;
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void BuildingWindowKeepsItsChangesOnlyOnOk()
         {
             var building = new BuildingInfo { Name = "物件A" };
