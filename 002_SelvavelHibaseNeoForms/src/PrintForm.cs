@@ -715,6 +715,9 @@ namespace Selvavel.HibaseNeo.Forms
                         {
                             coverForm.Close();
                         }
+                        // The waiting form is created on its thread; a report built before that
+                        // happens must still close it, or Join below waits for ever.
+                        SpinWait.SpinUntil(() => waitingForm != null || thread == null || !thread.IsAlive);
                         if (waitingForm != null)
                         {
                             waitingForm.Close();

@@ -56,6 +56,7 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 				if (c is CustomControl cc && cc.Type != null)
 				{
 					cc.Control = (System.Windows.Forms.Control)Activator.CreateInstance(cc.Type);
+					cc.Control.Bounds = new Rectangle(Point.Empty, cc.PixelSize);
 				}
 			}
 		}
@@ -210,14 +211,15 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 
 		public System.Windows.Forms.Control Control { get; set; }
 
+		internal Size PixelSize => new Size((int)(Width * 96), (int)(Height * 96));
+
 		internal override void Render(Page page, RectangleF bounds)
 		{
 			if (Control == null || !Control.Visible)
 			{
 				return;
 			}
-			var size = new Size((int)(Width * 96), (int)(Height * 96));
-			Control.Bounds = new Rectangle(Point.Empty, size);
+			var size = PixelSize;
 			var bitmap = new Bitmap(size.Width, size.Height);
 			Control.DrawToBitmap(bitmap, new Rectangle(Point.Empty, size));
 			page.Items.Add(new ImageItem(bitmap, bounds));

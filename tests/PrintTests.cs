@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using GrapeCity.ActiveReports;
+using GrapeCity.ActiveReports.Document.Section;
+using Selvavel.HibaseNeo.Forms;
+using Selvavel.HibaseNeo.Models;
+using Xunit;
+using FormsSettings = Selvavel.HibaseNeo.Forms.Properties.Settings;
+
+namespace Hibase.Tests
+{
+    /// <summary>Printing (print dialog and reports), the N-M curve CSV output and the shear window, run under xvfb.</summary>
+    [Collection("MainWindow")]
+    public class PrintTests
+    {
+        static PrintTests()
+        {
+            Settings.ConnectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HibaseNeoPgm.mdb");
+            global::Hibase.Calculation.FfcMax = FormsSettings.Default.fcMax;
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        private static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+        }
+
+        /// <summary>A calculated document with the given columns, as the main window holds it.</summary>
+        private static Model Document(params string[] names)
+        {
+            var model = new Model();
+            model.Building.Name = "物件P";
+            foreach (var name in names)
+            {
+                var column = (ColumnListDatum)ColumnListDatum.DefaultColumnData.Clone(false);
+                column.ColName = name;
+                column.RunCalc(model.CalcParam, false, -1);
+                model.Columns.Add(column);
+            }
+            return model;
+        }
+
+        /// <summary>The texts on each page of the document a report run gave.</summary>
+        private static List<string[]> PageTexts(SectionReport report)
+        {
+            return report.Document.Pages.Select(p => p.Items.OfType<TextItem>().Select(t => t.Text).ToArray()).ToList();
+        }
+
+        /// <summary>Builds the print document of the dialog as the preview button does, with the style radio and options set.</summary>
+        private static List<string[]> Print(Model model, string style, params string[] checks)
+        {
+            using (var form = new PrintForm { DocModel = model })
+            {
+                form.Show();
+                Field<RadioButton>(form, style).Checked = true;
+                foreach (var check in checks)
+                {
+                    Field<CheckBox>(form, check).Checked = true;
+                }
+                using (var report = (SectionReport)Call(form, "CreatePrintDocument"))
+                {
+                    return report == null ? null : PageTexts(report);
+                }
+            }
+        }
+
+        [Fact]
+        public void CalculationSheetOfTwoColumnsHoldsTheirNames()
+        {
+            var pages = Print(Document("C1", "C2"), "radioPrintTypeBase");
+
+            var texts = pages.SelectMany(p => p).ToList();
+            Assert.Contains("C1", texts);
+            Assert.Contains("C2", texts);
+        }
+
+        [Fact]
+        public void NMCsvHoldsTheCurveRowsOfTheColumn()
+        {
+            var model = Document("C1");
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+            var saved = FormsSettings.Default.defaultNMExportFile;
+            FormsSettings.Default["defaultNMExportFile"] = path;
+            var timer = new Timer { Interval = 200 };
+            // Accepts the save dialog, which offers the file name from the settings.
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (!(f is NMExportForm) && f.AcceptButton != null)
+                    {
+                        f.AcceptButton.PerformClick();
+                    }
+                }
+            };
+            try
+            {
+                using (var form = new NMExportForm { DocModel = model })
+                {
+                    form.Show();
+                    Field<CheckBox>(form, "checkShort").Checked = false;
+                    Field<CheckBox>(form, "checkUltimate").Checked = false;
+                    Field<CheckBox>(form, "checkLong").Checked = true;
+                    timer.Start();
+                    Call(form, "buttonExport_Click", form, EventArgs.Empty);
+                    timer.Stop();
+                }
+                var text = File.ReadAllText(path, Encoding.GetEncoding("Shift_JIS"));
+                var curve = new global::Hibase.Calculation().calcNMCsv(model.NMExportDivideCount, model.Columns[0]).Long.CsvNMData[0].ListCsvNM;
+                Assert.Contains("C1", text);
+                Assert.NotEmpty(curve);
+                foreach (var point in curve)
+                {
+                    Assert.Contains(string.Format(FormsSettings.Default.nMExportData, "\r\n", FormsSettings.Default.nMExportLoadLong, "", point.X, point.Y).Trim(), text);
+                }
+            }
+            finally
+            {
+                timer.Dispose();
+                FormsSettings.Default["defaultNMExportFile"] = saved;
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void ShearWindowShowsTheShearCheckOfTheColumn()
+        {
+            var model = Document("C1");
+            using (var form = new ConsiderationShearForm { Data = model.Columns[0], Building = model.Building, CalcParam = model.CalcParam, Consider = ConsiderationKind.Short, PressDir = PressDir.XL, StressDir = StressDir.X })
+            {
+                form.Show();
+                var expression = Field<Label>(form, "labelCalc").Text;
+                var judge = Field<Label>(form, "labelOkNg").Text;
+
+                Assert.Contains("短期", expression);
+                Assert.Contains("kN", expression);
+                var ok = FormUtilities.IsOK((CalcJudge)model.Columns[0].CalcResult.OutputList.Short[PressDir.XL].QJudge[StressDir.X]);
+                Assert.Equal(ok ? "OK" : "NG", judge);
+            }
+        }
+
+        [Fact]
+        public void EveryStylePrintsTheColumnsAndTheOverlayPageNumbers()
+        {
+            var model = Document("C1", "C2");
+            foreach (var style in new[] { "radioPrintTypeGraph", "radioPrintTypeList" })
+            {
+                var pages = Print(model, style);
+                Assert.Contains("C1", pages.SelectMany(p => p));
+                Assert.Contains("C2", pages.SelectMany(p => p));
+                // PrintBase numbers the pages from 1 on every page.
+                for (int i = 0; i < pages.Count; i++)
+                {
+                    Assert.Contains(string.Format("- {0} -", i + 1), pages[i]);
+                }
+            }
+        }
+
+        [Fact]
+        public void CalculationSheetStartsWithTheLegendUnlessOption1()
+        {
+            var model = Document("C1");
+
+            var withLegend = Print(model, "radioPrintTypeBase");
+            var without = Print(model, "radioPrintTypeBase", "checkOption1");
+
+            Assert.Contains("凡例", withLegend[0]);
+            Assert.DoesNotContain("C1", withLegend[0]);
+            Assert.Equal(withLegend.Count - 1, without.Count);
+            Assert.Contains("C1", without[0]);
+        }
+
+        [Fact]
+        public void BiaxialSheetCarriesTheFrameOnEveryPage()
+        {
+            var model = Document("C1", "C2", "C3");
+            model.CalcParam.Biaxial = true;
+
+            var pages = Print(model, "radioPrintTypeBase", "checkOption1");
+
+            Assert.All(pages, p => Assert.Contains("柱脚断面算定表（2軸）", p));
+            Assert.Contains("C3", pages.SelectMany(p => p));
+        }
+
+        [Fact]
+        public void HeaderAndPageNumberOptionsDropTheOverlay()
+        {
+            var model = Document("C1");
+
+            var pages = Print(model, "radioPrintTypeList", "checkOptionHeader", "checkOptionPage");
+
+            Assert.DoesNotContain("物件P", pages[0]);
+            Assert.DoesNotContain("- 1 -", pages[0]);
+            Assert.Contains("物件P", Print(model, "radioPrintTypeList")[0]);
+        }
+    }
+}
