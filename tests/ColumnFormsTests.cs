@@ -89,6 +89,28 @@ namespace Hibase.Tests
         }
 
         [Fact]
+        public void CalculateButtonFillsTheSectionPropertiesOfAnHColumn()
+        {
+            var column = NewColumn();
+            using (var form = new ColumnDetailForm { Data = column, CalcParam = new CalculationParameter() })
+            {
+                form.Show();
+                Application.DoEvents();
+                // H-400×200×8×13 (r 16): the button works from the four dimensions of the H size.
+                column.Column.Size = new UniversalColumnSize(400m, 200m, 400m, 200m, 8m, 13m, 16m);
+                column.Column.Performance.A = column.Column.Performance.Zx = column.Column.Performance.Zpx = 0m;
+                // (The button shows only for an H column loaded into the window, so it is pressed through its handler.)
+                Call(form, "buttonColPerfCalc_Click", Field<Button>(form, "buttonColPerfCalc"), EventArgs.Empty);
+
+                var perf = column.Column.Performance;
+                Assert.True(perf.A > 0m && perf.Zx > 0m && perf.Zy > 0m);
+                // The plastic modulus of a section exceeds its elastic one.
+                Assert.True(perf.Zpx > perf.Zx);
+                Assert.Equal(perf.A.ToString("N2"), Field<TextBox>(form, "textColPerfA").Text);
+            }
+        }
+
+        [Fact]
         public void StressesEnteredInTheStressWindowAreJudgedInTheMainWindow()
         {
             using (var form = new ConsiderationMainForm { EULASkipMode = true })
