@@ -1,5 +1,5 @@
 // Stand-in for GrapeCity ActiveReports: the document a report run produces, its pages and what is
-// drawn on them (in inches). Pages keep their drawing after their report is disposed.
+// drawn on them (positions in inches). Pages keep their drawing after their report is disposed.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
@@ -74,16 +74,16 @@ namespace GrapeCity.ActiveReports.Document.Section
 			Items.AddRange(page.Items);
 		}
 
-		/// <summary>Draws the page with its top left corner at origin (inches).</summary>
+		/// <summary>Draws the page with its top left corner at origin (device pixels), one inch being the device's resolution.</summary>
 		public void Draw(Graphics g, PointF origin)
 		{
 			GraphicsState state = g.Save();
-			g.PageUnit = GraphicsUnit.Inch;
-			g.PageScale = 1f;
+			g.PageUnit = GraphicsUnit.Pixel;
 			g.TranslateTransform(origin.X, origin.Y);
+			var dpi = new SizeF(g.DpiX, g.DpiY);
 			foreach (PageItem item in Items)
 			{
-				item.Draw(g);
+				item.Draw(g, dpi);
 			}
 			g.Restore(state);
 		}
@@ -91,14 +91,19 @@ namespace GrapeCity.ActiveReports.Document.Section
 
 	public abstract class PageItem
 	{
-		protected static readonly Pen Pen = new Pen(Color.Black, 0.01f);
+		protected static readonly Pen Pen = new Pen(Color.Black);
 
-		internal abstract void Draw(Graphics g);
+		internal abstract void Draw(Graphics g, SizeF dpi);
+
+		protected static RectangleF Scale(RectangleF r, SizeF dpi)
+		{
+			return new RectangleF(r.X * dpi.Width, r.Y * dpi.Height, r.Width * dpi.Width, r.Height * dpi.Height);
+		}
 	}
 
 	public class TextItem : PageItem
 	{
-		private static readonly Font DefaultFont = new Font("IPAGothic", 8f);
+		private static readonly Font DefaultFont = new Font("IPAGothic", 7f);
 		private readonly RectangleF bounds;
 		private readonly Font font;
 		private readonly TextAlignment alignment;
@@ -118,12 +123,14 @@ namespace GrapeCity.ActiveReports.Document.Section
 
 		public string Text { get; }
 
-		internal override void Draw(Graphics g)
+		internal override void Draw(Graphics g, SizeF dpi)
 		{
-			using (var format = new StringFormat { LineAlignment = StringAlignment.Center })
+			RectangleF bounds = Scale(this.bounds, dpi);
+			// Text of several lines starts at the top and may run past the box, as a growing box would.
+			using (var format = new StringFormat(StringFormatFlags.NoClip) { LineAlignment = Text.Contains("\n") ? StringAlignment.Near : StringAlignment.Center })
 			{
 				format.Alignment = alignment == TextAlignment.Right ? StringAlignment.Far : alignment == TextAlignment.Center ? StringAlignment.Center : StringAlignment.Near;
-				g.DrawString(Text, font, Brushes.Black, bounds, format);
+				g.DrawString(Text, font, Brushes.Black, RectangleF.Inflate(bounds, -0.02f * dpi.Width, 0f), format);
 			}
 			if (top) g.DrawLine(Pen, bounds.Left, bounds.Top, bounds.Right, bounds.Top);
 			if (bottom) g.DrawLine(Pen, bounds.Left, bounds.Bottom, bounds.Right, bounds.Bottom);
@@ -141,8 +148,9 @@ namespace GrapeCity.ActiveReports.Document.Section
 			this.bounds = bounds;
 		}
 
-		internal override void Draw(Graphics g)
+		internal override void Draw(Graphics g, SizeF dpi)
 		{
+			RectangleF bounds = Scale(this.bounds, dpi);
 			g.DrawRectangle(Pen, bounds.X, bounds.Y, bounds.Width, bounds.Height);
 		}
 	}
@@ -157,9 +165,9 @@ namespace GrapeCity.ActiveReports.Document.Section
 			this.to = to;
 		}
 
-		internal override void Draw(Graphics g)
+		internal override void Draw(Graphics g, SizeF dpi)
 		{
-			g.DrawLine(Pen, from, to);
+			g.DrawLine(Pen, from.X * dpi.Width, from.Y * dpi.Height, to.X * dpi.Width, to.Y * dpi.Height);
 		}
 	}
 
@@ -174,9 +182,9 @@ namespace GrapeCity.ActiveReports.Document.Section
 			this.bounds = bounds;
 		}
 
-		internal override void Draw(Graphics g)
+		internal override void Draw(Graphics g, SizeF dpi)
 		{
-			g.DrawImage(image, bounds);
+			g.DrawImage(image, Scale(bounds, dpi));
 		}
 	}
 }

@@ -107,7 +107,7 @@ namespace GrapeCity.ActiveReports.Viewer.Win
 			{
 				var rect = new Rectangle(Gap + AutoScrollPosition.X, top, (int)(page.Width * dpi), (int)(page.Height * dpi));
 				e.Graphics.FillRectangle(Brushes.White, rect);
-				page.Draw(e.Graphics, new PointF(rect.X / dpi, rect.Y / dpi));
+				page.Draw(e.Graphics, rect.Location);
 				top += rect.Height + Gap;
 			}
 		}
