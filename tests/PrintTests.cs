@@ -55,7 +55,7 @@ namespace Hibase.Tests
             return report.Document.Pages.Select(p => p.Items.OfType<TextItem>().Select(t => t.Text).ToArray()).ToList();
         }
 
-        /// <summary>Builds the print document of the dialog as the preview button does, with the style radio and options set.</summary>
+        /// <summary>Builds the print document of the dialog as the preview button does, with the style and the given radios and check boxes set.</summary>
         private static List<string[]> Print(Model model, string style, params string[] checks)
         {
             using (var form = new PrintForm { DocModel = model })
@@ -64,7 +64,8 @@ namespace Hibase.Tests
                 Field<RadioButton>(form, style).Checked = true;
                 foreach (var check in checks)
                 {
-                    Field<CheckBox>(form, check).Checked = true;
+                    var box = Field<ButtonBase>(form, check);
+                    if (box is CheckBox c) c.Checked = true; else ((RadioButton)box).Checked = true;
                 }
                 using (var report = (SectionReport)Call(form, "CreatePrintDocument"))
                 {
@@ -142,6 +143,7 @@ namespace Hibase.Tests
                 var judge = Field<Label>(form, "labelOkNg").Text;
 
                 Assert.Contains("短期", expression);
+                Assert.Contains("SQa1", Field<CheckBox>(form, "checkWelding").Text);
                 Assert.Contains("kN", expression);
                 var ok = FormUtilities.IsOK((CalcJudge)model.Columns[0].CalcResult.OutputList.Short[PressDir.XL].QJudge[StressDir.X]);
                 Assert.Equal(ok ? "OK" : "NG", judge);
@@ -189,6 +191,19 @@ namespace Hibase.Tests
 
             Assert.All(pages, p => Assert.Contains("柱脚断面算定表（2軸）", p));
             Assert.Contains("C3", pages.SelectMany(p => p));
+        }
+
+        [Fact]
+        public void SnowfallBlanksTheRightHandShortRowsOfTheSheet()
+        {
+            var model = Document("C1");
+
+            var seismic = Print(model, "radioPrintTypeBase", "radioSeismic", "checkOption1");
+            var snowfall = Print(model, "radioPrintTypeBase", "radioSnowfall", "checkOption1");
+
+            Assert.Contains("短期R", seismic[0]);
+            Assert.DoesNotContain("短期R", snowfall[0]);
+            Assert.Contains("短期L", snowfall[0]);
         }
 
         [Fact]
