@@ -926,8 +926,8 @@ namespace Selvavel.HibaseNeo.Forms
 				ColumnListDatum column = row.Tag as ColumnListDatum;
 				if (column != null)
 				{
-					// The filtering note is appended if any long, short or ultimate output in any
-					// direction has a filtered M or Fc judge on either axis.
+					// The bending note is appended if any long, short or ultimate output in any
+					// direction has an NG or OK_C bending judge on either axis (as on the print).
 					if (new[] {
 						column.CalcResult.OutputList.Long,
 						column.CalcResult.OutputList.Short[PressDir.XL],
@@ -939,7 +939,7 @@ namespace Selvavel.HibaseNeo.Forms
 						column.CalcResult.OutputList.Ultimate[PressDir.YL],
 						column.CalcResult.OutputList.Ultimate[PressDir.YR],
 					}.Count(output => output.MJudgeX == CalcJudge.NG || output.MJudgeY == CalcJudge.NG
-					|| output.MJudgeX == CalcJudge.NG || output.MJudgeY == CalcJudge.NG) > 0)
+					|| output.MJudgeX == CalcJudge.OK_C || output.MJudgeY == CalcJudge.OK_C) > 0)
 						message.Append(Properties.Resources.PrintGraphNotes2);
 				}
 			}
