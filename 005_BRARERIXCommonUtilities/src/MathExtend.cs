@@ -18,7 +18,8 @@ namespace BRARERIX.Common.Utilities
             }
         }
 
-        /// <summary>x の y 乗。整数乗は decimal のまま、それ以外は double で計算します。</summary>
+        /// <summary>x の y 乗。整数乗は decimal のまま、それ以外は double で計算します。
+        /// 負の x の非整数乗は 0 (DecimalSqrt と同じく、計算部が使わない領域の表の値)。</summary>
         public static decimal DecimalPow(this decimal x, decimal y)
         {
             if (y == decimal.Truncate(y) && Math.Abs(y) <= 64m)
@@ -29,6 +30,10 @@ namespace BRARERIX.Common.Utilities
                     result *= x;
                 }
                 return y < 0m ? 1m / result : result;
+            }
+            if (x < 0m)
+            {
+                return 0m;
             }
             return (decimal)Math.Pow((double)x, (double)y);
         }
