@@ -56,6 +56,11 @@ namespace Selvavel.HibaseNeo.Models {
         /// <summary>
         /// 柱の応力・ブレースデータの種類 (002 NewInputStressForm.2.cs/.4.cs が使う種類)
         /// </summary>
-        BraceFrame19, BraceFrameStr, Soft, Pin, InCorePin
+        BraceFrame19, BraceFrameStr, Soft, Pin, InCorePin,
+
+        /// <summary>
+        /// ブレース検討用データの種類 (002 CalcSoftSelectForm.cs で選ぶ種類)
+        /// </summary>
+        KIHON, ONE_LAYER_TALL
     }
 }
