@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using BRARERIX.Common.Utilities;
 using Xunit;
 
+// The tests share the master data singleton, its connection string and the WinForms message loop.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Hibase.Tests
 {
     public class UtilitiesTests
