@@ -926,8 +926,9 @@ namespace Selvavel.HibaseNeo.Forms
 				ColumnListDatum column = row.Tag as ColumnListDatum;
 				if (column != null)
 				{
-					// The bending note is appended if any long, short or ultimate output in any
-					// direction has an NG or OK_C bending judge on either axis (as on the print).
+					// The note is appended if any long, short or ultimate output in any direction
+					// has a conditional bending judge (OK_C, the filtered M or Fc judges, shown with
+					// ※) on either axis; NG is also the judge of a case never calculated.
 					if (new[] {
 						column.CalcResult.OutputList.Long,
 						column.CalcResult.OutputList.Short[PressDir.XL],
@@ -938,8 +939,7 @@ namespace Selvavel.HibaseNeo.Forms
 						column.CalcResult.OutputList.Ultimate[PressDir.XR],
 						column.CalcResult.OutputList.Ultimate[PressDir.YL],
 						column.CalcResult.OutputList.Ultimate[PressDir.YR],
-					}.Count(output => output.MJudgeX == CalcJudge.NG || output.MJudgeY == CalcJudge.NG
-					|| output.MJudgeX == CalcJudge.OK_C || output.MJudgeY == CalcJudge.OK_C) > 0)
+					}.Count(output => output.MJudgeX == CalcJudge.OK_C || output.MJudgeY == CalcJudge.OK_C) > 0)
 						message.Append(Properties.Resources.PrintGraphNotes2);
 				}
 			}
