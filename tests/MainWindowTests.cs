@@ -179,6 +179,31 @@ namespace Hibase.Tests
         }
 
         [Fact]
+        public void ViewMenuSwitchesChartsAndResults()
+        {
+            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            {
+                form.Show();
+                Application.DoEvents();
+                var punchBase = Field<ToolStripMenuItem>(form, "toolStripMenuItemDispPunchBase");
+                var ultimate = Field<ToolStripMenuItem>(form, "toolStripMenuItemDispUltimate");
+                var before = form.DocModel.DispCharts[(int)Model.Chart.Base];
+
+                punchBase.PerformClick();
+                Assert.Equal(!before, form.DocModel.DispCharts[(int)Model.Chart.Base]);
+                Assert.Equal(!before, Field<Panel>(form, "panelBase").Visible);
+                Assert.Equal(!before, punchBase.Checked);
+
+                Assert.False(ultimate.Checked);
+                ultimate.PerformClick();
+                Assert.True(form.DocModel.State.ConsiderationKind.Ultimate);
+                Assert.True(ultimate.Checked);
+
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void LimitBreakLiftsTheFcCapUntilChosenAgain()
         {
             using (var form = new ConsiderationMainForm { EULASkipMode = true })
