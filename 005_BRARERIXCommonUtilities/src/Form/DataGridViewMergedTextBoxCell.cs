@@ -32,10 +32,11 @@ namespace BRARERIX.Common.Utilities.Form {
                 //スクロールで端が切れた場合への対応
                 int sCol = DataGridView.FirstDisplayedScrollingColumnIndex;
                 int sColOffset = DataGridView.FirstDisplayedScrollingColumnHiddenWidth;
+                // (Mono leaves FirstDisplayedCell null until the grid has laid out its cells.)
                 // When the block's parent column is the first one shown, the left border is forced
                 // to a single line and the block is widened by 1px, so a block cut off by
                 // horizontal scrolling still shows its left edge.
-                if (cell.ParentCol == DataGridView.FirstDisplayedCell.ColumnIndex) {
+                if (DataGridView.FirstDisplayedCell != null && cell.ParentCol == DataGridView.FirstDisplayedCell.ColumnIndex) {
                     advancedBorderStyle.Left = DataGridViewAdvancedCellBorderStyle.Single;
                     //1px左へ
                     if (ColumnIndex != DataGridView.FirstDisplayedCell.ColumnIndex) {
@@ -51,7 +52,7 @@ namespace BRARERIX.Common.Utilities.Form {
                 }
                 // Same handling for the top edge when the parent row is at or above the first
                 // shown row.
-                if (cell.ParentRow <= DataGridView.FirstDisplayedCell.RowIndex) {
+                if (DataGridView.FirstDisplayedCell != null && cell.ParentRow <= DataGridView.FirstDisplayedCell.RowIndex) {
                     advancedBorderStyle.Top = DataGridViewAdvancedCellBorderStyle.Single;
                     //1px上へ
                     if (RowIndex != DataGridView.FirstDisplayedCell.RowIndex) {
