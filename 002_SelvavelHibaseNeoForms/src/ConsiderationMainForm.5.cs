@@ -153,6 +153,9 @@ namespace Selvavel.HibaseNeo.Forms
             }
             UpdateStrip();
             Controller.Update();
+            // Mono leaves the hosted text box of the building name 1 pixel wide after the
+            // designer's layout; its size is given again.
+            toolStripTextBoxBuildingName.Size = new Size(100, 43);
         }
 
         /// <summary>
