@@ -14,7 +14,7 @@ namespace Hibase.Tests
     {
         static StartTests()
         {
-            Settings.ConnectionString = "Data Source=" + Path.Combine(Path.GetDirectoryName(typeof(StartTests).Assembly.Location), "HibaseNeoPgm.mdb");
+            Settings.ConnectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HibaseNeoPgm.mdb");
         }
 
         private static T Find<T>(Form form, string name) where T : Control

@@ -123,7 +123,8 @@ namespace Selvavel.HibaseNeo.Forms
                 {
                     // An empty argument makes Substring throw here, before the form runs.
                     var p = arg.Substring(0, 1);
-                    if (p == "/" || p == "-")
+                    // A Linux absolute path also starts with "/": an existing file is a document, not a switch.
+                    if ((p == "/" || p == "-") && !File.Exists(arg))
                     {
                         // Switch names compare case-insensitively, so /Recovery and -RECOVERY both
                         // match; unknown switches are ignored.

@@ -282,6 +282,8 @@ namespace BRARERIX.Common.Utilities.Form
 			: base()
 		{
 			this.InitializeComponent();
+			// The designer writes LeaveSelection only when it differs from its DefaultValue(true).
+			this.LeaveSelection = true;
 
 			this.SetStyle(ControlStyles.ResizeRedraw, true);
 			this.SetStyle(ControlStyles.DoubleBuffer, true);
