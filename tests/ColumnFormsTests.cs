@@ -89,6 +89,33 @@ namespace Hibase.Tests
         }
 
         [Fact]
+        public void DetailWindowTurnsASquareColumnIntoAnHColumnOnItsHBase()
+        {
+            var column = NewColumn();
+            using (var form = new ColumnDetailForm { Data = column, CalcParam = new CalculationParameter() })
+            {
+                form.Show();
+                Application.DoEvents();
+                var shape = Field<ComboBox>(form, "comboColShape");
+                shape.SelectedIndex = 2;
+                Call(form, "CommonSelectionChangeCommitted", shape, EventArgs.Empty);
+
+                // The width box now offers the H flange widths (the square wall thickness is not kept).
+                Assert.Equal("200", Field<ComboBox>(form, "comboTickness").Text);
+                // OK closes without a message: the flange width is checked by the flange width rule, not the wall thickness one.
+                Assert.Equal(0, ClosingDialogs(form, () => Field<Button>(form, "buttonOk").PerformClick()));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Equal(ColumnType.Universal, column.Column.Type);
+            Assert.Equal(13m, ((UniversalColumnSize)column.Column.Size).FlangeThickness);
+            Assert.Equal("B400H-M24", column.ColBase);
+            column.ColumnStress.Long.BendingMomentX = 50m;
+            column.RunCalc(new CalculationParameter(), false);
+            Assert.False(column.CalcException);
+            Assert.True(column.CalcResult.OutputList.Long.MApprovalX > 0m);
+        }
+
+        [Fact]
         public void CalculateButtonFillsTheSectionPropertiesOfAnHColumn()
         {
             var column = NewColumn();

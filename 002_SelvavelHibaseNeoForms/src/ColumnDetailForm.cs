@@ -121,15 +121,18 @@ namespace Selvavel.HibaseNeo.Forms
                         // Only Universal columns allow a typed thickness. The other shapes must
                         // pick from the list.
                         comboTickness.DropDownStyle = Data.Column.Type != ColumnType.Universal ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
+                        // For an H column the box holds the nominal flange width, checked by the flange width rule.
+                        comboTickness.Tag = Data.Column.Type != ColumnType.Universal ? "板厚" : "H柱B寸法";
 
-                        // The thickness list is refilled with no preselection when the shape or
-                        // width changed since the last refill. It is never refilled this way on
+                        // The thickness list is refilled when the shape or width changed since
+                        // the last refill; the previous thickness is kept only when the shape is
+                        // the same (a square wall thickness is no H flange width). It is never refilled this way on
                         // the initialization pass. SequenceEqual compares the width arrays by
                         // content.
                         if (!UpdateChain.Initialize && (PreviousType != Data.Column.Type || PreviousRefSize == null || !PreviousRefSize.SequenceEqual(Data.Column.Size.RefSize)))
                         {
                             PreviousRefSize = Data.Column.Size.RefSize;
-                            Utilities.ResetComboItems(comboTickness, Data.MasColThicknesses);
+                            Utilities.ResetComboItems(comboTickness, Data.MasColThicknesses, PreviousType == Data.Column.Type, null);
                         }
                         else
                         {
