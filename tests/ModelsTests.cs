@@ -78,6 +78,14 @@ namespace Hibase.Tests
         }
 
         [Fact]
+        public void DetailWindowOffersEachShapeOnlyItsOwnBaseMethod()
+        {
+            // The H method's size range (flange width to depth) spans the square and round sizes.
+            Assert.Equal(new[] { "角形鋼管柱脚" }, Master.Instance.GetBaseMethods(DefaultColumn(ColumnType.Square)).Select(mt => mt.Name));
+            Assert.Equal(new[] { "円形鋼管柱脚" }, Master.Instance.GetBaseMethods(DefaultColumn(ColumnType.Round)).Select(mt => mt.Name));
+        }
+
+        [Fact]
         public void TubeThickerThanTheBaseTakesIsRejectedWithTheLimit()
         {
             var column = DefaultColumn(ColumnType.Square);

@@ -16,11 +16,13 @@ namespace Selvavel.HibaseNeo.Models
             var width = column.Column.Size.NamingFlangeWidth == 0 ? size : (double)column.Column.Size.NamingFlangeWidth;
             // Only bases whose steel reference and reinforcement key both match rows survive the
             // joins. The key is bar count divided by four and rounded, then depth and web
-            // thickness, e.g. 16 bars, 400, 9 gives "4-400-9".
+            // thickness, e.g. 16 bars, 400, 9 gives "4-400-9". The base row's ColV keeps the list
+            // to the column's shape, as GetBaseModelsWithAnchorBolt does (an H method's size range
+            // spans square and round sizes).
             var step0 = TableColumnBase.Join(TableColumnBaseName, x => (double)x.柱脚No, y => (double)y.柱脚No, (x, y) => new { BaseRow = x, MethodRow = y })
                 .Join(TableHibaseData, x => (double)x.BaseRow.参照鋼No, y => y.ID, (x, y) => new { BaseRow = x.BaseRow, MethodRow = x.MethodRow, HbDataRow = y })
                 .Join(TableUnionReinforcement, x => $"{(int)Math.Round(int.Parse(x.MethodRow.鉄筋本数) / 4.0)}-{x.HbDataRow.せい}-{x.HbDataRow.TW}", y => y.柱脚符号, (x, y) => new { x.BaseRow, x.MethodRow, x.HbDataRow, UnionReinforcementRow = y })
-                .Where(x => new[] { size, width }.Min() >= x.MethodRow.適用サイズMin && new[] { size, width }.Max() <= x.MethodRow.適用サイズMax && x.BaseRow.鉄筋種類パターン == tableClass)
+                .Where(x => new[] { size, width }.Min() >= x.MethodRow.適用サイズMin && new[] { size, width }.Max() <= x.MethodRow.適用サイズMax && x.BaseRow.鉄筋種類パターン == tableClass && x.BaseRow.ColV == (int)column.Column.Type)
                 .OrderBy(x => x.MethodRow.柱脚No)
                 .GroupBy(x => x.MethodRow.Name, x => x.MethodRow.Name)
                 .Select(x => x);
@@ -57,7 +59,7 @@ namespace Selvavel.HibaseNeo.Models
             var width = column.Column.Size.NamingFlangeWidth == 0 ? size : (double)column.Column.Size.NamingFlangeWidth;
             var step0 = TableColumnBase.Join(TableColumnBaseName, x => (double)x.柱脚No, y => (double)y.柱脚No, (x, y) => new { BaseRow = x, MethodRow = y })
                 .Where(x => new[] { size, width }.Min() >= x.MethodRow.適用サイズMin && new[] { size, width }.Max() <= x.MethodRow.適用サイズMax &&
-                    x.MethodRow.Name == column.Base.Method.Name)
+                    x.MethodRow.Name == column.Base.Method.Name && x.BaseRow.ColV == (int)column.Column.Type)
                 .OrderBy(x => x.MethodRow.柱脚No)
                 .Select(x => x.BaseRow);
             foreach (var item in step0)
