@@ -135,6 +135,27 @@ namespace Hibase.Tests
         }
 
         [Fact]
+        public void ImportedColumnIsJudgedFromItsStresses()
+        {
+            // The engine reads the stresses from ColumnStress; an import that leaves it empty judges every column at zero load.
+            var path = Path.GetTempFileName();
+            File.WriteAllText(path, "柱名,形状,サイズ,材質,F値,柱脚形式,Fc,長期_N,長期_Mx\r\nC1,角形,300x300x12,BCR295,295,B300S-M24,21,100,0\r\nC2,角形,300x300x12,BCR295,295,B300S-M24,21,100,60\r\n", Encoding.GetEncoding(932));
+            try
+            {
+                var model = new Model();
+                var param = Param(path);
+                param.HasBrace = false;   // without braces the engine never reads InputStress
+                Assert.True(ImportWith(model, param, Confirm));
+                model.Columns.ForEach(c => c.RunCalc(model.CalcParam, true));
+                Assert.Equal(new[] { DispJudge.OK_C, DispJudge.NG_M }, model.Columns.Select(c => c.CalcResult.DispJudgement).ToArray());
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void FileWithoutARequiredColumnIsReportedAndNotImported()
         {
             var path = Path.GetTempFileName();

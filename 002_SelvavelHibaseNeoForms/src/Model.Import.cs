@@ -75,6 +75,8 @@ namespace Selvavel.HibaseNeo.Models
                     ToSI(importDoc, column.InputStress.Ultimate[dir]);
                     Brace(column, dir).AxialForce.Long = importDoc.ToSI(Brace(column, dir).AxialForce.Long);
                 }
+                // 取得した応力は柱の応力（計算の入力）にも置く
+                column.ColumnStress = (InputStressParam)column.InputStress.Clone();
                 if (!param.HasBrace)
                 {
                     // ブレースなしの指定ではブレース情報を取り込まない
