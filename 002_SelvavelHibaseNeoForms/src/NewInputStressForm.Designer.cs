@@ -1105,7 +1105,8 @@ namespace Selvavel.HibaseNeo.Forms
             dataGridViewCellStyle18.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.gridCalculate.RowHeadersDefaultCellStyle = dataGridViewCellStyle18;
             this.gridCalculate.RowHeadersVisible = false;
-            this.gridCalculate.RowTemplate.Height = 18;
+            // 19, not 18: Mono draws a cell's text only when a whole line of the 9pt font fits the row less its border and 3px, which 18 does not (the values and sub-headers were blank).
+            this.gridCalculate.RowTemplate.Height = 19;
             this.gridCalculate.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.gridCalculate.Size = new System.Drawing.Size(984, 130);
             this.gridCalculate.StandardTab = true;
