@@ -438,11 +438,9 @@ namespace Selvavel.HibaseNeo.Forms
 		{
 			if (!GridEditComplete(false))
 				return;
+			// CalcParamUpdate → UpdateStrip shows the building name too.
 			if (ShowBuildingForm())
-			{
-				toolStripTextBoxBuildingName.Text = DocModel.Building.Name;
 				CalcParamUpdate(true, true);
-			}
 		}
 
 		/// <summary>
