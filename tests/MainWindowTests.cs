@@ -85,6 +85,58 @@ namespace Hibase.Tests
         }
 
         [Fact]
+        public void DocumentAtAnErrorReturnsWithTheRecoveryStart()
+        {
+            string path = null;
+            try
+            {
+                using (var form = new ConsiderationMainForm { EULASkipMode = true })
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
+                    Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
+                    form.DocModel.Columns[1].ColName = "C2";
+                    form.DocModel.Columns[1].ColumnStress.Long.AxialForce = 300m;
+
+                    // As Program's handler: the error window gets the open document, and 終了 is chosen.
+                    using (var error = new ExceptionForm { DocModel = form.DocModel, ExceptionObject = new InvalidOperationException() })
+                    {
+                        error.Show();
+                        Field<Button>(error, "buttonExit").PerformClick();
+                        Assert.False(error.Continue);
+                        path = error.RecoveryPath;
+                    }
+                    form.DocModel.ModifyFlag = false;
+                    form.Close();
+                }
+
+                // As Program starts it again: /recovery and the file; a timer closes the recovery notice.
+                using (var form = new ConsiderationMainForm { RecoveryMode = true })
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+                    timer.Start();
+                    form.DocModel.SerializePath = path;
+                    form.Show();
+                    Application.DoEvents();
+
+                    Assert.Equal(new[] { "C1", "C2" }, form.DocModel.Columns.Select(c => c.ColName));
+                    Assert.Equal(300m, form.DocModel.Columns[1].ColumnStress.Long.AxialForce);
+                    Assert.True(form.DocModel.ModifyFlag);
+                    Assert.Null(form.DocModel.SerializePath);
+                    form.DocModel.ModifyFlag = false;
+                    form.Close();
+                }
+            }
+            finally
+            {
+                if (path != null)
+                    File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void MainWindowAddsCopiesMovesAndDeletesColumns()
         {
             using (var form = new ConsiderationMainForm { EULASkipMode = true })

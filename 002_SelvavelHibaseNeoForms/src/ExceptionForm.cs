@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Selvavel.HibaseNeo.Models;
 
@@ -26,6 +27,11 @@ namespace Selvavel.HibaseNeo.Forms
         public bool Continue { get; set; }
 
         /// <summary>
+        /// 「終了」でドキュメントを保存した復旧用ファイルのパスを取得します（保存しなかった場合は null）。
+        /// </summary>
+        public string RecoveryPath { get; private set; }
+
+        /// <summary>
         /// 新しいインスタンスを生成します。
         /// </summary>
         public ExceptionForm()
@@ -48,6 +54,14 @@ namespace Selvavel.HibaseNeo.Forms
         private void buttonExit_Click(object sender, EventArgs e)
         {
             Continue = false;
+            // 作業中のドキュメントを既定柱（defaultColumn.dat）と同じフォルダに保存する。
+            // Program はこのファイルを /recovery で開く本品を起動し直す。
+            if (DocModel != null)
+            {
+                DocModel.SerializePath = Path.Combine(Application.LocalUserAppDataPath, "recovery.hbd");
+                if (DocModel.Save())
+                    RecoveryPath = DocModel.SerializePath;
+            }
             Close();
         }
     }

@@ -155,7 +155,10 @@ namespace Selvavel.HibaseNeo.Forms
             form.ShowDialog();
             // The dialog may change Continue; the process exits only when it ends up false.
             if (!form.Continue)
+            {
+                Restart(form);
                 Environment.Exit(-1);
+            }
         }
         public static void ApplicationUnhandledException(System.Object sender, UnhandledExceptionEventArgs e)
         {
@@ -166,8 +169,15 @@ namespace Selvavel.HibaseNeo.Forms
             // passed to the dialog.
             form.ExceptionObject = e.ExceptionObject as Exception;
             form.ShowDialog();
+            Restart(form);
             // Always exits after the dialog, whatever the user chose.
             Environment.Exit(-1);
+        }
+        // 「終了」でドキュメントを復旧用ファイルに保存した場合は、/recovery とそのファイルで起動し直す
+        private static void Restart(ExceptionForm form)
+        {
+            if (form.RecoveryPath != null)
+                System.Diagnostics.Process.Start(Application.ExecutablePath, "/recovery \"" + form.RecoveryPath + "\"");
         }
     }
 }
