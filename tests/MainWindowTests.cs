@@ -137,6 +137,32 @@ namespace Hibase.Tests
         }
 
         [Fact]
+        public void FailedSaveLeavesTheDocumentOpenAndModified()
+        {
+            var path = Path.Combine(TempFile(), "missing-folder.hbd");
+            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            using (var timer = new Timer { Interval = 100 })
+            {
+                form.Show();
+                Application.DoEvents();
+                Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
+                form.DocModel.SerializePath = path;
+                int messages = 0;
+                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { messages++; f.Close(); });
+                timer.Start();
+
+                Field<ToolStripItem>(form, "toolStripButtonSave").PerformClick();
+                Assert.Equal(1, messages);
+                Assert.True(form.Visible);
+                Assert.True(form.DocModel.ModifyFlag);
+                Assert.Single(form.DocModel.Columns);
+                Assert.Equal(path, form.DocModel.SerializePath);
+                form.DocModel.ModifyFlag = false;
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void MainWindowAddsCopiesMovesAndDeletesColumns()
         {
             using (var form = new ConsiderationMainForm { EULASkipMode = true })

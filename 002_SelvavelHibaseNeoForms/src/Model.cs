@@ -131,8 +131,7 @@ namespace Selvavel.HibaseNeo.Models
         {
             if (string.IsNullOrEmpty(SerializePath))
                 return SaveAs();
-            Write(SerializePath);
-            return true;
+            return Write(SerializePath);
         }
 
         // 名前を付けて保存
@@ -146,21 +145,30 @@ namespace Selvavel.HibaseNeo.Models
             };
             if (dialog.ShowDialog() != DialogResult.OK)
                 return false;
-            Write(dialog.FileName);
-            return true;
+            return Write(dialog.FileName);
         }
 
-        private void Write(string path)
+        // 書き込めなければメッセージを出し、パスと変更フラグはそのまま（false）
+        private bool Write(string path)
         {
-            using (Stream fs = new FileStream(path, FileMode.Create))
-            using (Stream gs = new GZipStream(fs, CompressionMode.Compress))
+            try
             {
-                BinaryFormatter formatter = new BinaryFormatter();
-                formatter.Serialize(gs, this);
+                using (Stream fs = new FileStream(path, FileMode.Create))
+                using (Stream gs = new GZipStream(fs, CompressionMode.Compress))
+                {
+                    BinaryFormatter formatter = new BinaryFormatter();
+                    formatter.Serialize(gs, this);
+                }
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message, Resources.ErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
             SerializePath = path;
             ModifyFlag = false;
             Recents.AddRecent(path);
+            return true;
         }
 
         /// <summary>
