@@ -123,8 +123,9 @@ namespace Selvavel.HibaseNeo.Forms
                 {
                     // An empty argument makes Substring throw here, before the form runs.
                     var p = arg.Substring(0, 1);
-                    // A Linux absolute path also starts with "/": an existing file is a document, not a switch.
-                    if ((p == "/" || p == "-") && !File.Exists(arg))
+                    // A Linux absolute path also starts with "/": an existing file, or a path with a folder
+                    // in it, is a document, not a switch.
+                    if ((p == "/" || p == "-") && !File.Exists(arg) && arg.LastIndexOf(Path.DirectorySeparatorChar) <= 0)
                     {
                         // Switch names compare case-insensitively, so /Recovery and -RECOVERY both
                         // match; unknown switches are ignored.
@@ -138,7 +139,7 @@ namespace Selvavel.HibaseNeo.Forms
                         // Only the first non-switch argument becomes the file to load; later ones
                         // are ignored.
                         if (String.IsNullOrEmpty(form.DocModel.SerializePath))
-                            form.DocModel.SerializePath = arg;
+                            form.DocModel.SerializePath = Path.GetFullPath(arg);
                     }
                 }
                 Application.Run(form);
