@@ -479,7 +479,7 @@ namespace Selvavel.HibaseNeo.Forms.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://www.selvavel.co.jp/products/download/soft.html")]
         public string uriHomePage {
             get {
                 return ((string)(this["uriHomePage"]));
