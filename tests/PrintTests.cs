@@ -207,6 +207,40 @@ namespace Hibase.Tests
         }
 
         [Fact]
+        public void PrintWithoutAPrinterReportsInsteadOfThrowing()
+        {
+            string title = null;
+            var timer = new Timer { Interval = 200 };
+            // Answers the message box the print button shows (the machine has no printer).
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().DeclaringType == typeof(MessageBox)).ToArray())
+                {
+                    title = f.Text;
+                    f.Close();
+                }
+            };
+            using (var form = new PrintForm { DocModel = Document("C1") })
+            {
+                form.Show();
+                Field<RadioButton>(form, "radioPrintTypeList").Checked = true;
+                timer.Start();
+                Call(form, "buttonPrint_Click", form, EventArgs.Empty);
+                timer.Dispose();
+            }
+
+            Assert.Equal(Selvavel.HibaseNeo.Forms.Properties.Resources.ErrorTitle, title);
+        }
+
+        [Fact]
+        public void GraphSheetOfAnAllOkOneAxisColumnHasNoBendingNote()
+        {
+            var texts = Print(Document("C1"), "radioPrintTypeGraph").SelectMany(p => p);
+
+            Assert.DoesNotContain(texts, t => t.Contains(Selvavel.HibaseNeo.Forms.Properties.Resources.PrintGraphNotes2));
+        }
+
+        [Fact]
         public void HeaderAndPageNumberOptionsDropTheOverlay()
         {
             var model = Document("C1");

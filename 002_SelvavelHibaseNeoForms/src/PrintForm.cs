@@ -214,16 +214,17 @@ namespace Selvavel.HibaseNeo.Forms
 			checkColumn.Checked = DocModel.State.ColumnPerformance;
 			// Remember the designed option panel height, then start collapsed. The Bottom anchor
 			// is dropped while the form shrinks so panelStandard keeps its height. MinimumSize is
-			// lowered before Size, since Size cannot go below MinimumSize.
+			// lowered before Size, since Size cannot go below MinimumSize. The panel is hidden
+			// only after the form has shrunk: Mono does not move a hidden anchored control.
 			panelOpen = panelOption.Size;
 			panelClose = new Size(panelOpen.Value.Width, 0);
 			buttonOption.Text = Resources.ButtonCaptionPrintOptionClose;
-			panelOption.Visible = false;
 			panelOption.Size = panelClose.Value;
 			panelStandard.Anchor &= ~AnchorStyles.Bottom;
 			base.MinimumSize = new Size(base.MinimumSize.Width, base.MinimumSize.Height - panelOpen.Value.Height);
 			base.Size = new Size(base.Size.Width, base.Size.Height - panelOpen.Value.Height);
 			panelStandard.Anchor = (panelStandard.Anchor | AnchorStyles.Bottom);
+			panelOption.Visible = false;
 			// PrintType still holds its default (Graph) here, matching the radio button checked in
 			// the designer.
 			SetOptionText(PrintType);
@@ -317,11 +318,13 @@ namespace Selvavel.HibaseNeo.Forms
 
 		private void buttonOption_Click(object sender, EventArgs e)
 		{
-			// The assignment toggles Visible and tests the new value. When growing, Size is raised
-			// before MinimumSize; when shrinking, MinimumSize is lowered first. This keeps Size
-			// from ever being below the minimum.
-			if (panelOption.Visible = !panelOption.Visible)
+			// The panel is shown before the form grows and hidden after it shrinks, so it moves
+			// with the form's bottom edge (Mono does not move a hidden anchored control). When
+			// growing, Size is raised before MinimumSize; when shrinking, MinimumSize is lowered
+			// first. This keeps Size from ever being below the minimum.
+			if (!panelOption.Visible)
 			{
+				panelOption.Visible = true;
 				buttonOption.Text = Resources.ButtonCaptionPrintOptionOpen;
 				panelOption.Size = panelOpen.Value;
 				panelStandard.Anchor &= ~AnchorStyles.Bottom;
@@ -337,6 +340,7 @@ namespace Selvavel.HibaseNeo.Forms
 				base.MinimumSize = new Size(base.MinimumSize.Width, base.MinimumSize.Height - panelOpen.Value.Height);
 				base.Size = new Size(base.Size.Width, base.Size.Height - panelOpen.Value.Height);
 				panelStandard.Anchor = (panelStandard.Anchor | AnchorStyles.Bottom);
+				panelOption.Visible = false;
 			}
 		}
 
@@ -784,7 +788,15 @@ namespace Selvavel.HibaseNeo.Forms
 				{
 					return;
 				}
-				sectionReport.Document.Print();
+				// With no printer installed the engine throws; the user gets its message instead.
+				try
+				{
+					sectionReport.Document.Print();
+				}
+				catch (System.Drawing.Printing.InvalidPrinterException ex)
+				{
+					MessageBox.Show(ex.Message, Resources.ErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				}
 			}
 			GC.Collect();
 		}
@@ -826,7 +838,15 @@ namespace Selvavel.HibaseNeo.Forms
 				{
 					return;
 				}
-				sectionReport.Document.Print();
+				// With no printer installed the engine throws; the user gets its message instead.
+				try
+				{
+					sectionReport.Document.Print();
+				}
+				catch (System.Drawing.Printing.InvalidPrinterException ex)
+				{
+					MessageBox.Show(ex.Message, Resources.ErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				}
 			}
 			GC.Collect();
 		}

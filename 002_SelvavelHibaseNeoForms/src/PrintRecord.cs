@@ -716,16 +716,19 @@ namespace Selvavel.HibaseNeo.Forms
                 };
 
                 StringBuilder result = new StringBuilder(Properties.Resources.PrintGraphNotes1);
-                // A moment NG or Warning in either axis of any result adds note 2. A single
-                // Warning is enough.
-                if (outputs.Any(output => output.MJudgeX == CalcJudge.NG || output.MJudgeY == CalcJudge.NG || output.MJudgeX == CalcJudge.OK_C || output.MJudgeY == CalcJudge.OK_C))
+                // A moment NG of a calculated case (the column's judgement NG_M) or a Warning in
+                // either axis of any result adds note 2. An axis that is not calculated (the Y
+                // axis of an X direction in a one-axis calculation) keeps its default NG, so NG is
+                // taken from the column's judgement.
+                if (Column.CalcResult.DispJudgement == DispJudge.NG_M || outputs.Any(output => output.MJudgeX == CalcJudge.OK_C || output.MJudgeY == CalcJudge.OK_C))
                 {
                     result.Append(Environment.NewLine);
                     result.Append(Properties.Resources.PrintGraphNotes2);
                 }
 
-                // Only a shear NG adds a shear note. A shear Warning adds nothing.
-                if (outputs.Any(output => output.QJudgeX == CalcJudge.NG || output.QJudgeY == CalcJudge.NG))
+                // Only a shear NG of a calculated case (the column's judgement NG_Q) adds a shear
+                // note. A shear Warning adds nothing.
+                if (Column.CalcResult.DispJudgement == DispJudge.NG_Q)
                 {
                     // The first two characters of ColBase choose between note 4 and note 3.
                     // ColBase must be at least two characters long, or Substring throws. The
