@@ -212,8 +212,10 @@ namespace Selvavel.HibaseNeo.Forms
             var iraFilePath = Master.Instance.GetCustomShearInputPunchPath(Data);
             if (string.IsNullOrEmpty(iraFilePath) || !System.IO.File.Exists(iraFilePath))
             {
+                // A model without a figure gets a blank one too, so the ellipses have an image to
+                // be drawn on.
                 var name = PunchShearImage.GetPunchImage(Data);
-                if (name != null) picturePunch.Image = (System.Drawing.Image)rm.GetObject(name) ?? new System.Drawing.Bitmap(picturePunch.Width, picturePunch.Height);
+                picturePunch.Image = (name == null ? null : (System.Drawing.Image)rm.GetObject(name)) ?? new System.Drawing.Bitmap(picturePunch.Width, picturePunch.Height);
             }
             else
             {
@@ -385,6 +387,8 @@ namespace Selvavel.HibaseNeo.Forms
                     rect.Y + (rect.Height - psize.Height) / 2);
                 g.DrawString(jText, fontXXS, brushP, pointFDenominator);
             }
+            // The Graphics is released once the ellipse is drawn.
+            g.Dispose();
         }
 
         private void buttonCancel_Click(object sender, EventArgs e)

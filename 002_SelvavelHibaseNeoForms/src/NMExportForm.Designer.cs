@@ -199,7 +199,6 @@ namespace Selvavel.HibaseNeo.Forms
             this .numericDivide.Name = "numericDivide";
             this .numericDivide.Size = new System.Drawing.Size(58, 19);
             this .numericDivide.TabIndex = 7;
-            this .numericDivide.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this .numericDivide.Value = new decimal(new int[] {
             6,
             0,

@@ -1387,7 +1387,6 @@ namespace Selvavel.HibaseNeo.Forms
 			this.numericBegin.Name = "numericBegin";
 			this.numericBegin.Size = new Size(60, 19);
 			this.numericBegin.TabIndex = 2;
-			this.numericBegin.TextAlign = HorizontalAlignment.Right;
 			this.numericBegin.Value = new Decimal(new int[]
 			{
 				1,

@@ -14,6 +14,7 @@ namespace Selvavel.HibaseNeo.Forms
 		private Detail detail;
 		private PageFooter pageFooter1;
 		private Picture picturePunch;
+		private TextBox pressDirectionLR;
 
 		public PrintParameter PrintParameter { get; set; }
 
@@ -28,6 +29,8 @@ namespace Selvavel.HibaseNeo.Forms
 			var name = PunchShearImage.GetPunchImage((ColumnListDatum)Fields["Column"].Value);
 			var rm = new System.Resources.ResourceManager("Selvavel.HibaseNeo.Forms.Properties.Resources", typeof(Program).Assembly);
 			picturePunch.Image = name == null ? null : (Image)rm.GetObject(name) ?? new Bitmap(330, 347);
+			// 長期と方向のない短期(積雪)には L/R がありません。
+			pressDirectionLR.Visible = (Models.ConsiderationKind)Fields["Consider"].Value != Models.ConsiderationKind.Long && !(bool)Fields["NoDirection"].Value;
 		}
 
 		private void InitializeComponent()
@@ -46,6 +49,9 @@ namespace Selvavel.HibaseNeo.Forms
 			PrintLayout.Field(this.detail, "ColFc", 2.8f, r, 0.6f, "0");
 			PrintLayout.Add(this.detail, new Label(), "スラブFc", 3.5f, r, 0.8f);
 			PrintLayout.Field(this.detail, "ColSlabFc", 4.3f, r, 0.6f, "0");
+			PrintLayout.Add(this.detail, new Label(), "方向", 5.0f, r, 0.5f);
+			PrintLayout.Field(this.detail, "PressDirectionXY", 5.5f, r, 0.3f);
+			this.pressDirectionLR = PrintLayout.Field(this.detail, "PressDirectionLR", 5.8f, r, 0.3f);
 			string[] values = { "N", "M", "Q", "Qa0", "Qa1", "Qa2", "aQa" };
 			for (int i = 0; i < values.Length; i++)
 			{

@@ -1243,7 +1243,7 @@ namespace Selvavel.HibaseNeo.Forms.Properties {
         }
         
         /// <summary>
-        ///   検定比 {31} &gt; 1.0  NG に類似しているローカライズされた文字列を検索します。
+        ///   検定比 {31:N2} &gt; 1.0  NG に類似しているローカライズされた文字列を検索します。
         /// </summary>
         internal static string FormatShearExpressionNG {
             get {
@@ -1252,7 +1252,7 @@ namespace Selvavel.HibaseNeo.Forms.Properties {
         }
         
         /// <summary>
-        ///   検定比 {31} ≦ 1.0  OK に類似しているローカライズされた文字列を検索します。
+        ///   検定比 {31:N2} ≦ 1.0  OK に類似しているローカライズされた文字列を検索します。
         /// </summary>
         internal static string FormatShearExpressionOK {
             get {
@@ -2210,7 +2210,7 @@ namespace Selvavel.HibaseNeo.Forms.Properties {
         }
         
         /// <summary>
-        ///   検定比 {31} &gt; 1.0  NG に類似しているローカライズされた文字列を検索します。
+        ///   検定比 {31:N2} &gt; 1.0  NG に類似しているローカライズされた文字列を検索します。
         /// </summary>
         internal static string PrintFormatShearExpression2AxisNG {
             get {
@@ -2219,7 +2219,7 @@ namespace Selvavel.HibaseNeo.Forms.Properties {
         }
         
         /// <summary>
-        ///   検定比 {31} ≦ 1.0  OK に類似しているローカライズされた文字列を検索します。
+        ///   検定比 {31:N2} ≦ 1.0  OK に類似しているローカライズされた文字列を検索します。
         /// </summary>
         internal static string PrintFormatShearExpression2AxisOK {
             get {

@@ -377,7 +377,7 @@ namespace Selvavel.HibaseNeo.Forms.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("{3},{4}{0}")]
+        [global::System.Configuration.DefaultSettingValueAttribute("{3:0.0},{4:0.0}{0}")]
         public string nMExportData {
             get {
                 return ((string)(this["nMExportData"]));
