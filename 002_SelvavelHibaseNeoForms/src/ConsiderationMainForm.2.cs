@@ -289,7 +289,6 @@ namespace Selvavel.HibaseNeo.Forms
 					Properties.Resources.ErrorTitle,
 					MessageBoxButtons.OK,
 					MessageBoxIcon.Error);
-				New(true);
 			}
 		}
 
