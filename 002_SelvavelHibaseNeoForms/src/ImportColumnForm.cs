@@ -595,12 +595,13 @@ namespace Selvavel.HibaseNeo.Forms
             }
             // Even when the base cannot be edited, the base combo is rebuilt and applied to the
             // column. label13 then carries the KB notice, because label14 sits inside the hidden
-            // panel.
+            // panel. A row that cannot be imported (material empty or not in the master) has no F
+            // and gets no notice.
             if (panelBase.Visible == false)
             {
                 ResetBaseCombo(column);
                 GetBaseFromCombo(column);
-                if (column.Column.Material.F > 325 && column.Base.Method.isKB == false && comboBase.FindString("KB") > 0)
+                if (!ImportDoc.Columns[column].CriticalError && column.Column.Material.F > 325 && column.Base.Method.isKB == false && comboBase.FindString("KB") > 0)
                 {
                     label13.Visible = true;
                 }
