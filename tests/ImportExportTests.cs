@@ -135,6 +135,19 @@ namespace Hibase.Tests
         }
 
         [Fact]
+        public void CancelLeavesTheDocumentAsItWas()
+        {
+            var model = new Model();
+            model.Columns.Add((ColumnListDatum)ColumnListDatum.DefaultColumnData.Clone(false));
+            var columns = model.Columns.ToArray();
+
+            Assert.False(ImportWith(model, Param(Sample("bus_kgf.csv")), form =>
+                ((Button)typeof(ImportColumnForm).GetField("button1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick()));   // インポート取消
+
+            Assert.Equal(columns, model.Columns);
+        }
+
+        [Fact]
         public void ImportedColumnIsJudgedFromItsStresses()
         {
             // The engine reads the stresses from ColumnStress; an import that leaves it empty judges every column at zero load.

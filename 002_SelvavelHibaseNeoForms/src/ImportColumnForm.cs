@@ -820,10 +820,13 @@ namespace Selvavel.HibaseNeo.Forms
 
         /// <summary>
         /// Runs on every close, including button1 and the Close call from buttonImport. Answering
-        /// No keeps the form open.
+        /// No keeps the form open. button1 (インポート取消, DialogResult.Cancel) closes without
+        /// importing.
         /// </summary>
         private void ImportColumnForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (DialogResult == DialogResult.Cancel) return;
+
             if (DocModel.Columns.Where(column =>
             {
                 var importColumn = ImportDoc.Columns[column];
@@ -854,8 +857,7 @@ namespace Selvavel.HibaseNeo.Forms
                 }
             }
 
-            // Every close that is not cancelled above ends with DialogResult.OK, however it
-            // started.
+            // Every other close that is not cancelled above ends with DialogResult.OK.
             this.DialogResult = DialogResult.OK;
         }
 
