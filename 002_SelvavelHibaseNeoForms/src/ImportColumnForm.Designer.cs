@@ -92,7 +92,7 @@ namespace Selvavel.HibaseNeo.Forms
             this.listColumn.Name = "listColumn";
             this.listColumn.ShowGroups = false;
             this.listColumn.Size = new System.Drawing.Size(802, 155);
-            this.listColumn.StateImageList = this.imageListState;
+            this.listColumn.SmallImageList = this.imageListState;
             this.listColumn.TabIndex = 0;
             this.listColumn.UseCompatibleStateImageBehavior = false;
             this.listColumn.View = System.Windows.Forms.View.Details;
@@ -384,7 +384,7 @@ namespace Selvavel.HibaseNeo.Forms
             this.listColumnWarnings.Location = new System.Drawing.Point(9, 342);
             this.listColumnWarnings.Name = "listColumnWarnings";
             this.listColumnWarnings.Size = new System.Drawing.Size(805, 119);
-            this.listColumnWarnings.StateImageList = this.imageListState;
+            this.listColumnWarnings.SmallImageList = this.imageListState;
             this.listColumnWarnings.TabIndex = 9;
             this.listColumnWarnings.TabStop = false;
             this.listColumnWarnings.UseCompatibleStateImageBehavior = false;

@@ -47,7 +47,7 @@ namespace Selvavel.HibaseNeo.Forms
 
         /// <summary>
         /// The order must match imageListState: 0 complete, 1 error, 2 warning, 3 disabled. The
-        /// values are used directly as StateImageIndex.
+        /// values are used directly as ImageIndex.
         /// </summary>
         enum StateImage
         {
@@ -114,6 +114,22 @@ namespace Selvavel.HibaseNeo.Forms
         public ImportColumnForm()
         {
             InitializeComponent();
+
+            // 状態の印：StateImage の順に OK 緑、エラー 赤、警告 橙、対象外 灰の丸。説明文の印も同じ。
+            // 一覧は SmallImageList と ImageIndex で出す（Mono は StateImageList をチェックボックスにしか描かない）
+            var marks = new[] { Color.Green, Color.Red, Color.Orange, Color.Gray };
+            for (int i = 0; i < marks.Length; i++)
+            {
+                var mark = new Bitmap(16, 16);
+                using (var graphics = Graphics.FromImage(mark))
+                using (var brush = new SolidBrush(marks[i]))
+                {
+                    graphics.FillEllipse(brush, 3, 3, 10, 10);
+                }
+                imageListState.Images[i] = mark;
+            }
+            pictureErrorIcon.Image = imageListState.Images[(int)StateImage.NG];
+            pictureBox1.Image = imageListState.Images[(int)StateImage.Skip];
 
             GridColumnDisplayer.Add(GrigColumn.Number, (row, column, subitem) =>
             {
@@ -296,7 +312,7 @@ namespace Selvavel.HibaseNeo.Forms
                     }
                     // Runs after the cell texts are filled, because the item overload falls back
                     // to the BaseOriginal cell text.
-                    item.StateImageIndex = GetStateImage(column, item);
+                    item.ImageIndex = GetStateImage(column, item);
                 }
             }
         }
@@ -307,7 +323,7 @@ namespace Selvavel.HibaseNeo.Forms
             if (item != null)
             {
                 var column = item.Tag as ColumnListDatum;
-                item.StateImageIndex = GetStateImage(column, item);
+                item.ImageIndex = GetStateImage(column, item);
                 UpdateColumnControls(column);
                 UpdateColumnWarnings(column);
             }
@@ -630,44 +646,44 @@ namespace Selvavel.HibaseNeo.Forms
                 listColumnWarnings.Items.Clear();
                 if (importColumn.WarningRequiredNotAvailable)
                 {
-                    listColumnWarnings.Items.Add(Resources.MessageErrorImportRequiredNotAvailable).StateImageIndex = (int)StateImage.Skip;
+                    listColumnWarnings.Items.Add(Resources.MessageErrorImportRequiredNotAvailable).ImageIndex = (int)StateImage.Skip;
                 }
                 else if (column.WarningUnknownMaterial)
                 {
-                    listColumnWarnings.Items.Add(Resources.MessageErrorImportIllegalMaterial).StateImageIndex = (int)StateImage.Skip;
+                    listColumnWarnings.Items.Add(Resources.MessageErrorImportIllegalMaterial).ImageIndex = (int)StateImage.Skip;
                 }
                 else if (column.WarningFcNonMaster)
                 {
-                    listColumnWarnings.Items.Add(Resources.MessageErrorImportIllegalFc).StateImageIndex = (int)StateImage.Skip;
+                    listColumnWarnings.Items.Add(Resources.MessageErrorImportIllegalFc).ImageIndex = (int)StateImage.Skip;
                 }
                 else
                 {
                     if (importColumn.WarningColumnNonMaster || column.WarningColumnNonMaster)
                     {
-                        listColumnWarnings.Items.Add(Resources.MessageErrorImportIllegalColumnSize).StateImageIndex = column.WarningColumnNonMaster ? (int)StateImage.NG : (int)StateImage.OK;
+                        listColumnWarnings.Items.Add(Resources.MessageErrorImportIllegalColumnSize).ImageIndex = column.WarningColumnNonMaster ? (int)StateImage.NG : (int)StateImage.OK;
                     }
                     if (importColumn.WarningBaseNonMaster || column.WarningBaseNonMaster)
                     {
-                        listColumnWarnings.Items.Add(Resources.MessageErrorImportIllegalBaseType).StateImageIndex = column.WarningBaseNonMaster ? (int)StateImage.NG : (int)StateImage.OK;
+                        listColumnWarnings.Items.Add(Resources.MessageErrorImportIllegalBaseType).ImageIndex = column.WarningBaseNonMaster ? (int)StateImage.NG : (int)StateImage.OK;
                     }
                     if (importColumn.WarningColumnNonMaster || column.WarningColumnNonMaster)
                     {
                         if (checkColumnSizeCompatible(importColumn.ImportBaseName))
                         {
-                            listColumnWarnings.Items.Add(Resources.MessageErrorImportIllegalColumnSizeCompatible).StateImageIndex = column.WarningColumnNonMaster ? (int)StateImage.NG : (int)StateImage.OK;
+                            listColumnWarnings.Items.Add(Resources.MessageErrorImportIllegalColumnSizeCompatible).ImageIndex = column.WarningColumnNonMaster ? (int)StateImage.NG : (int)StateImage.OK;
                         }
                     }
                     if (importColumn.Column.BraceVerticalBiasZNotZero)
                     {
-                        listColumnWarnings.Items.Add(Resources.MiddleNodeGeneratedBraceVerticalBiasZNotZero).StateImageIndex = (int)StateImage.NG;
+                        listColumnWarnings.Items.Add(Resources.MiddleNodeGeneratedBraceVerticalBiasZNotZero).ImageIndex = (int)StateImage.NG;
                     }
                     if (importColumn.Column.Base.Name.StartsWith("PB", StringComparison.Ordinal) && importColumn.Column.IsBraceJoint())
                     {
-                        listColumnWarnings.Items.Add(Resources.PBBraceProcessWarning).StateImageIndex = (int)StateImage.Warn;
+                        listColumnWarnings.Items.Add(Resources.PBBraceProcessWarning).ImageIndex = (int)StateImage.Warn;
                     }
                     if (importColumn.WarningColumnSize || column.WarningColumnSize)
                     {
-                        listColumnWarnings.Items.Add(Resources.MessageErrorImportCombination).StateImageIndex = column.WarningColumnSize ? (int)StateImage.NG : (int)StateImage.OK;
+                        listColumnWarnings.Items.Add(Resources.MessageErrorImportCombination).ImageIndex = column.WarningColumnSize ? (int)StateImage.NG : (int)StateImage.OK;
                         // Each non-empty line of the message gets its own row with no state icon.
                         var errorMessages = column.WarningColumnSizeMessage.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
                         foreach (string message in errorMessages)
@@ -683,11 +699,11 @@ namespace Selvavel.HibaseNeo.Forms
                             // rather than Warn.
                             if (column.BraceError)
                             {
-                                listColumnWarnings.Items.Add(message).StateImageIndex = (int)StateImage.Skip;
+                                listColumnWarnings.Items.Add(message).ImageIndex = (int)StateImage.Skip;
                             }
                             else
                             {
-                                listColumnWarnings.Items.Add(message).StateImageIndex = (int)StateImage.Warn;
+                                listColumnWarnings.Items.Add(message).ImageIndex = (int)StateImage.Warn;
                             }
                         }
                     }
