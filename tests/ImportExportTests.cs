@@ -96,6 +96,8 @@ namespace Hibase.Tests
             var c1 = model.Columns[0];
             Assert.Equal(300m, c1.InputStress.Long.AxialForce);
             Assert.Equal(400m, c1.InputStress.Short[PressDir.XL].AxialForce);
+            c1.RunCalc(model.CalcParam);
+            Assert.Equal(400m, c1.CalcResult.OutputStress.Short[PressDir.XL].AxialForce);   // the file's short-term stress is the one checked
             Assert.True(c1.Column.Performance.A > 0);
             Assert.Equal("BCR295", model.Columns[2].Column.Material.Name);
             Assert.True(model.ModifyFlag);
@@ -110,7 +112,7 @@ namespace Hibase.Tests
             {
                 var column = (ColumnListDatum)ColumnListDatum.DefaultColumnData.Clone(false);
                 column.ColName = name;
-                column.InputStress.Long.AxialForce = 123.5m;
+                column.ColumnStress.Long.AxialForce = 123.5m;
                 model.Columns.Add(column);
             }
             var path = Path.GetTempFileName();
@@ -145,6 +147,57 @@ namespace Hibase.Tests
                 ((Button)typeof(ImportColumnForm).GetField("button1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick()));   // インポート取消
 
             Assert.Equal(columns, model.Columns);
+        }
+
+        [Fact]
+        public void ExportedColumnsImportAgainWithTheSameStressesAndResults()
+        {
+            var model = new Model();
+            foreach (var name in new[] { "C1", "C2" })
+            {
+                var column = (ColumnListDatum)ColumnListDatum.DefaultColumnData.Clone(false);
+                column.ColName = name;
+                column.ColumnStress.Long.AxialForce = 250m;
+                column.ColumnStress.Long.ShearForceX = 12m;
+                model.Columns.Add(column);
+            }
+            var c2 = model.Columns[1];
+            var brace = c2.Brace[BraceDirXY.X, BraceDirLR.L];
+            brace.RawJoint = true;
+            brace.RawHoldingAngle = 45m;
+            brace.RawVerticalEccentric = 50m;
+            brace.AxialForce.Long = 120m;
+            c2.ColumnStress.Seismic[PressDir.XL].AxialForce = 50m;
+            c2.ColumnStress.Seismic[PressDir.XL].BendingMomentX = 40m;
+            c2.ColumnStress.Seismic[PressDir.XL].ShearForceX = 30m;
+            string Results(Model doc) => string.Join(";", doc.Columns.Select(c =>
+            {
+                var output = c.CalcResult.OutputStress;
+                return c.CalcResult.DispJudgement + ":" + string.Join(",", new[] { output.Long }.Concat(Enum.GetValues(typeof(PressDir)).Cast<PressDir>().SelectMany(dir => new[] { output.Short[dir], output.Ultimate[dir] }))
+                    .Select(s => string.Join("/", s.AxialForce, s.BendingMomentX, s.BendingMomentY, s.ShearForceX, s.ShearForceY)));
+            }));
+            // As the main window after the stress window: short-term from long-term and seismic, brace forces added.
+            model.Columns.ForEach(c => c.RunCalc(model.CalcParam));
+            var expected = Results(model);
+            Assert.Contains(DispJudge.NG_Q, model.Columns.Select(c => c.CalcResult.DispJudgement));   // the brace counts
+            var path = Path.GetTempFileName();
+            try
+            {
+                model.Export(path);
+                var imported = new Model();
+                Assert.True(ImportWith(imported, Param(path), Confirm));
+
+                // The main window's first pass after an import, then a later recalculation.
+                imported.Columns.ForEach(c => c.RunCalc(imported.CalcParam, true, imported.CalcParamGeneration));
+                Assert.Equal(expected, Results(imported));
+                imported.Columns.ForEach(c => c.RunCalc(imported.CalcParam));
+                Assert.Equal(expected, Results(imported));
+                Assert.Equal(50m, imported.Columns[1].ColumnStress.Seismic[PressDir.XL].AxialForce);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
         }
 
         [Fact]

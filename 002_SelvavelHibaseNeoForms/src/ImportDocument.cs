@@ -11,6 +11,7 @@ namespace Selvavel.HibaseNeo.Forms
         internal bool CanEditStandardGravity;
         internal decimal StandardGravity = Properties.Settings.Default.standardGravity;     // 標準重力加速度
         internal bool IsUnitKGF; // 重力単位系フラグ
+        internal bool HasShortStress; // 短期応力の値がある（短期マニュアルで計算する）
         internal List<string> ImportWarnings;
 
         internal ImportDocument()

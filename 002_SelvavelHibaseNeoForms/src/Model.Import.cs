@@ -65,14 +65,22 @@ namespace Selvavel.HibaseNeo.Models
                 return false;
             }
 
+            // 短期応力を取込んだときは短期マニュアル（短期自動計算は地震・暴風・積雪から短期応力を作る）
+            if (importDoc.HasShortStress)
+            {
+                CalcParam.ShortAuto = false;
+            }
             foreach (var column in Columns)
             {
                 // 応力は確認画面で変更された標準重力加速度で換算する
                 ToSI(importDoc, column.InputStress.Long);
+                ToSI(importDoc, column.InputStress.Snowfall);
                 foreach (var dir in Dirs)
                 {
                     ToSI(importDoc, column.InputStress.Short[dir]);
                     ToSI(importDoc, column.InputStress.Ultimate[dir]);
+                    ToSI(importDoc, column.InputStress.Seismic[dir]);
+                    ToSI(importDoc, column.InputStress.Windstorm[dir]);
                     Brace(column, dir).AxialForce.Long = importDoc.ToSI(Brace(column, dir).AxialForce.Long);
                 }
                 // 取得した応力は柱の応力（計算の入力）にも置く
@@ -82,6 +90,11 @@ namespace Selvavel.HibaseNeo.Models
                     // ブレースなしの指定ではブレース情報を取り込まない
                     column.Brace = new BraceSpec();
                 }
+                // 柱の応力＋ブレース力で計算しておく。続く初回計算（同じ世代なので行われない）は InputStress を
+                // そのまま検定応力とし、ブレース力を加えない
+                column.RunCalc(CalcParam, false, CalcParamGeneration);
+                // InputStress は柱の応力に戻す：後の初回計算は柱の応力を InputStress から作り直す
+                column.InputStress = (InputStressParam)column.ColumnStress.Clone();
             }
             SetSoftType(param.DiscussionSoftType);
             SerializePath = null;
@@ -140,7 +153,9 @@ namespace Selvavel.HibaseNeo.Models
                             : string.Join("x", size.RefSize.Concat(new[] { size.RefThickness })),
                         column.Column.Material.Name, column.Column.Material.F, column.Base.Name, column.Base.Fc.DispFc, (int)column.Angle.Angle
                     };
-                    values.AddRange(Stresses(column).SelectMany(s => new object[] { s.AxialForce, s.BendingMomentX, s.BendingMomentY, s.ShearForceX, s.ShearForceY }));
+                    // 柱の応力（入力値。ブレース力は計算で加わる）。短期自動計算では短期の列は空にする
+                    values.AddRange(Stresses(column.ColumnStress).SelectMany((s, i) => CalcParam.ShortAuto && IsShort(i) ? new object[StressItems.Length]
+                        : new object[] { s.AxialForce, s.BendingMomentX, s.BendingMomentY, s.ShearForceX, s.ShearForceY }));
                     foreach (var dir in Dirs)
                     {
                         var brace = Brace(column, dir);
@@ -202,7 +217,8 @@ namespace Selvavel.HibaseNeo.Models
                 int index = i;
                 importers.Add(new Importer(stressHeaders.Skip(index * StressItems.Length).Take(StressItems.Length).ToArray(), false, f =>
                 {
-                    var stress = Stresses(column).ElementAt(index);
+                    var stress = Stresses(column.InputStress).ElementAt(index);
+                    if (IsShort(index)) importDoc.HasShortStress = true;
                     stress.AxialForce = Number(f[0]);
                     stress.BendingMomentX = Number(f[1]);
                     stress.BendingMomentY = Number(f[2]);
@@ -357,7 +373,8 @@ namespace Selvavel.HibaseNeo.Models
 
         static IEnumerable<string> StressHeaders()
         {
-            var prefixes = new[] { "長期" }.Concat(Dirs.Select(dir => "短期" + dir)).Concat(Dirs.Select(dir => "終局" + dir));
+            var prefixes = new[] { "長期" }.Concat(Dirs.Select(dir => "短期" + dir)).Concat(Dirs.Select(dir => "終局" + dir))
+                .Concat(Dirs.Select(dir => "地震" + dir)).Concat(Dirs.Select(dir => "暴風" + dir)).Concat(new[] { "積雪" });
             return prefixes.SelectMany(prefix => StressItems.Select(item => prefix + "_" + item));
         }
 
@@ -367,11 +384,17 @@ namespace Selvavel.HibaseNeo.Models
                 .Concat(new[] { "ブレースX_水平偏心", "ブレースY_水平偏心", HeaderBraceBias });
         }
 
-        /// <summary>長期、短期XL～YR、終局XL～YR の順（StressHeaders と同じ順）</summary>
-        static IEnumerable<InputStress> Stresses(ColumnListDatum column)
+        /// <summary>長期、短期XL～YR、終局XL～YR、地震XL～YR、暴風XL～YR、積雪 の順（StressHeaders と同じ順）</summary>
+        static IEnumerable<InputStress> Stresses(InputStressParam stress)
         {
-            var stress = column.InputStress;
-            return new[] { stress.Long }.Concat(Dirs.Select(dir => stress.Short[dir])).Concat(Dirs.Select(dir => stress.Ultimate[dir]));
+            return new[] { stress.Long }.Concat(Dirs.Select(dir => stress.Short[dir])).Concat(Dirs.Select(dir => stress.Ultimate[dir]))
+                .Concat(Dirs.Select(dir => stress.Seismic[dir])).Concat(Dirs.Select(dir => stress.Windstorm[dir])).Concat(new[] { stress.Snowfall });
+        }
+
+        /// <summary>Stresses の i 番目が短期XL～YR か</summary>
+        static bool IsShort(int i)
+        {
+            return 1 <= i && i <= Dirs.Length;
         }
 
         static BraceSingle Brace(ColumnListDatum column, PressDir dir)
