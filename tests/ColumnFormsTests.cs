@@ -175,6 +175,35 @@ namespace Hibase.Tests
         }
 
         [Fact]
+        public void BraceForceTypedInTheStressWindowChangesTheCheckedStresses()
+        {
+            var model = new Model();
+            var column = NewColumn();
+            column.HasBrace = column.HasDeviation = true;   // imported with ブレース=はい, 偏心 有り
+            column.ColumnStress.Long.AxialForce = 300m;
+            column.RunCalc(model.CalcParam, false);
+            Assert.Equal(300m, column.CalcResult.OutputStress.Long.AxialForce);
+
+            using (var input = new NewInputStressForm(0) { Parameter = model.CalcParam, Column = column, DocModel = model })
+            {
+                input.Show();
+                Application.DoEvents();
+                // P1 on at 30°, then 120 typed into the long-term row of the brace column it shows
+                Field<CheckBox>(input, "checkBraceXR").CheckState = CheckState.Checked;
+                var angle = Field<TextBox>(input, "numericBraceXRVerticalAngle");
+                angle.Text = "30";
+                Call(input, "BraceDeviation_Validated", angle, EventArgs.Empty);
+                var braceGrid = Field<DataGridView>(input, "braceGrid");
+                var row = braceGrid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "長期").Index;
+                var col = braceGrid.Columns.Cast<DataGridViewColumn>().Single(c => c.Index >= 2 && c.Visible).Index;
+                Call(input, "SaveGridData", braceGrid, row, col, "120");
+            }
+
+            // The engine adds the brace's vertical component, −120·sin 30°, to the long-term N.
+            Assert.Equal(240m, column.CalcResult.OutputStress.Long.AxialForce, 2);
+        }
+
+        [Fact]
         public void ColumnEditedInTheMainWindowReplacesItsRow()
         {
             using (var form = new ConsiderationMainForm { EULASkipMode = true })

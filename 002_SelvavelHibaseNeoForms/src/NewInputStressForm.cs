@@ -302,12 +302,12 @@ namespace Selvavel.HibaseNeo.Forms
                 = braceGrid[5, row].Style.BackColor
                 = colorValue;
             // タグは、参照のままでよい。
-            braceGrid[3, row].Tag = CreateBracePressure(propLoad, propDir, Column.Brace[BraceDirXY.X, BraceDirLR.R].AxialForce);
-            // Columns 2 and 3 hold the X brace left and right, columns 4 and 5 the Y brace left
-            // and right. This mapping must match the header labels set in CreateBraceGrid.
-            braceGrid[2, row].Tag = CreateBracePressure(propLoad, propDir, Column.Brace[BraceDirXY.X, BraceDirLR.L].AxialForce);
-            braceGrid[5, row].Tag = CreateBracePressure(propLoad, propDir, Column.Brace[BraceDirXY.Y, BraceDirLR.R].AxialForce);
-            braceGrid[4, row].Tag = CreateBracePressure(propLoad, propDir, Column.Brace[BraceDirXY.Y, BraceDirLR.L].AxialForce);
+            braceGrid[3, row].Tag = CreateBracePressure(propLoad, propDir, Column.Brace[BraceDirXY.X, BraceDirLR.L].AxialForce);
+            // Columns 2 to 5 hold P1 to P4 (X right, X left, Y right, Y left), the braces whose
+            // joints ShowBrace shows them for.
+            braceGrid[2, row].Tag = CreateBracePressure(propLoad, propDir, Column.Brace[BraceDirXY.X, BraceDirLR.R].AxialForce);
+            braceGrid[5, row].Tag = CreateBracePressure(propLoad, propDir, Column.Brace[BraceDirXY.Y, BraceDirLR.L].AxialForce);
+            braceGrid[4, row].Tag = CreateBracePressure(propLoad, propDir, Column.Brace[BraceDirXY.Y, BraceDirLR.R].AxialForce);
 
             #region 片側筋交に応じた結果表記の背景色の切替
 
