@@ -417,6 +417,8 @@ namespace Selvavel.HibaseNeo.Forms
             stressGrid.CellValidating += Cell_Validating;
             braceGrid.CellValidated += Cell_Validated;
             braceGrid.CellValidating += Cell_Validating;
+            stressGrid.DataError += Cell_DataError;
+            braceGrid.DataError += Cell_DataError;
         }
 
         /// <summary>
@@ -569,6 +571,20 @@ namespace Selvavel.HibaseNeo.Forms
                         }
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// セル値の変換エラー時
+        /// </summary>
+        private void Cell_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            // Mono parses the typed text before CellValidating runs, so an empty or non-numeric
+            // text ends here: it gets the validator's message and the cell goes back to its value.
+            if (sender is DataGridViewExt grid && grid[e.ColumnIndex, e.RowIndex].Tag is FormUtilities.Binder binder)
+            {
+                binder.SetValue(grid[e.ColumnIndex, e.RowIndex].EditedFormattedValue, true, !grid.Pasting);
+                grid.CancelEdit();
             }
         }
 
