@@ -204,6 +204,45 @@ namespace Hibase.Tests
         }
 
         [Fact]
+        public void ColumnStrengthCurveIsDrawnOnlyWithColumnPerformance()
+        {
+            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            {
+                form.Show();
+                Application.DoEvents();
+                Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
+                var graph = Field<NMGraph>(form, "graphX");
+                // The column's NM data less everything but the column-strength curves.
+                foreach (var data in new[] { graph.Graph.Long, graph.Graph.Short, graph.Graph.Ultimate })
+                {
+                    data.List_PedestalStrength.Clear();
+                    data.List_Stress.Clear();
+                    data.List_TerritoryLine.Clear();
+                    data.List_BorderLine.Clear();
+                    data.List_TerritoryZone.Clear();
+                    data.List_BorderZone.Clear();
+                }
+                Func<int> coloured = () =>
+                {
+                    using (var bitmap = new System.Drawing.Bitmap(graph.Width, graph.Height))
+                    {
+                        graph.DrawToBitmap(bitmap, new System.Drawing.Rectangle(System.Drawing.Point.Empty, graph.Size));
+                        return Enumerable.Range(0, bitmap.Width * bitmap.Height).Count(i => bitmap.GetPixel(i % bitmap.Width, i / bitmap.Width).GetSaturation() > 0.2f);
+                    }
+                };
+
+                Assert.False(form.DocModel.State.ColumnPerformance);
+                Assert.Equal(0, coloured());
+                Field<ToolStripMenuItem>(form, "toolStripMenuItemDispColumn").PerformClick();
+                Assert.True(form.DocModel.State.ColumnPerformance);
+                Assert.True(coloured() > 0);
+
+                form.DocModel.ModifyFlag = false;
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void LimitBreakLiftsTheFcCapUntilChosenAgain()
         {
             using (var form = new ConsiderationMainForm { EULASkipMode = true })

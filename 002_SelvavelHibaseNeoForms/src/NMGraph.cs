@@ -75,6 +75,8 @@ namespace Selvavel.HibaseNeo.Forms
 			g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 
 			var kinds = ((ConsiderationKind[])Enum.GetValues(typeof(ConsiderationKind))).Where(IsVisible).ToArray();
+			// 柱の耐力線は柱性能を表示するときだけ描く
+			var column = State == null || State.ColumnPerformance;
 
 			// 表示範囲：描く点すべてを含む（原点を含む）
 			var points = new List<TwoDirVar<decimal>>();
@@ -83,7 +85,8 @@ namespace Selvavel.HibaseNeo.Forms
 				foreach (var kind in kinds)
 				{
 					var data = Graph[kind];
-					points.AddRange(data.List_ColStrength);
+					if (column)
+						points.AddRange(data.List_ColStrength);
 					points.AddRange(data.List_PedestalStrength);
 					points.AddRange(data.List_Stress);
 					foreach (var line in data.List_TerritoryLine.Concat(data.List_BorderLine))
@@ -129,7 +132,7 @@ namespace Selvavel.HibaseNeo.Forms
 				using (var brush = new SolidBrush(color))
 				{
 					// 柱の耐力線
-					if (data.List_ColStrength.Count > 1)
+					if (column && data.List_ColStrength.Count > 1)
 						g.DrawLines(strengthPen, data.List_ColStrength.Select(map).ToArray());
 					// ベース主筋の耐力線
 					if (data.List_PedestalStrength.Count > 1)
