@@ -372,12 +372,13 @@ namespace Selvavel.HibaseNeo.Forms
 			graphX.Invalidate();
 			graphY.Invalidate();
 
-			// 図の描画クラスは柱なしを扱えない（IsSupport(null)）ので、柱があるときだけ渡す
+			// 図の描画クラスは柱なしを扱えない（IsSupport(null)）ので、柱があるときだけ渡し、柱なしは図を隠す
 			if (column != null)
 			{
 				baseCartoon.Column = column;
 				foundationCartoon.Column = column;
 			}
+			baseCartoon.Visible = foundationCartoon.Visible = column != null;
 			baseCartoon.Invalidate();
 			foundationCartoon.Invalidate();
 		}

@@ -185,10 +185,10 @@ namespace Selvavel.HibaseNeo.Forms {
         /// 各列の値を書き出す
         /// </summary>
         private void UpdateCalcGrid() {
-            // Does nothing when no column is selected, so the grid keeps whatever values it had
-            // before.
+            // With no column selected the grid goes back to its titles (CreateGrid).
             ColumnListDatum column = SelectedColumn;
             if (column == null) {
+                CreateGrid();
                 return;
             }
 
