@@ -88,6 +88,10 @@ namespace Selvavel.HibaseNeo.Forms
         public ConsiderationMainForm()
         {
             InitializeComponent();
+            // Mono creates the form's BindingContext when the first combo editor of the column list
+            // binds its candidates; the column list then rebinds and ends that edit with the
+            // editor's text before its DisplayMember is set (the cell showed the item's type name).
+            _ = BindingContext;
             WindowTitle = Text;
             DocModel = new Model();
             // Model.Chart の順
