@@ -301,7 +301,7 @@ namespace Selvavel.HibaseNeo.Forms.Properties {
         }
         
         /// <summary>
-        ///   左 に類似しているローカライズされた文字列を検索します。
+        ///   P1 に類似しているローカライズされた文字列を検索します。
         /// </summary>
         internal static string BraceGridTitleP1 {
             get {
@@ -310,7 +310,7 @@ namespace Selvavel.HibaseNeo.Forms.Properties {
         }
         
         /// <summary>
-        ///   右 に類似しているローカライズされた文字列を検索します。
+        ///   P2 に類似しているローカライズされた文字列を検索します。
         /// </summary>
         internal static string BraceGridTitleP2 {
             get {
@@ -319,7 +319,7 @@ namespace Selvavel.HibaseNeo.Forms.Properties {
         }
         
         /// <summary>
-        ///   左 に類似しているローカライズされた文字列を検索します。
+        ///   P3 に類似しているローカライズされた文字列を検索します。
         /// </summary>
         internal static string BraceGridTitleP3 {
             get {
@@ -328,7 +328,7 @@ namespace Selvavel.HibaseNeo.Forms.Properties {
         }
         
         /// <summary>
-        ///   右 に類似しているローカライズされた文字列を検索します。
+        ///   P4 に類似しているローカライズされた文字列を検索します。
         /// </summary>
         internal static string BraceGridTitleP4 {
             get {
