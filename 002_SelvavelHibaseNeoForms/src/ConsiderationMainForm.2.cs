@@ -245,8 +245,9 @@ namespace Selvavel.HibaseNeo.Forms
 					{
 						if (DocModel.ImportFile(BraceDiscussionParameter))
 						{
-							// Imported columns are calculated as first-time results.
-							ExtractColumns(true);
+							// ImportFile has calculated the columns with their brace forces; they keep
+							// HasReCalculated, so a saved and reopened document is not taken as first-time.
+							ExtractColumns();
 							CurrentColumnUpdate();
 						}
 					}

@@ -90,8 +90,7 @@ namespace Selvavel.HibaseNeo.Models
                     // ブレースなしの指定ではブレース情報を取り込まない
                     column.Brace = new BraceSpec();
                 }
-                // 柱の応力＋ブレース力で計算しておく。続く初回計算（同じ世代なので行われない）は InputStress を
-                // そのまま検定応力とし、ブレース力を加えない
+                // 柱の応力＋ブレース力で計算しておく（初回計算は InputStress をそのまま検定応力とし、ブレース力を加えない）
                 column.RunCalc(CalcParam, false, CalcParamGeneration);
                 // InputStress は柱の応力に戻す：後の初回計算は柱の応力を InputStress から作り直す
                 column.InputStress = (InputStressParam)column.ColumnStress.Clone();
