@@ -788,15 +788,7 @@ namespace Selvavel.HibaseNeo.Forms
 				{
 					return;
 				}
-				// With no printer installed the engine throws; the user gets its message instead.
-				try
-				{
-					sectionReport.Document.Print();
-				}
-				catch (System.Drawing.Printing.InvalidPrinterException ex)
-				{
-					MessageBox.Show(ex.Message, Resources.ErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-				}
+				Print(sectionReport);
 			}
 			GC.Collect();
 		}
@@ -838,17 +830,22 @@ namespace Selvavel.HibaseNeo.Forms
 				{
 					return;
 				}
-				// With no printer installed the engine throws; the user gets its message instead.
-				try
-				{
-					sectionReport.Document.Print();
-				}
-				catch (System.Drawing.Printing.InvalidPrinterException ex)
-				{
-					MessageBox.Show(ex.Message, Resources.ErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-				}
+				Print(sectionReport);
 			}
 			GC.Collect();
+		}
+
+		// With no printer installed the engine throws; the user gets its message instead.
+		private static void Print(SectionReport sectionReport)
+		{
+			try
+			{
+				sectionReport.Document.Print();
+			}
+			catch (System.Drawing.Printing.InvalidPrinterException ex)
+			{
+				MessageBox.Show(ex.Message, Resources.ErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			}
 		}
 
 		private void radioPrintTypeGraph_CheckedChanged(object sender, EventArgs e)
