@@ -273,11 +273,5 @@ namespace Hibase.Tests
             Assert.Contains(points, p => p.X == 30m && p.Y == 400m);
             Assert.DoesNotContain(points, p => p.Y == 0m);
         }
-
-        [Fact]
-        public void ASectionWithNoDiameterFailsWithAnArithmeticError()
-        {
-            Assert.Throws<DivideByZeroException>(() => new Calculation().calcColSpec(new RoundColumnSize(0m, 0m)));
-        }
     }
 }

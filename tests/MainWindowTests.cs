@@ -34,13 +34,6 @@ namespace Hibase.Tests
             return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
 
-        private static ColumnListDatum NewColumn(string name)
-        {
-            var column = (ColumnListDatum)ColumnListDatum.DefaultColumnData.Clone(false);
-            column.ColName = name;
-            return column;
-        }
-
         [Fact]
         public void SavedDocumentOpensWithTheSameColumns()
         {
