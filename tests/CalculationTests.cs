@@ -118,20 +118,10 @@ namespace Hibase.Tests
         [Fact]
         public void ColumnSectionPropertiesCopyIntoThePerformance()
         {
-            // as ColumnDetailForm's 計算(&C) button: PropertyCopy(Column.Performance, calcColSpec(size))
+            // as ColumnDetailForm when a round column's thickness is typed: PropertyCopy(Column.Performance, calcColSpec(size))
             var performance = new ColumnPerformance();
-            var calc = new Calculation();
 
-            Utilities.PropertyCopy(performance, calc.calcColSpec(new UniversalColumnSize(200m, 100m, 200m, 100m, 5.5m, 8m, 8m)));
-
-            // H-200x100x5.5x8: A cm², Z and Zp cm³ (4 and 3 significant digits)
-            Assert.Equal(26.12m, performance.A);
-            Assert.Equal(176m, performance.Zx);
-            Assert.Equal(26.7m, performance.Zy);
-            Assert.Equal(200m, performance.Zpx);
-            Assert.Equal(41.4m, performance.Zpy);
-
-            Utilities.PropertyCopy(performance, calc.calcColSpec(new RoundColumnSize(165.2m, 5m)));
+            Utilities.PropertyCopy(performance, new Calculation().calcColSpec(new RoundColumnSize(165.2m, 5m)));
 
             // P-165.2x5: A = π(D-t)t, Z = π(D⁴-d⁴)/(32D), Zp = (D³-d³)/6 about both axes
             Assert.Equal(25.16m, performance.A);

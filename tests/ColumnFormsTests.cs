@@ -123,16 +123,18 @@ namespace Hibase.Tests
             {
                 form.Show();
                 Application.DoEvents();
-                // H-400×200×8×13 (r 16): the button works from the four dimensions of the H size.
-                column.Column.Size = new UniversalColumnSize(400m, 200m, 400m, 200m, 8m, 13m, 16m);
-                column.Column.Performance.A = column.Column.Performance.Zx = column.Column.Performance.Zpx = 0m;
+                // H-200×100×5.5×8 (r 8): the button works from the four dimensions of the H size.
+                column.Column.Size = new UniversalColumnSize(200m, 100m, 200m, 100m, 5.5m, 8m, 8m);
                 // (The button shows only for an H column loaded into the window, so it is pressed through its handler.)
                 Call(form, "buttonColPerfCalc_Click", Field<Button>(form, "buttonColPerfCalc"), EventArgs.Empty);
 
+                // A cm², Z and Zp cm³ (4 and 3 significant digits)
                 var perf = column.Column.Performance;
-                Assert.True(perf.A > 0m && perf.Zx > 0m && perf.Zy > 0m);
-                // The plastic modulus of a section exceeds its elastic one.
-                Assert.True(perf.Zpx > perf.Zx);
+                Assert.Equal(26.12m, perf.A);
+                Assert.Equal(176m, perf.Zx);
+                Assert.Equal(26.7m, perf.Zy);
+                Assert.Equal(200m, perf.Zpx);
+                Assert.Equal(41.4m, perf.Zpy);
                 Assert.Equal(perf.A.ToString("N2"), Field<TextBox>(form, "textColPerfA").Text);
             }
         }
@@ -285,6 +287,7 @@ namespace Hibase.Tests
 
                 Assert.Equal(1, messages);
                 Assert.True(column.WarningColumnSize);
+                Assert.Equal("板厚は22mm以下としてください。", column.WarningColumnSizeMessage);
                 Assert.NotEqual(DialogResult.OK, form.DialogResult);
                 Assert.True(form.Visible);
 

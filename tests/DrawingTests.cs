@@ -107,22 +107,6 @@ namespace Hibase.Tests
         }
 
         [Fact]
-        public void SquareTubeBaseDrawsTheBoltsOfItsArrangement()
-        {
-            var column = MasterColumn(ColumnType.Square);
-            var cartoon = new CartoonBaseBoxRound();
-            Assert.True(cartoon.IsSupport(column));
-            Assert.Equal(AnchorBoltArrangementSpec.Normal, column.Base.AnchorBoltArrangement);
-            Assert.Equal(2, column.Base.TensionAnchorBoltNumber);
-            using (var bitmap = Draw(cartoon, column))
-            {
-                Assert.True(DarkPixels(bitmap) > 1000);
-                // Two bolts a side: the four corner bolts.
-                Assert.Equal(4, Circles(bitmap, 0.8f * Unit).Count);
-            }
-        }
-
-        [Fact]
         public void HColumnBaseDrawsItsFourBolts()
         {
             var column = MasterColumn(ColumnType.Universal);
@@ -162,6 +146,7 @@ namespace Hibase.Tests
         /// (Normal) the bolts stand n to a side round the plate; without (Special) eight in two rings,
         /// four more for three or four tension bolts.</summary>
         [Theory]
+        [InlineData(AnchorBoltArrangementSpec.Normal, 2, 0.8f, 4)]
         [InlineData(AnchorBoltArrangementSpec.Normal, 3, 0.8f, 8)]
         [InlineData(AnchorBoltArrangementSpec.Normal, 4, 0.8f, 12)]
         [InlineData(AnchorBoltArrangementSpec.Normal, 5, 0.8f, 16)]

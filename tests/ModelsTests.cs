@@ -86,16 +86,6 @@ namespace Hibase.Tests
         }
 
         [Fact]
-        public void TubeThickerThanTheBaseTakesIsRejectedWithTheLimit()
-        {
-            var column = DefaultColumn(ColumnType.Square);
-            column.Column.Size.RefThickness = 25m;
-
-            Assert.False(column.CanOnBase(out var message));
-            Assert.Equal("板厚は22mm以下としてください。", message);
-        }
-
-        [Fact]
         public void UnknownColumnSizeRaisesColumnNotFound()
         {
             var column = DefaultColumn(ColumnType.Square);

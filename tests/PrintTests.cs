@@ -75,16 +75,6 @@ namespace Hibase.Tests
         }
 
         [Fact]
-        public void CalculationSheetOfTwoColumnsHoldsTheirNames()
-        {
-            var pages = Print(Document("C1", "C2"), "radioPrintTypeBase");
-
-            var texts = pages.SelectMany(p => p).ToList();
-            Assert.Contains("C1", texts);
-            Assert.Contains("C2", texts);
-        }
-
-        [Fact]
         public void NMCsvHoldsTheCurveRowsOfTheColumn()
         {
             var model = Document("C1");
@@ -154,7 +144,7 @@ namespace Hibase.Tests
         public void EveryStylePrintsTheColumnsAndTheOverlayPageNumbers()
         {
             var model = Document("C1", "C2");
-            foreach (var style in new[] { "radioPrintTypeGraph", "radioPrintTypeList" })
+            foreach (var style in new[] { "radioPrintTypeBase", "radioPrintTypeGraph", "radioPrintTypeList" })
             {
                 var pages = Print(model, style);
                 Assert.Contains("C1", pages.SelectMany(p => p));
