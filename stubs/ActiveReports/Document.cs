@@ -42,8 +42,6 @@ namespace GrapeCity.ActiveReports.Document.Section
 	{
 		public float Left { get; set; } = 0.4f;
 
-		public float Right { get; set; } = 0.4f;
-
 		public float Top { get; set; } = 0.4f;
 
 		public float Bottom { get; set; } = 0.4f;
@@ -105,20 +103,15 @@ namespace GrapeCity.ActiveReports.Document.Section
 	{
 		private static readonly Font DefaultFont = new Font("IPAGothic", 7f);
 		private readonly RectangleF bounds;
-		private readonly Font font;
 		private readonly TextAlignment alignment;
-		private readonly bool top, bottom, left, right;
+		private readonly bool bottom;
 
-		internal TextItem(string text, RectangleF bounds, Font font, TextAlignment alignment, Border border)
+		internal TextItem(string text, RectangleF bounds, TextAlignment alignment, Border border)
 		{
 			Text = text ?? string.Empty;
 			this.bounds = bounds;
-			this.font = font ?? DefaultFont;
 			this.alignment = alignment;
-			top = border.TopStyle != BorderLineStyle.None;
 			bottom = border.BottomStyle != BorderLineStyle.None;
-			left = border.LeftStyle != BorderLineStyle.None;
-			right = border.RightStyle != BorderLineStyle.None;
 		}
 
 		public string Text { get; }
@@ -130,12 +123,9 @@ namespace GrapeCity.ActiveReports.Document.Section
 			using (var format = new StringFormat(StringFormatFlags.NoClip) { LineAlignment = Text.Contains("\n") ? StringAlignment.Near : StringAlignment.Center })
 			{
 				format.Alignment = alignment == TextAlignment.Right ? StringAlignment.Far : alignment == TextAlignment.Center ? StringAlignment.Center : StringAlignment.Near;
-				g.DrawString(Text, font, Brushes.Black, RectangleF.Inflate(bounds, -0.02f * dpi.Width, 0f), format);
+				g.DrawString(Text, DefaultFont, Brushes.Black, RectangleF.Inflate(bounds, -0.02f * dpi.Width, 0f), format);
 			}
-			if (top) g.DrawLine(Pen, bounds.Left, bounds.Top, bounds.Right, bounds.Top);
 			if (bottom) g.DrawLine(Pen, bounds.Left, bounds.Bottom, bounds.Right, bounds.Bottom);
-			if (left) g.DrawLine(Pen, bounds.Left, bounds.Top, bounds.Left, bounds.Bottom);
-			if (right) g.DrawLine(Pen, bounds.Right, bounds.Top, bounds.Right, bounds.Bottom);
 		}
 	}
 

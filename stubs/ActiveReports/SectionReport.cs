@@ -36,14 +36,11 @@ namespace GrapeCity.ActiveReports
 		private Page page;
 		private float y;
 		private float bottom;
-		private object groupValue;
 
 		public void Run()
 		{
 			Document.Pages.Clear();
 			page = null;
-			bool first = true;
-			GroupHeader group = Find<GroupHeader>();
 			foreach (object record in (DataSource as IEnumerable) ?? new object[] { null })
 			{
 				Fields.Fill(record);
@@ -52,23 +49,6 @@ namespace GrapeCity.ActiveReports
 				{
 					s.Bind(Fields);
 				}
-				if (group != null)
-				{
-					object value = group.DataField == null ? null : Fields[group.DataField].Value;
-					if (first || !Equals(value, groupValue))
-					{
-						if (!first && group.NewPage != NewPage.None)
-						{
-							EndPage();
-						}
-						groupValue = value;
-						if (page != null)
-						{
-							Print(group);
-						}
-					}
-				}
-				first = false;
 				Detail detail = Find<Detail>();
 				if (detail != null)
 				{
@@ -138,16 +118,13 @@ namespace GrapeCity.ActiveReports
 			s.Prepare();
 			s.RaiseFormat();
 			s.RaiseBeforePrint();
-			if (s.Visible)
+			if (page == null || y + s.Height > bottom)
 			{
-				if (page == null || y + s.Height > bottom)
-				{
-					EndPage();
-					StartPage();
-				}
-				s.Render(page, PageSettings.Margins.Left, y);
-				y += s.Height;
+				EndPage();
+				StartPage();
 			}
+			s.Render(page, PageSettings.Margins.Left, y);
+			y += s.Height;
 			s.RaiseAfterPrint();
 		}
 
@@ -156,11 +133,8 @@ namespace GrapeCity.ActiveReports
 		{
 			s.RaiseFormat();
 			s.RaiseBeforePrint();
-			if (s.Visible)
-			{
-				s.Render(page, PageSettings.Margins.Left, y);
-				y += s.Height;
-			}
+			s.Render(page, PageSettings.Margins.Left, y);
+			y += s.Height;
 		}
 
 		public void Dispose()

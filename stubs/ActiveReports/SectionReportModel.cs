@@ -7,19 +7,11 @@ using GrapeCity.ActiveReports.Document.Section;
 
 namespace GrapeCity.ActiveReports.SectionReportModel
 {
-	public enum NewPage
-	{
-		None,
-		Before
-	}
-
 	public abstract class Section
 	{
 		public string Name { get; set; }
 
 		public float Height { get; set; }
-
-		public bool Visible { get; set; } = true;
 
 		public List<ARControl> Controls { get; } = new List<ARControl>();
 
@@ -87,9 +79,6 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 
 	public class GroupHeader : Section
 	{
-		public string DataField { get; set; }
-
-		public NewPage NewPage { get; set; }
 	}
 
 	public class GroupFooter : Section
@@ -104,13 +93,7 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 
 	public class Border
 	{
-		public BorderLineStyle TopStyle { get; set; }
-
 		public BorderLineStyle BottomStyle { get; set; }
-
-		public BorderLineStyle LeftStyle { get; set; }
-
-		public BorderLineStyle RightStyle { get; set; }
 	}
 
 	public abstract class ARControl
@@ -148,13 +131,11 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 
 		public TextAlignment Alignment { get; set; }
 
-		public Font Font { get; set; }
-
 		public Border Border { get; } = new Border();
 
 		internal override void Render(Page page, RectangleF bounds)
 		{
-			page.Items.Add(new TextItem(Text, bounds, Font, Alignment, Border));
+			page.Items.Add(new TextItem(Text, bounds, Alignment, Border));
 		}
 	}
 
@@ -177,14 +158,6 @@ namespace GrapeCity.ActiveReports.SectionReportModel
 
 	public class Line : ARControl
 	{
-		public float X1 { get => Left; set => Left = value; }
-
-		public float Y1 { get => Top; set => Top = value; }
-
-		public float X2 { get => Left + Width; set => Width = value - Left; }
-
-		public float Y2 { get => Top + Height; set => Height = value - Top; }
-
 		internal override void Render(Page page, RectangleF bounds)
 		{
 			page.Items.Add(new LineItem(bounds.Location, new PointF(bounds.Right, bounds.Bottom)));
