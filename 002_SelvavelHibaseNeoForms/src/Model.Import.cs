@@ -9,8 +9,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Hibase.Tests")]
-
 namespace Selvavel.HibaseNeo.Models
 {
     /// <summary>
