@@ -279,5 +279,35 @@ namespace Hibase.Tests
         {
             Assert.Throws<DivideByZeroException>(() => new Calculation().calcColSpec(new RoundColumnSize(0m, 0m)));
         }
+
+        [Fact]
+        public void AnEcoBaseIsCalculatedOnItsOwnCapacities()
+        {
+            // as the detail window: 工法, then 型式, Fc and アンカーボルト径 of that method, the base and foundation rows
+            var master = Master.Instance;
+            var column = SquareColumn(300m, 80m, 30m);
+            column.Base.Method = master.GetBaseMethods(column).Single(m => m.Name == "角形鋼管ECO柱脚");
+            column.Base.Model = master.GetBaseModels(column).Single();
+            column.Base.Fc = master.GetCompressiveStrengths(column)[0];
+            column.Base.AnchorBolt = master.GetAnchorBolts(column).Single();
+            master.UpdateColumnBaseDetail(column);
+            column.Foundation.A = master.GetASizes(column)[0];
+            column.Foundation.B = master.GetBSizes(column)[0];
+            column.Foundation.Rebar.Name = master.GetRebars(column)[0];
+            master.UpdateColumnFoundationDetail(column);
+
+            var result = Calc(column);
+
+            // E300S-M24, Fc 21, plate 500×500: Nu = 0.45·Fc·A·B; Tu = 2·AbN·Tu1, Tu1 = 2/3·Ae·F (F 325);
+            // at N = 300 kN past every bolt point: Mu = (N + Tu)·D/2·(1 − (N + Tu)/Nu)
+            var l = result.OutputList.Long;
+            decimal nu = 0.45m * 2.1m * 50m * 50m, tu = 4m * (2m / 3m * 4.52m * 0.78m * 32.5m);
+            Assert.True(column.Base.Method.IsEco && !column.Base.Method.IsNeo);
+            Assert.Equal(nu, l.NStrengthX, 6);
+            Assert.Equal((300m + tu) * 25m * (1m - (300m + tu) / nu) / 100m, l.MStrengthX, 6);
+            Assert.Equal(80m / l.MStrengthX, l.MApprovalX, 10);
+            Assert.Equal(CalcJudge.OK, l.MJudgeX);
+            Assert.Equal(DispJudge.OK_C, result.DispJudgement);
+        }
     }
 }
