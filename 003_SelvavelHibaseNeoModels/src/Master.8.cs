@@ -166,7 +166,7 @@ namespace Selvavel.HibaseNeo.Models
                         FoundationSize = new ToppleXY<decimal>(c.基礎幅X, c.基礎幅Y),
                         BasePlateThickness = c.ベースプレート厚,
                         AnchorBoltCount = c.アンカーボルト本数,
-                        AnchorBoltDiameter = c.アンカーボルト径,
+                        AnchorBoltDiameter = new[] { c.アンカーボルト径 },
                         AnchorBoltLength = c.アンカーボルト長さ,
                         AnchorBoltStrength = c.アンカーボルト強度,
                         AnchorBoltEffectiveArea = c.アンカーボルト有効断面積,
