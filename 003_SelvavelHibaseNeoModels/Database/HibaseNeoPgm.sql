@@ -120,6 +120,7 @@ CREATE TABLE "柱脚工法" (
 INSERT INTO "柱脚工法" ("柱脚No", "鉄筋本数", "適用サイズMin", "適用サイズMax", "Name", "HbV", "名称", "NamingRule", "IsPossibleConnectBrace", "IsClearbase", "IsNEO", "IsECO", "IsG", "IsNhb", "IsLB", "IsKB", "IsPIN", "ID", "柱脚工法CD", "柱脚工法名", "AnchorBoltF") VALUES (1, '16', 250, 320, '角形鋼管柱脚', 1, '角形鋼管柱脚', '{0}-M{1}', 1, 0, 1, 0, 0, 0, 0, 0, 0, '1', 1, '角形鋼管柱脚', 325);
 INSERT INTO "柱脚工法" ("柱脚No", "鉄筋本数", "適用サイズMin", "適用サイズMax", "Name", "HbV", "名称", "NamingRule", "IsPossibleConnectBrace", "IsClearbase", "IsNEO", "IsECO", "IsG", "IsNhb", "IsLB", "IsKB", "IsPIN", "ID", "柱脚工法CD", "柱脚工法名", "AnchorBoltF") VALUES (2, '16', 340, 370, '円形鋼管柱脚', 2, '円形鋼管柱脚', '{0}-M{1}', 1, 0, 1, 0, 0, 0, 0, 0, 0, '2', 2, '円形鋼管柱脚', 325);
 INSERT INTO "柱脚工法" ("柱脚No", "鉄筋本数", "適用サイズMin", "適用サイズMax", "Name", "HbV", "名称", "NamingRule", "IsPossibleConnectBrace", "IsClearbase", "IsNEO", "IsECO", "IsG", "IsNhb", "IsLB", "IsKB", "IsPIN", "ID", "柱脚工法CD", "柱脚工法名", "AnchorBoltF") VALUES (3, '16', 190, 410, 'H形鋼柱脚', 3, 'H形鋼柱脚', '{0}-M{1}', 1, 0, 1, 0, 0, 0, 0, 0, 0, '3', 3, 'H形鋼柱脚', 325);
+INSERT INTO "柱脚工法" ("柱脚No", "鉄筋本数", "適用サイズMin", "適用サイズMax", "Name", "HbV", "名称", "NamingRule", "IsPossibleConnectBrace", "IsClearbase", "IsNEO", "IsECO", "IsG", "IsNhb", "IsLB", "IsKB", "IsPIN", "ID", "柱脚工法CD", "柱脚工法名", "AnchorBoltF") VALUES (14, '16', 250, 320, 'PINベース工法', 14, 'PINベース工法', '{0}-M{1}', 0, 0, 0, 0, 0, 0, 0, 0, 1, '14', 14, 'PINベース工法', 325);
 
 CREATE TABLE "FC" (
   "FC" INTEGER,
@@ -279,6 +280,7 @@ CREATE TABLE "Ta_CB" (
 INSERT INTO "Ta_CB" ("柱脚工法ID", "鉄骨コラムMIN許容最小値", "ベースプレートMIN許容最小値", "回転抑制プレートMIN許容最小値", "定着筋MIN許容最小値", "柱せいX", "柱せいY", "ベースプレート幅X", "ベースプレート幅Y", "アンカーボルトピッチX", "アンカーボルトピッチY", "アンカーボルト縁端距離X", "アンカーボルト縁端距離Y", "基礎幅X", "基礎幅Y", "ベースプレート厚", "アンカーボルト本数", "アンカーボルト径", "アンカーボルト長さ", "アンカーボルト強度", "アンカーボルト有効断面積", "ベースプレート強度", "モルタル厚", "コンクリート強度", "アンカーボルト配置", "番号", "アンカーボルト位置1", "アンカーボルト位置2", "回転剛性長期X", "回転剛性長期Y", "回転剛性短期X", "回転剛性短期Y", "許容曲げ長期X", "許容曲げ長期Y", "許容曲げ短期X", "許容曲げ短期Y", "許容せん断力X", "許容せん断力Y", "終局曲げ長期X", "終局曲げ長期Y", "終局曲げ短期X", "終局曲げ短期Y", "全塑性モーメント長期X", "全塑性モーメント長期Y", "全塑性モーメント短期X", "全塑性モーメント短期Y", "許容引張力", "許容圧縮力", "せん断係数", "摩擦係数", "重量", "許容軸力長期", "許容軸力短期", "表示順", "lTa", "sTa", "Tu") VALUES ('1', 490, 490, 490, 490, 300, 300, 500, 500, 380, 380, 60, 60, 1000, 1000, 32, 4, 24, 600, 490, 3.53, 325, 50, 21, 0, 1, 60, 440, 40000, 40000, 40000, 40000, 60, 60, 90, 90, 120, 120, 120, 120, 150, 150, 180, 180, 220, 220, 150, 900, 0.4, 0.4, 62, 1200, 1800, 1, 60, 90, 120);
 INSERT INTO "Ta_CB" ("柱脚工法ID", "鉄骨コラムMIN許容最小値", "ベースプレートMIN許容最小値", "回転抑制プレートMIN許容最小値", "定着筋MIN許容最小値", "柱せいX", "柱せいY", "ベースプレート幅X", "ベースプレート幅Y", "アンカーボルトピッチX", "アンカーボルトピッチY", "アンカーボルト縁端距離X", "アンカーボルト縁端距離Y", "基礎幅X", "基礎幅Y", "ベースプレート厚", "アンカーボルト本数", "アンカーボルト径", "アンカーボルト長さ", "アンカーボルト強度", "アンカーボルト有効断面積", "ベースプレート強度", "モルタル厚", "コンクリート強度", "アンカーボルト配置", "番号", "アンカーボルト位置1", "アンカーボルト位置2", "回転剛性長期X", "回転剛性長期Y", "回転剛性短期X", "回転剛性短期Y", "許容曲げ長期X", "許容曲げ長期Y", "許容曲げ短期X", "許容曲げ短期Y", "許容せん断力X", "許容せん断力Y", "終局曲げ長期X", "終局曲げ長期Y", "終局曲げ短期X", "終局曲げ短期Y", "全塑性モーメント長期X", "全塑性モーメント長期Y", "全塑性モーメント短期X", "全塑性モーメント短期Y", "許容引張力", "許容圧縮力", "せん断係数", "摩擦係数", "重量", "許容軸力長期", "許容軸力短期", "表示順", "lTa", "sTa", "Tu") VALUES ('2', 490, 490, 490, 490, 355.6, 355.6, 550, 550, 420, 420, 65, 65, 1050, 1050, 36, 4, 27, 675, 490, 4.58, 325, 50, 21, 0, 2, 65, 485, 40000, 40000, 40000, 40000, 60, 60, 90, 90, 120, 120, 120, 120, 150, 150, 180, 180, 220, 220, 150, 900, 0.4, 0.4, 85, 1200, 1800, 2, 60, 90, 120);
 INSERT INTO "Ta_CB" ("柱脚工法ID", "鉄骨コラムMIN許容最小値", "ベースプレートMIN許容最小値", "回転抑制プレートMIN許容最小値", "定着筋MIN許容最小値", "柱せいX", "柱せいY", "ベースプレート幅X", "ベースプレート幅Y", "アンカーボルトピッチX", "アンカーボルトピッチY", "アンカーボルト縁端距離X", "アンカーボルト縁端距離Y", "基礎幅X", "基礎幅Y", "ベースプレート厚", "アンカーボルト本数", "アンカーボルト径", "アンカーボルト長さ", "アンカーボルト強度", "アンカーボルト有効断面積", "ベースプレート強度", "モルタル厚", "コンクリート強度", "アンカーボルト配置", "番号", "アンカーボルト位置1", "アンカーボルト位置2", "回転剛性長期X", "回転剛性長期Y", "回転剛性短期X", "回転剛性短期Y", "許容曲げ長期X", "許容曲げ長期Y", "許容曲げ短期X", "許容曲げ短期Y", "許容せん断力X", "許容せん断力Y", "終局曲げ長期X", "終局曲げ長期Y", "終局曲げ短期X", "終局曲げ短期Y", "全塑性モーメント長期X", "全塑性モーメント長期Y", "全塑性モーメント短期X", "全塑性モーメント短期Y", "許容引張力", "許容圧縮力", "せん断係数", "摩擦係数", "重量", "許容軸力長期", "許容軸力短期", "表示順", "lTa", "sTa", "Tu") VALUES ('3', 490, 490, 490, 490, 400, 200, 600, 400, 480, 280, 60, 60, 1100, 900, 32, 4, 24, 600, 490, 3.53, 325, 50, 21, 0, 3, 60, 540, 40000, 40000, 40000, 40000, 60, 60, 90, 90, 120, 120, 120, 120, 150, 150, 180, 180, 220, 220, 150, 900, 0.4, 0.4, 60, 1200, 1800, 3, 60, 90, 120);
+INSERT INTO "Ta_CB" ("柱脚工法ID", "鉄骨コラムMIN許容最小値", "ベースプレートMIN許容最小値", "回転抑制プレートMIN許容最小値", "定着筋MIN許容最小値", "柱せいX", "柱せいY", "ベースプレート幅X", "ベースプレート幅Y", "アンカーボルトピッチX", "アンカーボルトピッチY", "アンカーボルト縁端距離X", "アンカーボルト縁端距離Y", "基礎幅X", "基礎幅Y", "ベースプレート厚", "アンカーボルト本数", "アンカーボルト径", "アンカーボルト長さ", "アンカーボルト強度", "アンカーボルト有効断面積", "ベースプレート強度", "モルタル厚", "コンクリート強度", "アンカーボルト配置", "番号", "アンカーボルト位置1", "アンカーボルト位置2", "回転剛性長期X", "回転剛性長期Y", "回転剛性短期X", "回転剛性短期Y", "許容曲げ長期X", "許容曲げ長期Y", "許容曲げ短期X", "許容曲げ短期Y", "許容せん断力X", "許容せん断力Y", "終局曲げ長期X", "終局曲げ長期Y", "終局曲げ短期X", "終局曲げ短期Y", "全塑性モーメント長期X", "全塑性モーメント長期Y", "全塑性モーメント短期X", "全塑性モーメント短期Y", "許容引張力", "許容圧縮力", "せん断係数", "摩擦係数", "重量", "許容軸力長期", "許容軸力短期", "表示順", "lTa", "sTa", "Tu") VALUES ('14', 490, 490, 490, 490, 300, 300, 500, 500, 380, 380, 60, 60, 1000, 1000, 32, 4, 24, 600, 490, 3.53, 325, 50, 21, 0, 14, 60, 440, 40000, 40000, 40000, 40000, 60, 60, 90, 90, 120, 120, 120, 120, 150, 150, 180, 180, 220, 220, 150, 900, 0.4, 0.4, 62, 1200, 1800, 14, 60, 90, 120);
 
 CREATE TABLE "配筋統合" (
   "柱脚符号" TEXT,
@@ -353,6 +355,7 @@ INSERT INTO "配筋統合" ("柱脚符号", "Name", "Fc", "Class", "種類", "�
 INSERT INTO "配筋統合" ("柱脚符号", "Name", "Fc", "Class", "種類", "最大径", "table_class", "NG1", "RCX", "NG2", "NG3", "RCY", "Dbar", "DLength", "DBarNX1", "DBarNY1", "DBarAllCount1", "HoopMat1", "HoopSize1", "HoopNX1", "HoopNY1", "HoopPitch1", "DBarNX2", "DBarNY2", "DBarAllCount2", "HoopMat2", "HoopSize2", "HoopNX2", "HoopNY2", "HoopPitch2", "DBarNX3", "DBarNY3", "DBarAllCount3", "HoopMat3", "HoopSize3", "HoopNX3", "HoopNY3", "HoopPitch3") VALUES ('4-400-32', 'B400H-24', 30, 0, 2, 0, 0, 1, 1100, 1, 1, 900, 'D19', 760, 4, 4, 12, 'SD295A', 'D13', 2, 2, 100, 4, 4, 12, 'SD295A', 'D13', 2, 2, 100, 4, 4, 12, 'SD295A', 'D13', 2, 2, 150);
 INSERT INTO "配筋統合" ("柱脚符号", "Name", "Fc", "Class", "種類", "最大径", "table_class", "NG1", "RCX", "NG2", "NG3", "RCY", "Dbar", "DLength", "DBarNX1", "DBarNY1", "DBarAllCount1", "HoopMat1", "HoopSize1", "HoopNX1", "HoopNY1", "HoopPitch1", "DBarNX2", "DBarNY2", "DBarAllCount2", "HoopMat2", "HoopSize2", "HoopNX2", "HoopNY2", "HoopPitch2", "DBarNX3", "DBarNY3", "DBarAllCount3", "HoopMat3", "HoopSize3", "HoopNX3", "HoopNY3", "HoopPitch3") VALUES ('4-400-32', 'B400H-24', 30, 0, 2, 0, 0, 1, 1300, 1, 1, 1100, 'D22', 880, 5, 5, 16, 'SD295A', 'D13', 2, 2, 100, 5, 5, 16, 'SD295A', 'D13', 2, 2, 100, 5, 5, 16, 'SD295A', 'D13', 2, 2, 150);
 
+-- PINData.Amo ... B2Y are the PIN base values the calculation reads (PinBaseParam; Amo mm2, lengths mm).
 CREATE TABLE "PINData" (
   "PINName" TEXT,
   "柱脚No" DOUBLE,
@@ -385,8 +388,22 @@ CREATE TABLE "PINData" (
   "内法下限" DOUBLE,
   "ウェブ厚上限" DOUBLE,
   "フランジ幅上限" DOUBLE,
-  "InnerColumnFlag" INTEGER
+  "InnerColumnFlag" INTEGER,
+  "Amo" DOUBLE,
+  "Bm" DOUBLE,
+  "alpha" DOUBLE,
+  "C1" DOUBLE,
+  "C2" DOUBLE,
+  "E1" DOUBLE,
+  "l" DOUBLE,
+  "tm" DOUBLE,
+  "bF" DOUBLE,
+  "B1X" DOUBLE,
+  "B1Y" DOUBLE,
+  "B2X" DOUBLE,
+  "B2Y" DOUBLE
 );
+INSERT INTO "PINData" ("PINName", "柱脚No", "配筋符号", "ColV", "ColSize", "AbD", "PINV", "configuration_ver", "Model", "th_dia", "PINDataID", "PIN番号", "ピン径", "ピン長さ", "ピン強度", "ピンプレート厚", "ピンプレート幅", "ピンプレート高さ", "ピン孔径", "ピン縁端距離", "許容せん断力長期", "許容せん断力短期", "許容支圧力長期", "許容支圧力短期", "t", "最大板厚", "最小板厚", "外幅上限", "内法下限", "ウェブ厚上限", "フランジ幅上限", "InnerColumnFlag", "Amo", "Bm", "alpha", "C1", "C2", "E1", "l", "tm", "bF", "B1X", "B1Y", "B2X", "B2Y") VALUES ('PB300', 14, '300', 0, 300, 24, 14, 1, 'PINベース工法', 0, '14', 14, 60, 200, 325, 25, 200, 150, 62, 60, 100, 150, 120, 180, 25, 22, 9, 0, 0, 0, 0, 0, 90000, 300, 1, 380, 380, 325, 60, 50, 200, 300, 300, 1000, 1000);
 
 CREATE TABLE "配筋PIN" (
   "PIN配筋" TEXT,
@@ -428,8 +445,13 @@ CREATE TABLE "配筋PIN" (
   "PINRCX2" DOUBLE,
   "PINRCY2" DOUBLE
 );
+INSERT INTO "配筋PIN" ("PIN配筋", "PINName", "Fc", "configuration_ver", "TableNo", "NG1", "PINRCX", "NG2", "NG3", "PINRCY", "Dbar", "DLength", "DBarNX1", "DBarNY1", "DBarAllCount1", "HoopMat1", "HoopSize1", "HoopNX1", "HoopNY1", "HoopPitch1", "DBarNX2", "DBarNY2", "DBarAllCount2", "HoopMat2", "HoopSize2", "HoopNX2", "HoopNY2", "HoopPitch2", "DBarNX3", "DBarNY3", "DBarAllCount3", "HoopMat3", "HoopSize3", "HoopNX3", "HoopNY3", "HoopPitch3", "PINRCX2", "PINRCY2") VALUES ('4-300', 'PB300', 21, 1, 0, 1, 1000, 1, 1, 1000, 'D19', 760, 4, 4, 12, 'SD295A', 'D13', 2, 2, 100, 4, 4, 12, 'SD295A', 'D13', 2, 2, 100, 4, 4, 12, 'SD295A', 'D13', 2, 2, 150, 1000, 1000);
+INSERT INTO "配筋PIN" ("PIN配筋", "PINName", "Fc", "configuration_ver", "TableNo", "NG1", "PINRCX", "NG2", "NG3", "PINRCY", "Dbar", "DLength", "DBarNX1", "DBarNY1", "DBarAllCount1", "HoopMat1", "HoopSize1", "HoopNX1", "HoopNY1", "HoopPitch1", "DBarNX2", "DBarNY2", "DBarAllCount2", "HoopMat2", "HoopSize2", "HoopNX2", "HoopNY2", "HoopPitch2", "DBarNX3", "DBarNY3", "DBarAllCount3", "HoopMat3", "HoopSize3", "HoopNX3", "HoopNY3", "HoopPitch3", "PINRCX2", "PINRCY2") VALUES ('4-300', 'PB300', 24, 1, 0, 1, 1000, 1, 1, 1000, 'D19', 760, 4, 4, 12, 'SD295A', 'D13', 2, 2, 100, 4, 4, 12, 'SD295A', 'D13', 2, 2, 100, 4, 4, 12, 'SD295A', 'D13', 2, 2, 150, 1000, 1000);
+INSERT INTO "配筋PIN" ("PIN配筋", "PINName", "Fc", "configuration_ver", "TableNo", "NG1", "PINRCX", "NG2", "NG3", "PINRCY", "Dbar", "DLength", "DBarNX1", "DBarNY1", "DBarAllCount1", "HoopMat1", "HoopSize1", "HoopNX1", "HoopNY1", "HoopPitch1", "DBarNX2", "DBarNY2", "DBarAllCount2", "HoopMat2", "HoopSize2", "HoopNX2", "HoopNY2", "HoopPitch2", "DBarNX3", "DBarNY3", "DBarAllCount3", "HoopMat3", "HoopSize3", "HoopNX3", "HoopNY3", "HoopPitch3", "PINRCX2", "PINRCY2") VALUES ('4-300', 'PB300', 27, 1, 0, 1, 1000, 1, 1, 1000, 'D19', 760, 4, 4, 12, 'SD295A', 'D13', 2, 2, 100, 4, 4, 12, 'SD295A', 'D13', 2, 2, 100, 4, 4, 12, 'SD295A', 'D13', 2, 2, 150, 1000, 1000);
+INSERT INTO "配筋PIN" ("PIN配筋", "PINName", "Fc", "configuration_ver", "TableNo", "NG1", "PINRCX", "NG2", "NG3", "PINRCY", "Dbar", "DLength", "DBarNX1", "DBarNY1", "DBarAllCount1", "HoopMat1", "HoopSize1", "HoopNX1", "HoopNY1", "HoopPitch1", "DBarNX2", "DBarNY2", "DBarAllCount2", "HoopMat2", "HoopSize2", "HoopNX2", "HoopNY2", "HoopPitch2", "DBarNX3", "DBarNY3", "DBarAllCount3", "HoopMat3", "HoopSize3", "HoopNX3", "HoopNY3", "HoopPitch3", "PINRCX2", "PINRCY2") VALUES ('4-300', 'PB300', 30, 1, 0, 1, 1000, 1, 1, 1000, 'D19', 760, 4, 4, 12, 'SD295A', 'D13', 2, 2, 100, 4, 4, 12, 'SD295A', 'D13', 2, 2, 100, 4, 4, 12, 'SD295A', 'D13', 2, 2, 150, 1000, 1000);
 
 CREATE TABLE "PINABolt" (
   "AbD" DOUBLE,
   "AP" INTEGER
 );
+INSERT INTO "PINABolt" ("AbD", "AP") VALUES (24, 1);

@@ -2199,6 +2199,19 @@ namespace Selvavel.HibaseNeo.Models {
             private global::System.Data.DataColumn columnウェブ厚上限;
             private global::System.Data.DataColumn columnフランジ幅上限;
             private global::System.Data.DataColumn columnInnerColumnFlag;
+            private global::System.Data.DataColumn columnAmo;
+            private global::System.Data.DataColumn columnBm;
+            private global::System.Data.DataColumn columnalpha;
+            private global::System.Data.DataColumn columnC1;
+            private global::System.Data.DataColumn columnC2;
+            private global::System.Data.DataColumn columnE1;
+            private global::System.Data.DataColumn columnl;
+            private global::System.Data.DataColumn columntm;
+            private global::System.Data.DataColumn columnbF;
+            private global::System.Data.DataColumn columnB1X;
+            private global::System.Data.DataColumn columnB1Y;
+            private global::System.Data.DataColumn columnB2X;
+            private global::System.Data.DataColumn columnB2Y;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
@@ -2337,6 +2350,58 @@ namespace Selvavel.HibaseNeo.Models {
                 get { return this.columnInnerColumnFlag; }
             }
             
+            internal global::System.Data.DataColumn AmoColumn {
+                get { return this.columnAmo; }
+            }
+            
+            internal global::System.Data.DataColumn BmColumn {
+                get { return this.columnBm; }
+            }
+            
+            internal global::System.Data.DataColumn alphaColumn {
+                get { return this.columnalpha; }
+            }
+            
+            internal global::System.Data.DataColumn C1Column {
+                get { return this.columnC1; }
+            }
+            
+            internal global::System.Data.DataColumn C2Column {
+                get { return this.columnC2; }
+            }
+            
+            internal global::System.Data.DataColumn E1Column {
+                get { return this.columnE1; }
+            }
+            
+            internal global::System.Data.DataColumn lColumn {
+                get { return this.columnl; }
+            }
+            
+            internal global::System.Data.DataColumn tmColumn {
+                get { return this.columntm; }
+            }
+            
+            internal global::System.Data.DataColumn bFColumn {
+                get { return this.columnbF; }
+            }
+            
+            internal global::System.Data.DataColumn B1XColumn {
+                get { return this.columnB1X; }
+            }
+            
+            internal global::System.Data.DataColumn B1YColumn {
+                get { return this.columnB1Y; }
+            }
+            
+            internal global::System.Data.DataColumn B2XColumn {
+                get { return this.columnB2X; }
+            }
+            
+            internal global::System.Data.DataColumn B2YColumn {
+                get { return this.columnB2Y; }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
             private void InitClass() {
@@ -2404,6 +2469,32 @@ namespace Selvavel.HibaseNeo.Models {
                 base.Columns.Add(this.columnフランジ幅上限);
                 this.columnInnerColumnFlag = new global::System.Data.DataColumn("InnerColumnFlag", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnInnerColumnFlag);
+                this.columnAmo = new global::System.Data.DataColumn("Amo", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmo);
+                this.columnBm = new global::System.Data.DataColumn("Bm", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBm);
+                this.columnalpha = new global::System.Data.DataColumn("alpha", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnalpha);
+                this.columnC1 = new global::System.Data.DataColumn("C1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1);
+                this.columnC2 = new global::System.Data.DataColumn("C2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC2);
+                this.columnE1 = new global::System.Data.DataColumn("E1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnE1);
+                this.columnl = new global::System.Data.DataColumn("l", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnl);
+                this.columntm = new global::System.Data.DataColumn("tm", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntm);
+                this.columnbF = new global::System.Data.DataColumn("bF", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbF);
+                this.columnB1X = new global::System.Data.DataColumn("B1X", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnB1X);
+                this.columnB1Y = new global::System.Data.DataColumn("B1Y", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnB1Y);
+                this.columnB2X = new global::System.Data.DataColumn("B2X", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnB2X);
+                this.columnB2Y = new global::System.Data.DataColumn("B2Y", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnB2Y);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4665,6 +4756,84 @@ namespace Selvavel.HibaseNeo.Models {
             public int InnerColumnFlag {
                 get {
                     return ((int)(this[this.tablePINData.InnerColumnFlagColumn]));
+                }
+            }
+            
+            public double Amo {
+                get {
+                    return ((double)(this[this.tablePINData.AmoColumn]));
+                }
+            }
+            
+            public double Bm {
+                get {
+                    return ((double)(this[this.tablePINData.BmColumn]));
+                }
+            }
+            
+            public double alpha {
+                get {
+                    return ((double)(this[this.tablePINData.alphaColumn]));
+                }
+            }
+            
+            public double C1 {
+                get {
+                    return ((double)(this[this.tablePINData.C1Column]));
+                }
+            }
+            
+            public double C2 {
+                get {
+                    return ((double)(this[this.tablePINData.C2Column]));
+                }
+            }
+            
+            public double E1 {
+                get {
+                    return ((double)(this[this.tablePINData.E1Column]));
+                }
+            }
+            
+            public double l {
+                get {
+                    return ((double)(this[this.tablePINData.lColumn]));
+                }
+            }
+            
+            public double tm {
+                get {
+                    return ((double)(this[this.tablePINData.tmColumn]));
+                }
+            }
+            
+            public double bF {
+                get {
+                    return ((double)(this[this.tablePINData.bFColumn]));
+                }
+            }
+            
+            public double B1X {
+                get {
+                    return ((double)(this[this.tablePINData.B1XColumn]));
+                }
+            }
+            
+            public double B1Y {
+                get {
+                    return ((double)(this[this.tablePINData.B1YColumn]));
+                }
+            }
+            
+            public double B2X {
+                get {
+                    return ((double)(this[this.tablePINData.B2XColumn]));
+                }
+            }
+            
+            public double B2Y {
+                get {
+                    return ((double)(this[this.tablePINData.B2YColumn]));
                 }
             }
             

@@ -208,6 +208,21 @@ namespace Selvavel.HibaseNeo.Models
                         AllowableShearShortTerm = b.許容せん断力短期,
                         AllowableBearingLongTerm = b.許容支圧力長期,
                         AllowableBearingShortTerm = b.許容支圧力短期,
+                        // The values the calculation reads (PinBaseParam).
+                        Amo = (decimal)b.Amo,
+                        Bm = (decimal)b.Bm,
+                        alpha = (decimal)b.alpha,
+                        C1 = (decimal)b.C1,
+                        C2 = (decimal)b.C2,
+                        E1 = (decimal)b.E1,
+                        l = (decimal)b.l,
+                        t = (decimal)b.t,
+                        tm = (decimal)b.tm,
+                        bF = (decimal)b.bF,
+                        B1X = (decimal)b.B1X,
+                        B1Y = (decimal)b.B1Y,
+                        B2X = (decimal)b.B2X,
+                        B2Y = (decimal)b.B2Y,
                     },
                 };
             // As with the regular base, exactly one match is required before anything is copied.
