@@ -43,8 +43,8 @@ namespace Hibase.Tests
         [Fact]
         public void MasterLoadsTheShippedDatabase()
         {
-            Assert.Equal(new[] { 18, 21, 24, 27, 30, 33, 36 }, Master.Instance.GetCompressiveStrengthsForBase());
-            Assert.Equal(new[] { 21, 24, 27 }, Master.Instance.GetCompressiveStrengthsForSlab());
+            Assert.Equal(new[] { 18, 21, 24, 27, 30, 33, 36, 42 }, Master.Instance.GetCompressiveStrengthsForBase());
+            Assert.Equal(new[] { 21, 24, 27, 42 }, Master.Instance.GetCompressiveStrengthsForSlab());
         }
 
         [Theory]
