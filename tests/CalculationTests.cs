@@ -279,5 +279,58 @@ namespace Hibase.Tests
         {
             Assert.Throws<DivideByZeroException>(() => new Calculation().calcColSpec(new RoundColumnSize(0m, 0m)));
         }
+
+        [Fact]
+        public void APinBaseIsCalculatedFromItsPinData()
+        {
+            // as the detail window turns the default (NEO) column to the PIN method
+            var master = Master.Instance;
+            var column = SquareColumn(300m, 20m, 30m);
+            column.Base.Method = master.GetBaseMethods(column).Single(m => m.Name == "PINベース工法");
+            column.Base.Model = master.GetBaseModels(column)[0];
+            column.Base.Fc = master.GetCompressiveStrengths(column)[0];
+            column.Base.AnchorBolt = master.GetAnchorBolts(column)[0];
+            master.UpdateColumnBaseDetail(column);
+            column.Foundation.A = master.GetASizes(column)[0];
+            column.Foundation.B = master.GetBSizes(column)[0];
+            column.Foundation.Rebar.Name = master.GetRebars(column)[0];
+            master.UpdateColumnFoundationDetail(column);
+
+            var l = Calc(column).OutputList.Long;
+
+            // PB300 at Fc 21: Nau = α·Amo·Fc/3 = 630 kN, Tau = 1.15/9·E1·t²·bF/l = 86.5 kN,
+            // Mu = Tau·C1/2 + (N + Tau)·Bm/2·(1 − (N + Tau)/Nau) at N = 300 kN
+            Assert.Equal(38.845m, Math.Round(l.MStrengthX, 3));
+            Assert.Equal(20m / l.MStrengthX, l.MApprovalX, 10);
+            Assert.Equal(CalcJudge.OK, l.MJudgeX);
+            Assert.Equal(new[] { 24m }, column.Base.AnchorBoltDiameter);
+        }
+
+        [Fact]
+        public void AColumnAtFc42IsCalculatedAtTheCapUntilItIsLifted()
+        {
+            var master = Master.Instance;
+            var column = SquareColumn(300m, 20m, 30m);
+            column.CalcParam.SlabFc = 42;
+            column.Base.Fc = master.GetCompressiveStrengths(column).Single();
+            column.Foundation.Rebar.Name = master.GetRebars(column)[0];
+            master.UpdateColumnFoundationDetail(column);
+            try
+            {
+                var capped = Calc(column).OutputList.Ultimate[PressDir.XL];
+                var (cappedNu, cappedMu) = (capped.NStrengthX, capped.MStrengthX);   // the column's result is refilled by each calculation
+                Calculation.FfcMax = decimal.MaxValue;   // Fc上限の解除 (limitBreak)
+                var free = Calc(column).OutputList.Ultimate[PressDir.XL];
+
+                // ultimate Nu = 0.85·Fc·A·B·β2 (plate 500×500, β2 1.2): Fc 36 under the cap, 42 without it
+                Assert.Equal(9180m, cappedNu);
+                Assert.Equal(10710m, free.NStrengthX);
+                Assert.True(free.MStrengthX > cappedMu);
+            }
+            finally
+            {
+                Calculation.FfcMax = 36m;
+            }
+        }
     }
 }
