@@ -73,7 +73,7 @@ namespace Hibase.Tests
 
             var models = Master.Instance.GetBaseModelsWithAnchorBolt(column);
 
-            Assert.Equal(new[] { "B300S-M24", "B300S-M27" },
+            Assert.Equal(new[] { "B300S-M24", "B300S-M27", "C300S-M24", "G300S-M24" },
                 models.Select(s => ColumnBaseSpec.CreateName(s.Method, s.Model, s.Anchor)));
         }
 
@@ -81,7 +81,7 @@ namespace Hibase.Tests
         public void DetailWindowOffersEachShapeOnlyItsOwnBaseMethod()
         {
             // The H method's size range (flange width to depth) spans the square and round sizes.
-            Assert.Equal(new[] { "角形鋼管柱脚" }, Master.Instance.GetBaseMethods(DefaultColumn(ColumnType.Square)).Select(mt => mt.Name));
+            Assert.Equal(new[] { "角形鋼管柱脚", "クリアベース柱脚", "G柱脚" }, Master.Instance.GetBaseMethods(DefaultColumn(ColumnType.Square)).Select(mt => mt.Name));
             Assert.Equal(new[] { "円形鋼管柱脚" }, Master.Instance.GetBaseMethods(DefaultColumn(ColumnType.Round)).Select(mt => mt.Name));
         }
 
