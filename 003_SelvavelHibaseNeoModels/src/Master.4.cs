@@ -173,12 +173,12 @@ namespace Selvavel.HibaseNeo.Models
             }
 
             // The inner join drops any bolt whose nominal size has no row in the area table. Only
-            // bolt rows whose sector matches the column direction are kept.
+            // the bolts of the chosen base model, whose sector matches the column direction, are kept.
             var anchorBolts =
                 from column_ in this.TableColumnBase
                 from anchorBolt1 in column_.GetABoltRows()
                 join anchorBolt2 in this.TableAnchorBoltArea on anchorBolt1.AbD equals anchorBolt2.呼び名
-                where column_.sector_id == (int)column.Column.Type
+                where column_.sector_id == (int)column.Column.Type && column_.形式名 == column.Base.Model.Name
                 orderby anchorBolt1.AbD
                 select
                     new { AnchorBolt = anchorBolt1, A = anchorBolt2.断面積, AeC = anchorBolt2.有効断面係数 }
