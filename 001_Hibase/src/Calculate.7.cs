@@ -89,8 +89,8 @@ namespace Hibase
                 // lT1 250 and lC 150.
                 decimal lT1 = Fby / 2.0m + dt;
                 decimal lC = Fby / 2.0m - dt;
-                // The cube root of lT1 / Fby needs lT1 >= 0, so dt must not be less than -Fby / 2.
-                sigTby[0] = MathExtend.DecimalPow(lT1 / Fby, 1m / 3m) * Nu;
+                // The 2/3 power of lT1 / Fby needs lT1 >= 0, so dt must not be less than -Fby / 2.
+                sigTby[0] = MathExtend.DecimalPow(lT1 / Fby, 2m / 3m) * Nu;
                 sigTby_max = sigTby[0];
                 sigTby_minG = sigTby[0];
                 if (category == 2)
