@@ -279,5 +279,52 @@ namespace Hibase.Tests
         {
             Assert.Throws<DivideByZeroException>(() => new Calculation().calcColSpec(new RoundColumnSize(0m, 0m)));
         }
+
+        /// <summary>The square column of SquareColumn with another base method chosen as in the column detail window
+        /// (the method, then its model, Fc and anchor bolt, then the foundation).</summary>
+        private static ColumnDatum SquareColumnOfMethod(string method, decimal n, decimal m, decimal q)
+        {
+            var master = Master.Instance;
+            var column = SquareColumn(n, m, q);
+            column.Base.Method = master.GetBaseMethods(column).Single(x => x.Name == method);
+            column.Base.Model = master.GetBaseModels(column)[0];
+            column.Base.Fc = master.GetCompressiveStrengths(column)[0];
+            column.Base.AnchorBolt = master.GetAnchorBolts(column)[0];
+            master.UpdateColumnBaseDetail(column);
+            column.Foundation.A = master.GetASizes(column)[0];
+            column.Foundation.B = master.GetBSizes(column)[0];
+            column.Foundation.Rebar.Name = master.GetRebars(column)[0];
+            master.UpdateColumnFoundationDetail(column);
+            return column;
+        }
+
+        [Fact]
+        public void AClearBaseTakesItsTensionFromTheClearBaseRow()
+        {
+            var result = Calc(SquareColumnOfMethod("クリアベース柱脚", 300m, 20m, 30m));
+
+            // C300S-M24, Fc 21: Nu = 21 × 500 × 500 / 3 = 1750 kN; Tu = 2 × 2 × lTa 60 = 240 kN (Ta_CB);
+            // dt = 500/2 + 380/2 = 440 mm; N = 300 lies between −Tu/2 and dt/D·Nu − Tu/2:
+            // Mu = Tu/2 · 0.19 + 0.25 · (N + Tu/2)(1 − (N + Tu/2)/Nu) = 22.8 + 79.8 = 102.6 kN·m
+            var l = result.OutputList.Long;
+            Assert.Equal(1750m, l.NStrengthX, 6);
+            Assert.Equal(102.6m, l.MStrengthX, 6);
+            Assert.Equal(CalcJudge.OK, l.MJudgeX);
+            Assert.Equal(DispJudge.OK_C, result.DispJudgement);
+        }
+
+        [Fact]
+        public void AGBaseMomentFollowsItsZonesBelowTheCompressionLimit()
+        {
+            var result = Calc(SquareColumnOfMethod("G柱脚", 1500m, 20m, 30m));
+
+            // G300S-M24, Fc 21: Nu = 1750 kN, Tu = 4 × 2/3 × 4.52 × 0.78 × 32.5 = 305.55 kN;
+            // lT1 = 250 + 190 = 440 mm; the zone below (lT1/D)^(2/3)·Nu = 1607.0 kN down to 1607.0 − Tu/2:
+            // Mu = −N · 0.19 + 0.44/2 · 1607.0 = 68.55 kN·m
+            var l = result.OutputList.Long;
+            Assert.Equal(68.55m, l.MStrengthX, 2);
+            Assert.Equal(CalcJudge.OK, l.MJudgeX);
+            Assert.Equal(DispJudge.OK_C, result.DispJudgement);
+        }
     }
 }
