@@ -173,7 +173,7 @@ namespace Selvavel.HibaseNeo.Models
             }
 
             // The inner join drops any bolt whose nominal size has no row in the area table. Only
-            // bolt rows of the base model, whose sector matches the column direction, are kept.
+            // the bolts of the chosen base model, whose sector matches the column direction, are kept.
             var anchorBolts =
                 from column_ in this.TableColumnBase
                 from anchorBolt1 in column_.GetABoltRows()
