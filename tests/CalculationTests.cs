@@ -264,13 +264,13 @@ namespace Hibase.Tests
             Assert.DoesNotContain(points, p => p.Y == 0m);
         }
 
-        [Fact]
-        public void AnEcoBaseIsCalculatedOnItsOwnCapacities()
+        /// <summary>The square column of SquareColumn with another base method chosen as in the column detail window
+        /// (the method, then its model, Fc and anchor bolt, then the foundation).</summary>
+        private static ColumnDatum SquareColumnOfMethod(string method, decimal n, decimal m, decimal q)
         {
-            // as the detail window: 工法, then 型式, Fc and アンカーボルト径 of that method, the base and foundation rows
             var master = Master.Instance;
-            var column = SquareColumn(300m, 80m, 30m);
-            column.Base.Method = master.GetBaseMethods(column).Single(m => m.Name == "角形鋼管ECO柱脚");
+            var column = SquareColumn(n, m, q);
+            column.Base.Method = master.GetBaseMethods(column).Single(x => x.Name == method);
             column.Base.Model = master.GetBaseModels(column).Single();
             column.Base.Fc = master.GetCompressiveStrengths(column)[0];
             column.Base.AnchorBolt = master.GetAnchorBolts(column).Single();
@@ -279,6 +279,13 @@ namespace Hibase.Tests
             column.Foundation.B = master.GetBSizes(column)[0];
             column.Foundation.Rebar.Name = master.GetRebars(column)[0];
             master.UpdateColumnFoundationDetail(column);
+            return column;
+        }
+
+        [Fact]
+        public void AnEcoBaseIsCalculatedOnItsOwnCapacities()
+        {
+            var column = SquareColumnOfMethod("角形鋼管ECO柱脚", 300m, 80m, 30m);
 
             var result = Calc(column);
 
@@ -298,17 +305,7 @@ namespace Hibase.Tests
         public void APinBaseIsCalculatedFromItsPinData()
         {
             // as the detail window turns the default (NEO) column to the PIN method
-            var master = Master.Instance;
-            var column = SquareColumn(300m, 20m, 30m);
-            column.Base.Method = master.GetBaseMethods(column).Single(m => m.Name == "PINベース工法");
-            column.Base.Model = master.GetBaseModels(column)[0];
-            column.Base.Fc = master.GetCompressiveStrengths(column)[0];
-            column.Base.AnchorBolt = master.GetAnchorBolts(column)[0];
-            master.UpdateColumnBaseDetail(column);
-            column.Foundation.A = master.GetASizes(column)[0];
-            column.Foundation.B = master.GetBSizes(column)[0];
-            column.Foundation.Rebar.Name = master.GetRebars(column)[0];
-            master.UpdateColumnFoundationDetail(column);
+            var column = SquareColumnOfMethod("PINベース工法", 300m, 20m, 30m);
 
             var l = Calc(column).OutputList.Long;
 
@@ -345,24 +342,6 @@ namespace Hibase.Tests
             {
                 Calculation.FfcMax = 36m;
             }
-        }
-
-        /// <summary>The square column of SquareColumn with another base method chosen as in the column detail window
-        /// (the method, then its model, Fc and anchor bolt, then the foundation).</summary>
-        private static ColumnDatum SquareColumnOfMethod(string method, decimal n, decimal m, decimal q)
-        {
-            var master = Master.Instance;
-            var column = SquareColumn(n, m, q);
-            column.Base.Method = master.GetBaseMethods(column).Single(x => x.Name == method);
-            column.Base.Model = master.GetBaseModels(column)[0];
-            column.Base.Fc = master.GetCompressiveStrengths(column)[0];
-            column.Base.AnchorBolt = master.GetAnchorBolts(column)[0];
-            master.UpdateColumnBaseDetail(column);
-            column.Foundation.A = master.GetASizes(column)[0];
-            column.Foundation.B = master.GetBSizes(column)[0];
-            column.Foundation.Rebar.Name = master.GetRebars(column)[0];
-            master.UpdateColumnFoundationDetail(column);
-            return column;
         }
 
         [Fact]
