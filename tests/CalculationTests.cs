@@ -4,6 +4,7 @@ using System.Linq;
 using BRARERIX.Common.Utilities;
 using Selvavel.HibaseNeo.Models;
 using Xunit;
+using static Hibase.Tests.TestSupport;
 
 namespace Hibase.Tests
 {
@@ -17,11 +18,8 @@ namespace Hibase.Tests
     {
         static CalculationTests()
         {
-            Settings.ConnectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HibaseNeoPgm.mdb");
+            StartAsProgram();
             Calculation.LogPath = Path.Combine(Path.GetTempPath(), "hibase-calculation-tests");
-            // The Fc cap as the program sets it at start (002 Program.cs):
-            // Settings.Default.limitBreak ? decimal.MaxValue : Settings.Default.fcMax (default 36).
-            Calculation.FfcMax = 36m;
         }
 
         /// <summary>A square-tube column built like 002's ColumnListDatum.CreateDefault (through Master.Instance),

@@ -1,12 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Selvavel.HibaseNeo.Forms;
 using Selvavel.HibaseNeo.Models;
 using Xunit;
-using FormsSettings = Selvavel.HibaseNeo.Forms.Properties.Settings;
+using static Hibase.Tests.TestSupport;
 
 namespace Hibase.Tests
 {
@@ -16,18 +15,7 @@ namespace Hibase.Tests
     {
         static ColumnFormsTests()
         {
-            Settings.ConnectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HibaseNeoPgm.mdb");
-            global::Hibase.Calculation.FfcMax = FormsSettings.Default.fcMax;
-        }
-
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-        }
-
-        private static object Call(object target, string name, params object[] args)
-        {
-            return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+            StartAsProgram();
         }
 
         private static ColumnListDatum NewColumn()
@@ -142,10 +130,8 @@ namespace Hibase.Tests
         [Fact]
         public void StressesEnteredInTheStressWindowAreJudgedInTheMainWindow()
         {
-            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            using (var form = ShownMainWindow())
             {
-                form.Show();
-                Application.DoEvents();
                 Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
                 var grid = Field<DataGridView>(form, "gridColumns");
                 var column = (ColumnListDatum)grid.Rows[0].Tag;
@@ -208,10 +194,8 @@ namespace Hibase.Tests
         [Fact]
         public void ColumnEditedInTheMainWindowReplacesItsRow()
         {
-            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            using (var form = ShownMainWindow())
             {
-                form.Show();
-                Application.DoEvents();
                 Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
                 var grid = Field<DataGridView>(form, "gridColumns");
                 var before = (ColumnListDatum)grid.Rows[0].Tag;

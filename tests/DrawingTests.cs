@@ -6,6 +6,7 @@ using System.Linq;
 using Selvavel.HibaseNeo.Models;
 using Selvavel.HibaseNeo.TransplantingCartoon;
 using Xunit;
+using static Hibase.Tests.TestSupport;
 
 namespace Hibase.Tests
 {
@@ -19,7 +20,7 @@ namespace Hibase.Tests
 
         static DrawingTests()
         {
-            Settings.ConnectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HibaseNeoPgm.mdb");
+            StartAsProgram();
         }
 
         /// <summary>A column from the master data, in the steps of 002's ColumnListDatum.CreateDefault.</summary>

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Selvavel.HibaseNeo.Forms;
 using Selvavel.HibaseNeo.Models;
 using Xunit;
+using static Hibase.Tests.TestSupport;
 using FormsSettings = Selvavel.HibaseNeo.Forms.Properties.Settings;
 
 namespace Hibase.Tests
@@ -17,8 +18,7 @@ namespace Hibase.Tests
     {
         static ImportExportTests()
         {
-            Settings.ConnectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HibaseNeoPgm.mdb");
-            global::Hibase.Calculation.FfcMax = FormsSettings.Default.fcMax;
+            StartAsProgram();
         }
 
         /// <summary>The sample file in tests/data, found upwards from the test dll.</summary>

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Selvavel.HibaseNeo.Forms;
 using Selvavel.HibaseNeo.Models;
 using Xunit;
+using static Hibase.Tests.TestSupport;
 using FormsSettings = Selvavel.HibaseNeo.Forms.Properties.Settings;
 
 namespace Hibase.Tests
@@ -19,19 +20,12 @@ namespace Hibase.Tests
     {
         static MainWindowTests()
         {
-            // As Program.cs does at start: the shipped master database and the Fc cap.
-            Settings.ConnectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HibaseNeoPgm.mdb");
-            global::Hibase.Calculation.FfcMax = FormsSettings.Default.fcMax;
+            StartAsProgram();
         }
 
         private static string TempFile()
         {
             return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".hbd");
-        }
-
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
 
         [Fact]
@@ -40,10 +34,8 @@ namespace Hibase.Tests
             var path = TempFile();
             try
             {
-                using (var form = new ConsiderationMainForm { EULASkipMode = true })
+                using (var form = ShownMainWindow())
                 {
-                    form.Show();
-                    Application.DoEvents();
                     Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
                     Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
                     form.DocModel.Columns[0].ColName = "C1";
@@ -83,10 +75,8 @@ namespace Hibase.Tests
             string path = null;
             try
             {
-                using (var form = new ConsiderationMainForm { EULASkipMode = true })
+                using (var form = ShownMainWindow())
                 {
-                    form.Show();
-                    Application.DoEvents();
                     Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
                     Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
                     form.DocModel.Columns[1].ColName = "C2";
@@ -158,10 +148,8 @@ namespace Hibase.Tests
         [Fact]
         public void MainWindowAddsCopiesMovesAndDeletesColumns()
         {
-            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            using (var form = ShownMainWindow())
             {
-                form.Show();
-                Application.DoEvents();
                 var grid = Field<DataGridView>(form, "gridColumns");
                 Action<string> click = name => Field<ToolStripItem>(form, name).PerformClick();
                 Func<string[]> names = () => form.DocModel.Columns.Select(c => c.ColName).ToArray();
@@ -195,10 +183,8 @@ namespace Hibase.Tests
         [Fact]
         public void ColumnCommandsFollowTheSelection()
         {
-            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            using (var form = ShownMainWindow())
             {
-                form.Show();
-                Application.DoEvents();
                 var grid = Field<DataGridView>(form, "gridColumns");
                 Func<string, bool> enabled = name => Field<ToolStripItem>(form, name).Enabled;
 
@@ -225,10 +211,8 @@ namespace Hibase.Tests
         [Fact]
         public void StatusBarFollowsTheViewMenuAndTheParameters()
         {
-            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            using (var form = ShownMainWindow())
             {
-                form.Show();
-                Application.DoEvents();
                 var view = Field<ToolStripMenuItem>(form, "toolStripMenuItemViewRoute");
                 var route = Field<ToolStripItem>(form, "toolStripRoute");
 
@@ -252,10 +236,8 @@ namespace Hibase.Tests
         [Fact]
         public void ViewMenuSwitchesChartsAndResults()
         {
-            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            using (var form = ShownMainWindow())
             {
-                form.Show();
-                Application.DoEvents();
                 var punchBase = Field<ToolStripMenuItem>(form, "toolStripMenuItemDispPunchBase");
                 var ultimate = Field<ToolStripMenuItem>(form, "toolStripMenuItemDispUltimate");
                 var before = form.DocModel.DispCharts[(int)Model.Chart.Base];
@@ -277,10 +259,8 @@ namespace Hibase.Tests
         [Fact]
         public void ColumnStrengthCurveIsDrawnOnlyWithColumnPerformance()
         {
-            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            using (var form = ShownMainWindow())
             {
-                form.Show();
-                Application.DoEvents();
                 Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
                 var graph = Field<NMGraph>(form, "graphX");
                 // The column's NM data less everything but the column-strength curves.
@@ -316,10 +296,8 @@ namespace Hibase.Tests
         [Fact]
         public void LimitBreakLiftsTheFcCapUntilChosenAgain()
         {
-            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            using (var form = ShownMainWindow())
             {
-                form.Show();
-                Application.DoEvents();
                 var item = Field<ToolStripMenuItem>(form, "toolStripMenuItemLimitBreak");
                 var before = FormsSettings.Default.limitBreak;
 

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using Selvavel.HibaseNeo.Models;
 using Xunit;
+using static Hibase.Tests.TestSupport;
 
 namespace Hibase.Tests
 {
@@ -10,8 +11,7 @@ namespace Hibase.Tests
     {
         static ModelsTests()
         {
-            // The master database is built from 003's Database/HibaseNeoPgm.sql and copied beside this dll.
-            Settings.ConnectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HibaseNeoPgm.mdb");
+            StartAsProgram();
         }
 
         /// <summary>The steps of 002's ColumnListDatum.CreateDefault, for any column shape (an H size is

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using GrapeCity.ActiveReports;
@@ -10,6 +9,7 @@ using GrapeCity.ActiveReports.Document.Section;
 using Selvavel.HibaseNeo.Forms;
 using Selvavel.HibaseNeo.Models;
 using Xunit;
+using static Hibase.Tests.TestSupport;
 using FormsSettings = Selvavel.HibaseNeo.Forms.Properties.Settings;
 
 namespace Hibase.Tests
@@ -20,18 +20,7 @@ namespace Hibase.Tests
     {
         static PrintTests()
         {
-            Settings.ConnectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HibaseNeoPgm.mdb");
-            global::Hibase.Calculation.FfcMax = FormsSettings.Default.fcMax;
-        }
-
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-        }
-
-        private static object Call(object target, string name, params object[] args)
-        {
-            return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+            StartAsProgram();
         }
 
         /// <summary>A calculated document with the given columns, as the main window holds it.</summary>

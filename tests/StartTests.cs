@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Selvavel.HibaseNeo.Forms;
 using Selvavel.HibaseNeo.Models;
 using Xunit;
+using static Hibase.Tests.TestSupport;
 
 namespace Hibase.Tests
 {
@@ -14,7 +15,7 @@ namespace Hibase.Tests
     {
         static StartTests()
         {
-            Settings.ConnectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HibaseNeoPgm.mdb");
+            StartAsProgram();
         }
 
         private static T Find<T>(Form form, string name) where T : Control

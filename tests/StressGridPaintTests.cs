@@ -1,12 +1,11 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Selvavel.HibaseNeo.Forms;
 using Selvavel.HibaseNeo.Models;
 using Xunit;
-using FormsSettings = Selvavel.HibaseNeo.Forms.Properties.Settings;
+using static Hibase.Tests.TestSupport;
 
 namespace Hibase.Tests
 {
@@ -16,22 +15,14 @@ namespace Hibase.Tests
     {
         static StressGridPaintTests()
         {
-            Settings.ConnectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HibaseNeoPgm.mdb");
-            global::Hibase.Calculation.FfcMax = FormsSettings.Default.fcMax;
-        }
-
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+            StartAsProgram();
         }
 
         [Fact]
         public void StressTableValueCellsShowTheirText()
         {
-            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            using (var form = ShownMainWindow())
             {
-                form.Show();
-                Application.DoEvents();
                 Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
                 var column = (ColumnListDatum)Field<DataGridView>(form, "gridColumns").Rows[0].Tag;
                 using (var input = new NewInputStressForm(0) { Parameter = form.DocModel.CalcParam, Column = column, DocModel = form.DocModel })
