@@ -211,12 +211,26 @@ namespace Hibase.Tests
             Assert.Equal(Selvavel.HibaseNeo.Forms.Properties.Resources.ErrorTitle, title);
         }
 
-        [Fact]
-        public void GraphSheetOfAnAllOkOneAxisColumnHasNoBendingNote()
+        [Theory]
+        [InlineData(false)]   // an all-OK one-axis column: neither note
+        [InlineData(true)]    // bending NG and a short-term shear NG (XL: M 0, Q -150): both notes
+        public void GraphSheetNotesFollowTheCalculatedCases(bool failing)
         {
-            var texts = Print(Document("C1"), "radioPrintTypeGraph").SelectMany(p => p);
+            var model = Document("C1");
+            var column = model.Columns[0];
+            if (failing)
+            {
+                column.ColumnStress.Long.BendingMomentX = 200m;
+                column.ColumnStress.Long.ShearForceX = 200m;
+                column.ColumnStress.Seismic[PressDir.XL].BendingMomentX = -200m;
+                column.ColumnStress.Seismic[PressDir.XL].ShearForceX = -350m;
+                column.RunCalc(model.CalcParam);
+            }
 
-            Assert.DoesNotContain(texts, t => t.Contains(Selvavel.HibaseNeo.Forms.Properties.Resources.PrintGraphNotes2));
+            var texts = Print(model, "radioPrintTypeGraph").SelectMany(p => p).ToList();
+
+            Assert.Equal(failing, texts.Any(t => t.Contains(Selvavel.HibaseNeo.Forms.Properties.Resources.PrintGraphNotes2)));
+            Assert.Equal(failing, texts.Any(t => t.Contains(Selvavel.HibaseNeo.Forms.Properties.Resources.PrintGraphNotes3)));
         }
 
         [Fact]

@@ -726,9 +726,12 @@ namespace Selvavel.HibaseNeo.Forms
                     result.Append(Properties.Resources.PrintGraphNotes2);
                 }
 
-                // Only a shear NG of a calculated case (the column's judgement NG_Q) adds a shear
-                // note. A shear Warning adds nothing.
-                if (Column.CalcResult.DispJudgement == DispJudge.NG_Q)
+                // Only a shear NG of a calculated case adds a shear note, beside a moment NG too:
+                // the X cases on X and the Y cases on Y, as the sheet's table shows them, so the
+                // axis a one-axis calculation leaves at NG is not read. A shear Warning adds nothing.
+                var list = Column.CalcResult.OutputList;
+                if (new[] { list.Long, list.Short[PressDir.XL], list.Short[PressDir.XR], list.Ultimate[PressDir.XL], list.Ultimate[PressDir.XR] }.Any(output => output.QJudgeX == CalcJudge.NG) ||
+                    new[] { list.Long, list.Short[PressDir.YL], list.Short[PressDir.YR], list.Ultimate[PressDir.YL], list.Ultimate[PressDir.YR] }.Any(output => output.QJudgeY == CalcJudge.NG))
                 {
                     // The first two characters of ColBase choose between note 4 and note 3.
                     // ColBase must be at least two characters long, or Substring throws. The

@@ -193,6 +193,8 @@ namespace Selvavel.HibaseNeo.Models
                         Weight = c.重量,
                         AllowableAxialForce = new ConsiderationKindVar<decimal>(c.許容軸力長期, c.許容軸力短期),
                         DisplayOrder = c.表示順,
+                        // The drawings and the NM export read the bolt pitch from Dt1.
+                        Dt1 = new ToppleXY<decimal>(c.アンカーボルトピッチX, c.アンカーボルトピッチY),
                     },
                     recordsPinBase = new
                     {
