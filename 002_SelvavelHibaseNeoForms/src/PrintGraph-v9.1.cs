@@ -303,7 +303,7 @@ namespace Selvavel.HibaseNeo.Forms
 				}
 
 				// これから文字列を追加する文でレイアウトして、それから文字列を追加する文が表示されてなくて一番の文が表示されるという問題が出たので、計算して Notes の高さをここで増やします。
-				var cnt = Notes.Text.Split( new[] { "\r\n" }, StringSplitOptions.None ).Length;
+				var cnt = Notes.Text.Split( new[] { "\r\n", "\n" }, StringSplitOptions.None ).Length;
 				// Notes.Height is the designed one-line height scaled by the line count, so a note of
 				// three lines gets three times that height on every page.
 				Notes.Height = ( NotesHeight ?? ( NotesHeight = Notes.Height ) ).Value * cnt;
