@@ -123,11 +123,9 @@ namespace Hibase.Tests
         public void FailedSaveLeavesTheDocumentOpenAndModified()
         {
             var path = Path.Combine(TempFile(), "missing-folder.hbd");
-            using (var form = new ConsiderationMainForm { EULASkipMode = true })
+            using (var form = ShownMainWindow())
             using (var timer = new Timer { Interval = 100 })
             {
-                form.Show();
-                Application.DoEvents();
                 Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
                 form.DocModel.SerializePath = path;
                 int messages = 0;
