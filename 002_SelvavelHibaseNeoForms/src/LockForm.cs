@@ -19,14 +19,15 @@ namespace Selvavel.HibaseNeo.Forms
 		}
 
 		/// <summary>
-		/// 待機画面(別スレッドのモーダル画面)が出ている間は Mono ではこの画面が無効になり Close が無視されるため、
-		/// 閉じる時は有効に戻してから閉じます。
+		/// 待機画面(別スレッドのモーダル画面)が出ている間や他のモーダル画面がアクティブな間は Mono では Close が無視されるため、
+		/// モーダル表示は DialogResult で終えます。
 		/// </summary>
 		protected override void WndProc(ref Message m)
 		{
-			if (m.Msg == WM_CLOSE)
+			if (m.Msg == WM_CLOSE && Modal)
 			{
-				Enabled = true;
+				DialogResult = DialogResult.Cancel;
+				return;
 			}
 			base.WndProc(ref m);
 		}

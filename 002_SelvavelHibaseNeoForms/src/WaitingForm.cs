@@ -10,7 +10,7 @@ namespace Selvavel.HibaseNeo.Forms
 	{
 		private Label labelMessage;
 		private ProgressBar progressBar;
-		private bool closeRequested;
+		private volatile bool closeRequested;
 
 		public WaitingForm()
 		{
@@ -27,11 +27,17 @@ namespace Selvavel.HibaseNeo.Forms
 			set { Run(() => progressBar.Value = Math.Max(0, Math.Min(100, value))); }
 		}
 
-		/// <summary>表示前に呼ばれた場合は表示された時点で閉じます。</summary>
+		/// <summary>
+		/// 表示前に呼ばれた場合は表示された時点で閉じます。Mono は他のモーダル画面がアクティブな間 Close を無視するため、
+		/// モーダル表示は DialogResult で終えます。
+		/// </summary>
 		public new void Close()
 		{
 			closeRequested = true;
-			Run(base.Close);
+			if (IsHandleCreated)
+			{
+				Run(() => DialogResult = DialogResult.Cancel);
+			}
 		}
 
 		protected override void OnShown(EventArgs e)
@@ -39,7 +45,7 @@ namespace Selvavel.HibaseNeo.Forms
 			base.OnShown(e);
 			if (closeRequested)
 			{
-				base.Close();
+				DialogResult = DialogResult.Cancel;
 			}
 		}
 
