@@ -622,9 +622,8 @@ namespace Hibase
                 {
                     // The middle of the file name, between the column-name prefix and the suffix,
                     // must be all digits; a name like "Col_x_Formulary.csv" that still matches the
-                    // search pattern makes int.Parse throw a FormatException here.
-                    int num = int.Parse(tmpName.Substring(sPos, length));
-                    if (number < num) { number = num; }
+                    // search pattern is not counted here.
+                    if (int.TryParse(tmpName.Substring(sPos, length), out int num) && number < num) { number = num; }
                 }
 
                 // Compared case-insensitively, which matches how file names are compared on
