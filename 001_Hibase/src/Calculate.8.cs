@@ -312,9 +312,9 @@ namespace Hibase
                     return zoneArray[index];
                 }
             }
-            else if ((index == (num4 - 1)) && ((Math.Abs(Ma) < 0.0001M) && (ns > -tu)))
+            else if ((index == num4) && ((Math.Abs(Ma) < 0.0001M) && (ns > -tu)))
             {
-                return zoneArray[index];
+                return zoneArray[index - 1];
             }
             return default(QuZone);
         }
@@ -348,9 +348,9 @@ namespace Hibase
                     return zoneArray[index];
                 }
             }
-            else if ((index == (num4 - 1)) && ((Math.Abs(Ma) < 0.0001M) && (ns > -tu)))
+            else if ((index == num4) && ((Math.Abs(Ma) < 0.0001M) && (ns > -tu)))
             {
-                return zoneArray[index];
+                return zoneArray[index - 1];
             }
             return default(QuZone);
         }
