@@ -329,10 +329,14 @@ namespace Hibase
         /// <param name="GraphResult">å‡ºåŠ›çµæžœ</param>
         private void getGraphData_Areas(int CritCount, ref ParmForGraphTbl zoneTbl, ref OutputGraphData GraphResult)
         {
-            // With one division or fewer there is no boundary to draw, and the existing line and
-            // zone lists are left unchanged.
+            // With one division or fewer there is no boundary to draw, and the line and zone
+            // lists are emptied.
             if (CritCount <= 1)
+            {
+                GraphResult.List_TerritoryLine.Clear();
+                GraphResult.List_TerritoryZone.Clear();
                 return;
+            }
 
             try
             {
