@@ -17,6 +17,7 @@ namespace Selvavel.HibaseNeo.Forms {
                 if (Drawer == null || !Drawer.IsSupport(varColumn)) {
                     if (Drawer != null) {
                         Drawer.Dispose();
+                        Drawer = null;
                     }
 
                     if (varColumn != null) {
