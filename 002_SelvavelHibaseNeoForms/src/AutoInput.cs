@@ -42,7 +42,7 @@ namespace Selvavel.HibaseNeo.Forms
                     if (headers.Length == 0) continue;
                     // Lines whose first field starts with "*" are comments and are skipped before
                     // the header.
-                    if (headers[0].Substring(0, 1) == "*") continue;
+                    if (headers[0].Length > 0 && headers[0][0] == '*') continue;
                     break;
                 }
                 
