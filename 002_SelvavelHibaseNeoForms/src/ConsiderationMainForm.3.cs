@@ -26,15 +26,18 @@ namespace Selvavel.HibaseNeo.Forms
             switch (e.Control as ComboBox)
             {
                 case ComboBox Combo:
-                    Combo.SelectionChangeCommitted += (object senderCommit, EventArgs eventCommit) =>
-                    {
-                        // A combo choice is applied as soon as it is committed, without waiting
-                        // for the cell to be left.
-                        ValidatingObject = e.Control.Text;
-                        CellUpdate(gridColumns.CurrentCell.ColumnIndex, gridColumns.CurrentCell.RowIndex);
-                    };
+                    Combo.SelectionChangeCommitted -= Combo_SelectionChangeCommitted;
+                    Combo.SelectionChangeCommitted += Combo_SelectionChangeCommitted;
                     break;
             }
+        }
+
+        private void Combo_SelectionChangeCommitted(object senderCommit, EventArgs eventCommit)
+        {
+            // A combo choice is applied as soon as it is committed, without waiting
+            // for the cell to be left.
+            ValidatingObject = ((Control)senderCommit).Text;
+            CellUpdate(gridColumns.CurrentCell.ColumnIndex, gridColumns.CurrentCell.RowIndex);
         }
 
         private void gridColumns_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
@@ -622,14 +625,22 @@ namespace Selvavel.HibaseNeo.Forms
                 case false:
                     if (false == string.IsNullOrEmpty(DocModel.SerializePath))
                     {
-                        switch (DocModel.IsVBFile(DocModel.SerializePath))
+                        try
                         {
-                            case Model.VBFileVersion.v1:
-                            case Model.VBFileVersion.v2:
-                                DocModel.Load(DocModel.SerializePath, true);
-                                ExtractColumns(false);
-                                CurrentColumnUpdate();
-                                break;
+                            switch (DocModel.IsVBFile(DocModel.SerializePath))
+                            {
+                                case Model.VBFileVersion.v1:
+                                case Model.VBFileVersion.v2:
+                                    DocModel.Load(DocModel.SerializePath, true);
+                                    ExtractColumns(false);
+                                    CurrentColumnUpdate();
+                                    break;
+                            }
+                        }
+                        catch (Exception)
+                        {
+                            _ = MessageBox.Show(Resources.ErrorFileDeserialize, Resources.ErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                            New(true);
                         }
                     }
                     break;
