@@ -821,7 +821,7 @@ namespace Selvavel.HibaseNeo.Forms
         {
             var importColumn = CurrentImportColumn;
             // Columns with a brace error cannot be brought back.
-            if (!CurrentColumn.BraceError && importColumn != null)
+            if (importColumn != null && !CurrentColumn.BraceError)
             {
                 importColumn.Skip = false;
                 UpdateRow(CurrentRow);
@@ -917,12 +917,12 @@ namespace Selvavel.HibaseNeo.Forms
                 // next time the column is edited.
                 column.ColUniversalSizeString = column.Column.Size.Info;
                 //PBでブレース重複の場合、底盤データとブレースデータを初期化する。
-                if (column.Base.Name.Substring(0, 2).Equals("PB") && column.IsBraceJoint())
+                if (column.Base.Name.StartsWith("PB", StringComparison.Ordinal) && column.IsBraceJoint())
                 {
                     column.Brace = new BraceSpec();
                 }
                 //PH工法で、異なるブレースに対して、部材偏心(Z)の数値を0.1に初期化する。
-                if (column.Base.Name.Substring(0, 2).Equals("PH"))
+                if (column.Base.Name.StartsWith("PH", StringComparison.Ordinal))
                 {
                     // Casting the loop index to the enum assumes BraceDirXY and BraceDirLR run
                     // from 0 without gaps. Each XY × LR brace slot gets both eccentricities set to
