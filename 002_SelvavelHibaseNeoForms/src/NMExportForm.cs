@@ -243,7 +243,7 @@ namespace Selvavel.HibaseNeo.Forms
                                         {
                                             var category = FormUtilities.GetOutputCsvNMDataCategoryString(data.Category);
                                             // When there are two or more data sets, each one is
-                                            // wrapped in a direction header and an extra footer. A
+                                            // wrapped in a direction header and a direction footer. A
                                             // single set is written without that wrapper.
                                             if (2 <= results.CsvNMData.Count())
                                             {
@@ -283,7 +283,7 @@ namespace Selvavel.HibaseNeo.Forms
                                             {
                                                 sw.Write(
                                                     string.Format(
-                                                    Settings.Default.nMExportDataFooter,
+                                                    Settings.Default.nMExportDirectionFooter,
                                                     lineFeed,
                                                     load,
                                                     category));
