@@ -76,12 +76,12 @@ namespace Selvavel.HibaseNeo.Forms
                 new PunchShearImagePattern("PSER__08", @"^EM[^-]*-8-.*"),
 
                 new PunchShearImagePattern("PSB___04", @"^GB[^-]*-4-.*"),
-                new PunchShearImagePattern("PSB___04", @"^B[123456789].*1"),
+                new PunchShearImagePattern("PSB___04", @"^B[123456789].*1$"),
                 new PunchShearImagePattern("PSB___08", @"^GX.*2$"),
                 new PunchShearImagePattern("PSB___08", @"^GB[^-]*-8-.*"),
-                new PunchShearImagePattern("PSB___08", @"^B[123456789].*2"),
+                new PunchShearImagePattern("PSB___08", @"^B[123456789].*2$"),
                 new PunchShearImagePattern("PSB___12", @"^GX.*3$"),
-                new PunchShearImagePattern("PSB___12", @"^B[123456789].*3"),
+                new PunchShearImagePattern("PSB___12", @"^B[123456789].*3$"),
                 new PunchShearImagePattern("PSNEO_12", @"^GB[^-]*-12-.*"),
 
                 new PunchShearImagePattern("PSBS__04", @"^BS.*"),
