@@ -246,7 +246,7 @@ namespace Selvavel.HibaseNeo.Forms
                     // For special-shape methods, the recorded formula kind replaces the
                     // method-based choice made above. A kind outside these four keeps that earlier
                     // choice.
-                    switch ((CalFormulaQuFor1)OutList.CalFormulaQu[StressDir])
+                    switch ((CalFormulaQuFor1)(OutList.CalFormulaQu == null ? 0 : OutList.CalFormulaQu[StressDir]))
                     {
                         case CalFormulaQuFor1.Etc_WasherSlab:
                             subformat = "FormatDispShear1AxisGeneral";
@@ -358,7 +358,7 @@ namespace Selvavel.HibaseNeo.Forms
                 expression = "FormatPrintShear1Axis" + calFormula.ToString();
                 if (Column.Base.Method.WithSpecShapeaQa) // 特殊工法
                 {
-                    switch ((CalFormulaQuFor1)OutList.CalFormulaQu[StressDir])
+                    switch (calFormula)
                     {
                         case CalFormulaQuFor1.Etc_WasherSlab:
                             expression = "FormatPrintShear1AxisWithSpecShapeWasherSlab";
