@@ -31,7 +31,11 @@ namespace Selvavel.HibaseNeo.Forms
         {
             // スレッド閉じるとInvokeができない
             // スレッドを閉じる代わりに、Formを前面から消し去る
-            if (thread != null && form.IsHandleCreated)
+            while (thread != null && thread.IsAlive && (form == null || !form.IsHandleCreated))
+            {
+                Thread.Sleep(10);
+            }
+            if (thread != null && form != null && form.IsHandleCreated)
             {
                 try
                 {
