@@ -80,7 +80,7 @@ namespace Selvavel.HibaseNeo.Models
 				if (Attribute.GetCustomAttribute(prop, typeof(ParentLinkAttribute)) != null) {
 					// ParentLinkAttributeを持っているプロパティを抜き出して、SetRelationメソッドを呼び出す
 					object value = prop.GetValue(this, null);
-					if ((value != null) && (value is AbsoluteColumnDatumItem)) {
+					if ((value != null) && (value is AbsoluteColumnDatumItem || value is AbsoluteColumnDatumItem[])) {
 						if (!value.GetType().IsArray) {
 							(value as AbsoluteColumnDatumItem).SetRelation(root, this);
 						} else {
