@@ -107,14 +107,17 @@ namespace Selvavel.HibaseNeo.Models
                 foreach (var f in Mas_F.F値.Where(F => F.ジス材料名称 == "SS400"))
                 {
                     var ss400 = f.柱材料;
-                    dic.Add("kNm", new ElementForceUnit { RawValue = "kNm", Material = ss400 });
-                    dic.Add("kNm/rad", new ElementForceUnit { RawValue = "kNm/rad", Material = ss400 });
+                    dic["kNm"] = new ElementForceUnit { RawValue = "kNm", Material = ss400 };
+                    dic["kNm/rad"] = new ElementForceUnit { RawValue = "kNm/rad", Material = ss400 };
                     break;
                 }
 
                 foreach (var _ in Mas_F.F値.Where(F => F.ジス材料名称 == "SN400B" || F.ジス材料名称 == "SN490C"))
                 {
-                    dic.Add("kNm", new ElementForceUnit { RawValue = "kNm" });
+                    if (!dic.ContainsKey("kNm"))
+                    {
+                        dic.Add("kNm", new ElementForceUnit { RawValue = "kNm" });
+                    }
                     break;
                 }
 
@@ -140,8 +143,8 @@ namespace Selvavel.HibaseNeo.Models
                                        .Join(Mas_HB.配筋統合, b => b.hibase.Name, rein => rein.Name, (b, rein) => new { b, rein })
                                        .OrderBy(b => b.b.b.method.並び順)
                                        .ThenBy(b => b.b.b.method.名称)
-                                       .ThenBy(b => b.b.method.名称)
-                                       .GroupBy(b => b.b.method.HbV);
+                                       .ThenBy(b => b.b.b.method.名称)
+                                       .GroupBy(b => b.b.b.method.HbV);
 
                 foreach (var r in ret)
                 {
@@ -499,7 +502,7 @@ namespace Selvavel.HibaseNeo.Models
                 IsPINDB = elementType?.Object.IsPIN,
                 isKBDB = elementType?.Object.IsKB,
                 IsNhbDB = elementType?.Object.IsNhb,
-                BasePlateCount = (int)elementType?.Object.上下段数,
+                BasePlateCount = (int)(elementType?.Object.上下段数).GetValueOrDefault(),
                 MinSpeed = (int)pinBase.Select(r => (r.pindata.最小回転速度, r.pindata.自要素名)).FirstOrDefault().最小回転速度,
                 MaxSpeed = (int)pinBase.Select(r => (r.pindata.最大回転速度, r.pindata.自要素名)).FirstOrDefault().最大回転速度,
                 Name_PIN = pinBase.Select(r => (r.pindata.最大回転速度, r.pindata.自要素名)).FirstOrDefault().自要素名,
