@@ -6,6 +6,7 @@ namespace Selvavel.HibaseNeo.Models
     /// <summary>
     /// 計算結果出力クラス
     /// </summary>
+    [Serializable]
     public class CalculationResult : ICloneable
     {
         /// <summary>
@@ -54,6 +55,7 @@ namespace Selvavel.HibaseNeo.Models
     /// <summary>
     /// 荷重データ出力クラス
     /// </summary>
+    [Serializable]
     public class OutputStressParam : ICloneable
     {
         /// <summary>
@@ -115,6 +117,7 @@ namespace Selvavel.HibaseNeo.Models
     /// <summary>
     /// OutputStress
     /// </summary>
+    [Serializable]
     public class OutputStress : GeneralStress
     {
         /// <summary>
@@ -164,6 +167,7 @@ namespace Selvavel.HibaseNeo.Models
     /// <summary>
     /// OutputStresess
     /// </summary>
+    [Serializable]
     public class OutputStresess : AbstractStresses<OutputStress>
     {
 
@@ -172,6 +176,7 @@ namespace Selvavel.HibaseNeo.Models
     /// <summary>
     /// 計算出力情報出力クラス
     /// </summary>
+    [Serializable]
     public class OutputListResult : ICloneable
     {
         /// <summary>
@@ -215,6 +220,7 @@ namespace Selvavel.HibaseNeo.Models
     /// <summary>
     /// OutPutList
     /// </summary>
+    [Serializable]
     public class OutPutList : ICloneable
     {
         /// <summary>

@@ -7,6 +7,7 @@ namespace Selvavel.HibaseNeo.Models
     /// <summary>
     /// Holds one stress list for each combination of X or Y loading with L or R side.
     /// </summary>
+    [Serializable]
     public class OutPutLists : ICloneable
     {
         private OutPutList[,] Stress;
