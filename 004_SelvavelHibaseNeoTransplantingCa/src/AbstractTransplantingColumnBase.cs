@@ -10,9 +10,6 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
     /// </summary>
     public abstract class AbstractTransplantingColumnBase : IColumnBaseCartoon
     {
-        ///<summary>実際に使われる線枠の太さの重さ</summary>
-        private float lineWeight;
-
         protected float OriginX;
 
         protected float OriginY;
@@ -88,10 +85,9 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
         {
             get
             {
-                // The shared lineWeight field is updated by whichever pen getter rebuilds first,
-                // so after LineWeight changes only that pen sees the difference; the other two
-                // pens keep their old width until ForeColor changes or they are recreated.
-                if (drawHeavy == null || drawHeavy.Color != ForeColor || LineWeight != lineWeight)
+                // Each pen compares its own width with the current LineWeight, so every pen is
+                // rebuilt when LineWeight changes.
+                if (drawHeavy == null || drawHeavy.Color != ForeColor || drawHeavy.Width != 2 * LineWeight)
                 {
                     // The old pen is disposed before being replaced so GDI+ handles are not leaked
                     // when the colour or weight changes.
@@ -101,7 +97,7 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
                     }
                     // The outline pen is twice the line weight; with the default LineWeight of 1
                     // it is 2 pixels wide, while DrawLight and DimensionPen are 1.
-                    drawHeavy = new Pen(ForeColor, 2 * (lineWeight = LineWeight));
+                    drawHeavy = new Pen(ForeColor, 2 * LineWeight);
                 }
                 return drawHeavy;
             }
@@ -114,13 +110,13 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
         {
             get
             {
-                if (drawLight == null || drawLight.Color != ForeColor || LineWeight != lineWeight)
+                if (drawLight == null || drawLight.Color != ForeColor || drawLight.Width != 1 * LineWeight)
                 {
                     if (drawLight != null)
                     {
                         drawLight.Dispose();
                     }
-                    drawLight = new Pen(ForeColor, 1 * (lineWeight = LineWeight));
+                    drawLight = new Pen(ForeColor, 1 * LineWeight);
                 }
                 return drawLight;
             }
@@ -133,13 +129,13 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
         {
             get
             {
-                if (dimensionPen == null || dimensionPen.Color != ForeColor || LineWeight != lineWeight)
+                if (dimensionPen == null || dimensionPen.Color != ForeColor || dimensionPen.Width != 1 * LineWeight)
                 {
                     if (dimensionPen != null)
                     {
                         dimensionPen.Dispose();
                     }
-                    dimensionPen = new Pen(ForeColor, 1 * (lineWeight = LineWeight));
+                    dimensionPen = new Pen(ForeColor, 1 * LineWeight);
                 }
                 return dimensionPen;
             }
