@@ -217,10 +217,10 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
             //表示とオフセット
             if (offset)
             {
-                // Applied after scaling, so both offsets are in screen units and are not
+                // Applied after scaling, so the display offset is in screen units and is not
                 // multiplied by DispScaleX/Y.
-                dispX += DispOffsetX + OffsetX;
-                dispY += DispOffsetY + OffsetY;
+                dispX += DispOffsetX;
+                dispY += DispOffsetY;
             }
             return new PointF((float)dispX, (float)dispY);
         }
@@ -243,7 +243,7 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
         /// </summary>
         public void Line(double x, double y)
         {
-            // OffsetX/Y are added here before Point, which adds them again after scaling.
+            // OffsetX/Y are added here in model units before Point.
             x = x + OffsetX;
             y = y + OffsetY;
             DrawLine(Point(x, y));
@@ -339,6 +339,7 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
             // Sweep runs from stop to start. For example, start 0.5 and stop 1 give 270 and 180,
             // so the arc starts at 180 and sweeps 90.
             double sweep = (start_ + 360 - stop_) % 360;
+            if (sweep == 0 && start != stop) sweep = 360;
             Circle(x, y, r, stop_, sweep);
         }
 
@@ -357,6 +358,7 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
             double start_ = ToDegree(start);
             double stop_ = ToDegree(stop);
             double sweep = (start_ + 360 - stop_) % 360;
+            if (sweep == 0 && start != stop) sweep = 360;
             CircleStep(x, y, r, stop_, sweep);
         }
 
