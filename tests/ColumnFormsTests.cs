@@ -172,6 +172,7 @@ namespace Hibase.Tests
             column.ColumnStress.Long.AxialForce = 300m;
             column.RunCalc(model.CalcParam, false);
             Assert.Equal(300m, column.CalcResult.OutputStress.Long.AxialForce);
+            Timer gridTimer;
 
             using (var input = new NewInputStressForm(0) { Parameter = model.CalcParam, Column = column, DocModel = model })
             {
@@ -186,7 +187,11 @@ namespace Hibase.Tests
                 var row = braceGrid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "長期").Index;
                 var col = braceGrid.Columns.Cast<DataGridViewColumn>().Single(c => c.Index >= 2 && c.Visible).Index;
                 Call(input, "SaveGridData", braceGrid, row, col, "120");
+                gridTimer = Field<Timer>(braceGrid, "OperationTimer");
             }
+
+            // The closed window's grid no longer ticks.
+            Assert.False(gridTimer.Enabled);
 
             // The engine adds the brace's vertical component, −120·sin 30°, to the long-term N.
             Assert.Equal(240m, column.CalcResult.OutputStress.Long.AxialForce, 2);

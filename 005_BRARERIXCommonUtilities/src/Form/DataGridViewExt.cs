@@ -1198,8 +1198,11 @@ namespace BRARERIX.Common.Utilities.Form
 			// This is the current cell before the click changes it. CellClick compares it with the
 			// clicked cell to decide whether the click should start editing.
 			this.MouseDownPreviewCell = this.CurrentCell;
-			this.CurrentCellColumn = e.ColumnIndex;
-			this.CurrentCellRow = e.RowIndex;
+			if (this.ValidateIndex(e.ColumnIndex, e.RowIndex))
+			{
+				this.CurrentCellColumn = e.ColumnIndex;
+				this.CurrentCellRow = e.RowIndex;
+			}
 		}
 
 		private void DataGridViewExt_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -1265,10 +1268,10 @@ namespace BRARERIX.Common.Utilities.Form
 						cellString = cellString.Replace("\r\n", "\r");
 						cellString = cellString.Replace("\n", "\r");
 						// A value containing \r, a double quote or a comma is wrapped in double
-						// quotes. Quotes inside the value are not doubled.
+						// quotes. Quotes inside the value are doubled.
 						if (cellString.Contains("\r") || cellString.Contains("\"") || cellString.Contains(","))
 						{
-							sb.AppendFormat("\"{0}\"", cellString);
+							sb.AppendFormat("\"{0}\"", cellString.Replace("\"", "\"\""));
 						}
 						else
 						{
@@ -1439,8 +1442,9 @@ namespace BRARERIX.Common.Utilities.Form
 		{
 			if (this.TimerOperations.Count != 0)
 			{
-				this.TimerOperations.First().Run(this);
+				AbstractOperation operation = this.TimerOperations.First();
 				this.TimerOperations.RemoveAt(0);
+				operation.Run(this);
 			}
 
 			// 自力フォーカスの取得と解放
@@ -1501,6 +1505,10 @@ namespace BRARERIX.Common.Utilities.Form
 
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing)
+			{
+				this.OperationTimer.Dispose();
+			}
 			if (disposing && (this.components != null))
 			{
 				this.components.Dispose();
