@@ -303,7 +303,7 @@ namespace Hibase.Tests
         }
 
         [Fact]
-        public void StressTableValueCellsShowTheirText()
+        public void StressTableValueCellsShowTheirTextOnTheirColour()
         {
             using (var form = ShownMainWindow())
             {
@@ -327,6 +327,8 @@ namespace Hibase.Tests
                                 for (var y = rect.Top + 2; y < rect.Bottom - 2; y++)
                                     if (bmp.GetPixel(x, y).GetBrightness() < 0.4f) dark++;
                             Assert.True(dark > 0, "cell " + cell.ColumnIndex + "," + cell.RowIndex + " painted no text");
+                            // ... on the colour of its load case (seismic: pink)
+                            Assert.Equal(cell.InheritedStyle.BackColor.ToArgb(), bmp.GetPixel(rect.Left + 2, rect.Top + 2).ToArgb());
                         }
                     }
                     input.Close();

@@ -15,9 +15,6 @@ namespace BRARERIX.Common.Utilities.Form {
         protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex,
             DataGridViewElementStates cellState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle,
             DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts) {
-            // The background is never painted, so the background of a neighbouring cell in the
-            // same merged block is not drawn over.
-            paintParts &= ~DataGridViewPaintParts.Background;
             //DataGridViewExt以外の編集に対応
             if (!(DataGridView is DataGridViewExt)) {
                 base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
@@ -26,6 +23,9 @@ namespace BRARERIX.Common.Utilities.Form {
             var gridView = (DataGridViewExt)DataGridView;
             var cell = gridView.CellProperty(ColumnIndex, RowIndex);
             if (cell.IsMerge) {
+                // The background of a merged cell is never painted, so the background of a
+                // neighbouring cell in the same merged block is not drawn over.
+                paintParts &= ~DataGridViewPaintParts.Background;
                 //罫線を描くため実際のセルサイズを取得
                 cellBounds = gridView.GetMergedCellRect(ColumnIndex, RowIndex, cellBounds.Location);
 
@@ -119,8 +119,14 @@ namespace BRARERIX.Common.Utilities.Form {
             Rectangle cellClip, DataGridViewCellStyle cellStyle, bool singleVerticalBorderAdded,
             bool singleHorizontalBorderAdded, bool isFirstDisplayedColumn, bool isFirstDisplayedRow) {
 
-            // This cast is unconditional, so editing this cell in a grid that is not a
-            // DataGridViewExt throws here, unlike Paint.
+            // In a grid that is not a DataGridViewExt the editing control is placed like a
+            // plain text cell, as in Paint.
+            if (!(DataGridView is DataGridViewExt)) {
+                base.PositionEditingControl(setLocation, setSize, cellBounds, cellClip, cellStyle,
+                    singleVerticalBorderAdded, singleHorizontalBorderAdded, isFirstDisplayedColumn,
+                    isFirstDisplayedRow);
+                return;
+            }
             var gridView = (DataGridViewExt)DataGridView;
             var cell = gridView.CellProperty(ColumnIndex, RowIndex);
             if (cell.IsMerge) {
