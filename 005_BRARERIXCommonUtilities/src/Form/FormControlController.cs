@@ -54,15 +54,9 @@ namespace BRARERIX.Common.Utilities.Form {
                     var item = (ToolStripItem)component;
                     tag = item.Tag;
                 }
-                string tagString = tag as string;
                 // A non-string tag can still match through a string property named
                 // ControlItemName.
-                if (tagString == null && tag != null) {
-                    PropertyInfo p = tag.GetType().GetProperty("ControlItemName");
-                    if (p != null) {
-                        tagString = p.GetValue(tag, null) as string;
-                    }
-                }
+                string tagString = GetTagString(tag);
 
                 //追加
                 if (tagString != null && Items.ContainsKey(tagString)) {
@@ -98,16 +92,26 @@ namespace BRARERIX.Common.Utilities.Form {
             }
         }
 
+        private static string GetTagString(object tag) {
+            string tagString = tag as string;
+            if (tagString == null && tag != null) {
+                PropertyInfo p = tag.GetType().GetProperty("ControlItemName");
+                if (p != null) {
+                    tagString = p.GetValue(tag, null) as string;
+                }
+            }
+            return tagString;
+        }
+
         public void Click(object sender, EventArgs e) {
             string tagString = null;
             if (sender is Control) {
                 var control = (Control)sender;
-                // Only plain string tags are matched here and in Update. Components matched
-                // through ControlItemName are never dispatched or updated.
-                tagString = control.Tag as string;
+                // String tags and tags exposing ControlItemName are matched here and in Update.
+                tagString = GetTagString(control.Tag);
             } else if (sender is ToolStripItem) {
                 var item = (ToolStripItem)sender;
-                tagString = item.Tag as string;
+                tagString = GetTagString(item.Tag);
             }
             if (tagString != null && Items.ContainsKey(tagString)) {
                 if (Items[tagString].Click != null) {
@@ -129,11 +133,11 @@ namespace BRARERIX.Common.Utilities.Form {
                 AbstractAppearance appearance = null;
                 if (component is Control) {
                     var child = (Control)component;
-                    tag = child.Tag as string;
+                    tag = GetTagString(child.Tag);
                     appearance = new AppearanceControl(child);
                 } else if (component is ToolStripItem) {
                     var item = (ToolStripItem)component;
-                    tag = item.Tag as string;
+                    tag = GetTagString(item.Tag);
                     appearance = new AppearanceToolStripItem(item);
                 } else {
                     continue;
