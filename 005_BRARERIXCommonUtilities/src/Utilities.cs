@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -220,6 +221,7 @@ namespace BRARERIX.Common.Utilities
 
             // 再帰用ローカル関数
             var helper = default(Action<object, string>);
+            var path = new List<object>();
             helper = (obj, indent) =>
             {
                 // The top level gets no indent, and each nested level adds two spaces.
@@ -231,38 +233,68 @@ namespace BRARERIX.Common.Utilities
                     indent = indent + "  ";
                 }
                 // This recurses into every value, strings included, so a string also lists its
-                // Length. Indexers throw on a null index and are skipped.
-                foreach(var p in obj.GetType().GetProperties())
+                // Length. Indexers throw on a null index and are skipped. A value already on the
+                // current path, or a struct of a type already on it, is listed but not entered.
+                path.Add(obj);
+                try
                 {
-                    if(p.CanRead)
+                    foreach(var p in obj.GetType().GetProperties())
                     {
-                        try
+                        if(p.CanRead)
                         {
-                            var val = p.GetValue(obj, null);
-                            if(!val.GetType().IsArray)
+                            try
                             {
-                                dump.AppendFormat("{0}{1}:{2}\n", indent, p.Name, val);
-                                helper(val, indent);
-                            } else
-                            {
-                                var i = 0;
-                                foreach(var v in (Array)val)
+                                var val = p.GetValue(obj, null);
+                                if(!val.GetType().IsArray)
                                 {
-                                    dump.AppendFormat("{0}{1}[{2}]:{3}\n", indent, p.Name, i++, v);
-                                    helper(v, indent);
+                                    dump.AppendFormat("{0}{1}:{2}\n", indent, p.Name, val);
+                                    if(!IsOnDumpPath(path, val))
+                                    {
+                                        helper(val, indent);
+                                    }
+                                } else
+                                {
+                                    var i = 0;
+                                    foreach(var v in (Array)val)
+                                    {
+                                        dump.AppendFormat("{0}{1}[{2}]:{3}\n", indent, p.Name, i++, v);
+                                        if(!IsOnDumpPath(path, v))
+                                        {
+                                            helper(v, indent);
+                                        }
+                                    }
                                 }
+                            } catch(Exception)
+                            {
+                                // そこで辞める
                             }
-                        } catch(Exception)
-                        {
-                            // そこで辞める
                         }
                     }
+                } finally
+                {
+                    path.RemoveAt(path.Count - 1);
                 }
             };
             // 実行
             helper(target, null);
 
             return dump.ToString();
+        }
+
+        private static bool IsOnDumpPath(List<object> path, object val)
+        {
+            foreach(var a in path)
+            {
+                if(ReferenceEquals(a, val))
+                {
+                    return true;
+                }
+                if(a != null && val != null && val.GetType().IsValueType && a.GetType() == val.GetType())
+                {
+                    return true;
+                }
+            }
+            return false;
         }
     }
 }
