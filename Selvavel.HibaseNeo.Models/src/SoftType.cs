@@ -49,12 +49,12 @@ namespace Selvavel.HibaseNeo.Models {
         BRAIN = 8,
 
         /// <summary>
-        /// 応力の出所 (001 Calculation.3.cs のブレース加算で使う種別)
+        /// 応力の出所 (001 Calculation.GraphCsvAndBrace.cs のブレース加算で使う種別)
         /// </summary>
         KajimaCorporation, Taisei, MitsuiSB, JaSa, JaSaNoSlab, Shimizu, KobeSteelAuto,
 
         /// <summary>
-        /// 柱の応力・ブレースデータの種類 (002 NewInputStressForm.2.cs/.4.cs が使う種類)
+        /// 柱の応力・ブレースデータの種類 (002 NewInputStressForm.StressGrid.cs/.GridDataAndBrace.cs が使う種類)
         /// </summary>
         BraceFrame19, BraceFrameStr, Soft, Pin, InCorePin,
 
