@@ -94,22 +94,22 @@ namespace Hibase
                 decimal d3 = (decimal)hBLen.D2;
                 decimal d4 = (decimal)hBLen.D3;
                 decimal c = (decimal)hBLen.C;
-                int num = colDatum.Base.TensionAnchorBoltNumber;
+                int tensionBoltCount = colDatum.Base.TensionAnchorBoltNumber;
                 AnchorBoltArrangementSpec anchorBoltArrangement = colDatum.Base.AnchorBoltArrangement;
                 int axisNum = 5;
                 decimal verticalLoad = formulTbl.VerticalLoad;
                 decimal nu = formulTbl.Nu;
-                decimal num2 = formulTbl.Tu1;
-                decimal num3 = formulTbl.Tu;
+                decimal tu1 = formulTbl.Tu1;
+                decimal tu = formulTbl.Tu;
                 // Half of Tu. It is the offset used for the intermediate thresholds, for the
                 // coefficient n + Tu/2 and for the moment terms.
-                decimal num4 = num3 * 0.5m;
-                decimal nTu = num2 * (decimal)num;
+                decimal halfTu = tu * 0.5m;
+                decimal nTu = tu1 * tensionBoltCount;
                 decimal nRatio = formulTbl.NRatio;
                 decimal n = formulTbl.N0;
                 decimal unitRate = formulTbl.unitRate;
                 decimal dt = 0m;
-                decimal dt2 = this.getdt(COLUMN_TYPE.CLEARBASE, anchorBoltArrangement, num, d2, d3, d4, unitRate);
+                decimal dt2 = this.getdt(COLUMN_TYPE.CLEARBASE, anchorBoltArrangement, tensionBoltCount, d2, d3, d4, unitRate);
                 // Stores the base lengths and dt2 before the category check, so category 4 still
                 // gets them.
                 this.setformulTbl(HbLen, d2, d3, d4, dt2, nTu, ref formulTbl);
@@ -117,7 +117,7 @@ namespace Hibase
                 {
                     return;
                 }
-                decimal num5 = 0m;
+                decimal threshold = 0m;
                 decimal[] array = new decimal[]
                 {
                 0m,
@@ -134,8 +134,8 @@ namespace Hibase
                 0m,
                 0m
                 };
-                decimal num6 = 0m;
-                decimal num7 = 0m;
+                decimal loadFactor = 0m;
+                decimal halfTuLoadFactor = 0m;
                 // Condition 2 uses the squared interaction 1 - (N/Nu)^2. Other conditions use the
                 // linear form 1 - N/Nu. Example with N = 20 and Nu = 100: 0.96 versus 0.8.
                 if (condition == 2)
@@ -143,13 +143,13 @@ namespace Hibase
                     // Nu is a divisor here. If it is zero, decimal division throws
                     // DivideByZeroException, which is an ArithmeticException and goes to the first
                     // catch.
-                    num6 = 1 - MathExtend.DecimalPow(verticalLoad / nu, 2);
-                    num7 = 1.0m - MathExtend.DecimalPow((verticalLoad + num4) / nu, 2);
+                    loadFactor = 1 - MathExtend.DecimalPow(verticalLoad / nu, 2);
+                    halfTuLoadFactor = 1.0m - MathExtend.DecimalPow((verticalLoad + halfTu) / nu, 2);
                 }
                 else
                 {
-                    num6 = 1m - verticalLoad / nu;
-                    num7 = 1m - (verticalLoad + num4) / nu;
+                    loadFactor = 1m - verticalLoad / nu;
+                    halfTuLoadFactor = 1m - (verticalLoad + halfTu) / nu;
                 }
                 switch (anchorBoltArrangement)
                 {
@@ -162,17 +162,17 @@ namespace Hibase
                                 // Under condition 2 the threshold scales Nu by the square root of
                                 // the ratio dt / (D * rate). Otherwise it scales by the ratio
                                 // itself.
-                                num5 = MathExtend.DecimalSqrt(dt / (HbLen * unitRate)) * nu;
-                                array2[0] = num8 * num6;
+                                threshold = MathExtend.DecimalSqrt(dt / (HbLen * unitRate)) * nu;
+                                array2[0] = num8 * loadFactor;
                                 array2[1] = dt / 2m * MathExtend.DecimalSqrt(dt / (HbLen * unitRate)) * nu;
-                                array2[2] = HbLen * unitRate / 2m * (verticalLoad + num4) * num7;
+                                array2[2] = HbLen * unitRate / 2m * (verticalLoad + halfTu) * halfTuLoadFactor;
                             }
                             else
                             {
-                                num5 = dt / (HbLen * unitRate) * nu;
-                                array2[0] = num8 * num6;
+                                threshold = dt / (HbLen * unitRate) * nu;
+                                array2[0] = num8 * loadFactor;
                                 array2[1] = MathExtend.DecimalPow(dt, 2) / 2m / (HbLen * unitRate) * nu;
-                                array2[2] = HbLen * unitRate / 2m * (verticalLoad + num4) * num7;
+                                array2[2] = HbLen * unitRate / 2m * (verticalLoad + halfTu) * halfTuLoadFactor;
                             }
                             break;
                         }
@@ -198,40 +198,40 @@ namespace Hibase
                             decimal num15 = MathExtend.DecimalPow(num12, 2);
                             decimal num16 = MathExtend.DecimalPow(num12, 3);
                             decimal num17 = 0m;
-                            decimal num18 = num12 - num11 * MathExtend.DecimalSqrt(num6);
+                            decimal num18 = num12 - num11 * MathExtend.DecimalSqrt(loadFactor);
                             decimal num19 = MathExtend.DecimalPow(num12 - num18, 2.0m);
                             decimal num20 = MathExtend.DecimalPow(num12 - num14, 2);
-                            decimal num21 = num12 - num11 * MathExtend.DecimalSqrt(num7);
+                            decimal num21 = num12 - num11 * MathExtend.DecimalSqrt(halfTuLoadFactor);
                             decimal num22 = MathExtend.DecimalPow(num12 - num21, 2.0m);
                             decimal num23 = 0m;
                             if (condition == 2)
                             {
-                                num5 = MathExtend.DecimalSqrt(1.0m - num13) * nu;
-                                array[1] = nu / MathExtend.DecimalSqrt(2.0m) - num4;
-                                num23 = num11 * (verticalLoad + num4) / nu;
+                                threshold = MathExtend.DecimalSqrt(1.0m - num13) * nu;
+                                array[1] = nu / MathExtend.DecimalSqrt(2.0m) - halfTu;
+                                num23 = num11 * (verticalLoad + halfTu) / nu;
                                 num17 = MathExtend.DecimalSqrt(1m - num13) * nu;
                             }
                             else
                             {
-                                num5 = (1.0m - num13) * nu;
-                                array[1] = nu / 2.0m - num4;
-                                num23 = num11 * MathExtend.DecimalSqrt((verticalLoad + num4) / nu);
-                                num17 = num5;
+                                threshold = (1.0m - num13) * nu;
+                                array[1] = nu / 2.0m - halfTu;
+                                num23 = num11 * MathExtend.DecimalSqrt((verticalLoad + halfTu) / nu);
+                                num17 = threshold;
                             }
                             // Every moment term uses the pattern (num15/2 - num19...) as a
                             // divisor. Each one fails with a division error when the squared
                             // offset equals half of num12 squared.
                             array2[0] = (num12 / 2m - (num16 / 4m - (num12 + 2m * num18) * num19 / 3m) / (num15 / 2m - num19)) * verticalLoad;
                             array2[1] = (num14 - (num16 / 4m - (num12 + 2m * num14) * num20 / 3m) / (num15 / 2m - num20)) * num17;
-                            array2[2] = (verticalLoad + num4) * (num12 / 2m - (num16 / 4m - (num12 + 2m * num21) * num22 / 3m) / (num15 / 2m - num22));
-                            array2[3] = num4 * dt2 + (verticalLoad + num4) * (num12 / 2m - 2m * num23 / 3m);
+                            array2[2] = (verticalLoad + halfTu) * (num12 / 2m - (num16 / 4m - (num12 + 2m * num21) * num22 / 3m) / (num15 / 2m - num22));
+                            array2[3] = halfTu * dt2 + (verticalLoad + halfTu) * (num12 / 2m - 2m * num23 / 3m);
                             break;
                         }
                 }
                 // Whichever arrangement ran, its threshold becomes both the second axis point and
                 // the single Qu entry. With any other arrangement it stays 0.
-                array[0] = num5;
-                qu[0] = num5;
+                array[0] = threshold;
+                qu[0] = threshold;
                 // This multiplies by 1000 and then divides by 1000 while keeping the sign, so the
                 // value comes back as N0 unchanged, with no rounding applied.
                 table.value = (decimal)Math.Sign(formulTbl.N0) * (Math.Abs(formulTbl.N0) * 1000m) / 1000m;
@@ -249,21 +249,21 @@ namespace Hibase
                 // The index starts at -1 and is pre-incremented, so the writes land at 0, 1, 2 and
                 // so on. The order must match the axis count: 5 points, or 6 when category 2 adds
                 // array[1].
-                int num24 = -1;
+                int index = -1;
                 // Thresholds fall from Nu to -Tu. Example with Nu = 100, Qu = 60 and Tu = 40: 100,
                 // 60, 40, (array[1]), -20, -40.
-                array3[num24 += 1] = nu;
-                array3[num24 += 1] = array[0];
-                array3[num24 += 1] = array[0] - num4;
+                array3[index += 1] = nu;
+                array3[index += 1] = array[0];
+                array3[index += 1] = array[0] - halfTu;
                 if (category == 2 && axisNum == 6)
                 {
-                    array3[num24 += 1] = array[1];
+                    array3[index += 1] = array[1];
                 }
-                array3[num24 += 1] = -num4;
-                array3[num24 += 1] = -num3;
+                array3[index += 1] = -halfTu;
+                array3[index += 1] = -tu;
                 // The index is reset so the coefficient or moment table is filled again from slot
                 // 0.
-                num24 = -1;
+                index = -1;
                 if (category == 1)
                 {
                     // Qu1 and aQb are sized at a fixed 5 and zero-filled. Only the coefficients
@@ -279,13 +279,13 @@ namespace Hibase
                         table.AQb[j] = 0m;
                     }
                     table.Resetc(axisNum);
-                    table.Coefficients[num24 += 1] = 0m;
+                    table.Coefficients[index += 1] = 0m;
                     // Each coefficient pairs with the threshold at the same index. Both ends are
                     // 0, and the inner entries are NRatio times N0, Qu and N0 + Tu/2.
-                    table.Coefficients[num24 += 1] = nRatio * n;
-                    table.Coefficients[num24 += 1] = nRatio * qu[0];
-                    table.Coefficients[num24 += 1] = nRatio * (n + num4);
-                    table.Coefficients[num24 += 1] = 0m;
+                    table.Coefficients[index += 1] = nRatio * n;
+                    table.Coefficients[index += 1] = nRatio * qu[0];
+                    table.Coefficients[index += 1] = nRatio * (n + halfTu);
+                    table.Coefficients[index += 1] = 0m;
                     return;
                 }
                 if (category != 2)
@@ -293,40 +293,40 @@ namespace Hibase
                     return;
                 }
                 table.Resetmu(axisNum);
-                table.MuValues[num24 += 1] = 0m;
-                table.MuValues[num24 += 1] = array2[0];
+                table.MuValues[index += 1] = 0m;
+                table.MuValues[index += 1] = array2[0];
                 // Each moment adds its eccentric axial term, built from dt2, to the zone moment at
                 // the same threshold index. The last entry uses the full tension Tu.
-                table.MuValues[num24 += 1] = -verticalLoad * dt2 + array2[1];
-                table.MuValues[num24 += 1] = num4 * dt2 + array2[2];
+                table.MuValues[index += 1] = -verticalLoad * dt2 + array2[1];
+                table.MuValues[index += 1] = halfTu * dt2 + array2[2];
                 if (axisNum == 6)
                 {
-                    table.MuValues[num24 += 1] = array2[3];
+                    table.MuValues[index += 1] = array2[3];
                 }
-                table.MuValues[num24 += 1] = (verticalLoad + num3) * dt2;
+                table.MuValues[index += 1] = (verticalLoad + tu) * dt2;
             }
             catch (ArithmeticException ex)
             {
                 // Sixteen slots hold exactly the sixteen entries below. Adding a field means
                 // growing the array as well.
                 string[] array4 = new string[16];
-                int num25 = -1;
-                array4[num25 += 1] = "getClearbaseData";
-                array4[num25 += 1] = "colName = " + colDatum.Column.Name;
-                array4[num25 += 1] = "condition = " + condition.ToString();
-                array4[num25 += 1] = "direction = " + direction.ToString();
-                array4[num25 += 1] = "AbN = " + colDatum.Base.TensionAnchorBoltNumber.ToString();
-                array4[num25 += 1] = "AbV = " + colDatum.Base.AnchorBoltArrangement.ToString();
-                array4[num25 += 1] = "VerL = " + formulTbl.VerticalLoad.ToString();
-                array4[num25 += 1] = "Nu  = " + formulTbl.Nu.ToString();
-                array4[num25 += 1] = "Tu1 = " + formulTbl.Tu1.ToString();
-                array4[num25 += 1] = "Tu = " + formulTbl.Tu.ToString();
-                array4[num25 += 1] = "Tuh = " + (formulTbl.Tu * 0.5m).ToString();
-                array4[num25 += 1] = "nTu1 = " + (formulTbl.Tu1 * (decimal)colDatum.Base.TensionAnchorBoltNumber).ToString();
-                array4[num25 += 1] = "NRatio = " + formulTbl.NRatio.ToString();
-                array4[num25 += 1] = "N0 = " + formulTbl.N0.ToString();
-                array4[num25 += 1] = "rate = " + formulTbl.unitRate.ToString();
-                array4[num25 += 1] = "bQ = " + formulTbl.bQ.ToString();
+                int index = -1;
+                array4[index += 1] = "getClearbaseData";
+                array4[index += 1] = "colName = " + colDatum.Column.Name;
+                array4[index += 1] = "condition = " + condition.ToString();
+                array4[index += 1] = "direction = " + direction.ToString();
+                array4[index += 1] = "AbN = " + colDatum.Base.TensionAnchorBoltNumber.ToString();
+                array4[index += 1] = "AbV = " + colDatum.Base.AnchorBoltArrangement.ToString();
+                array4[index += 1] = "VerL = " + formulTbl.VerticalLoad.ToString();
+                array4[index += 1] = "Nu  = " + formulTbl.Nu.ToString();
+                array4[index += 1] = "Tu1 = " + formulTbl.Tu1.ToString();
+                array4[index += 1] = "Tu = " + formulTbl.Tu.ToString();
+                array4[index += 1] = "Tuh = " + (formulTbl.Tu * 0.5m).ToString();
+                array4[index += 1] = "nTu1 = " + (formulTbl.Tu1 * (decimal)colDatum.Base.TensionAnchorBoltNumber).ToString();
+                array4[index += 1] = "NRatio = " + formulTbl.NRatio.ToString();
+                array4[index += 1] = "N0 = " + formulTbl.N0.ToString();
+                array4[index += 1] = "rate = " + formulTbl.unitRate.ToString();
+                array4[index += 1] = "bQ = " + formulTbl.bQ.ToString();
                 this.OutPutSystemErrLog(array4, ex);
                 // A bare throw keeps the original stack trace. The ArithmeticException catch comes
                 // first so the general catch does not take it.
@@ -335,23 +335,23 @@ namespace Hibase
             catch (global::System.Exception ex2)
             {
                 string[] array5 = new string[16];
-                int num26 = -1;
-                array5[num26 += 1] = "getClearbaseData";
-                array5[num26 += 1] = "colName = " + colDatum.Column.Name;
-                array5[num26 += 1] = "condition = " + condition.ToString();
-                array5[num26 += 1] = "direction = " + direction.ToString();
-                array5[num26 += 1] = "AbN = " + colDatum.Base.TensionAnchorBoltNumber.ToString();
-                array5[num26 += 1] = "AbV = " + colDatum.Base.AnchorBoltArrangement.ToString();
-                array5[num26 += 1] = "VerL = " + formulTbl.VerticalLoad.ToString();
-                array5[num26 += 1] = "Nu  = " + formulTbl.Nu.ToString();
-                array5[num26 += 1] = "Tu1 = " + formulTbl.Tu1.ToString();
-                array5[num26 += 1] = "Tu = " + formulTbl.Tu.ToString();
-                array5[num26 += 1] = "Tuh = " + (formulTbl.Tu * 0.5m).ToString();
-                array5[num26 += 1] = "nTu1 = " + (formulTbl.Tu1 * (decimal)colDatum.Base.TensionAnchorBoltNumber).ToString();
-                array5[num26 += 1] = "NRatio = " + formulTbl.NRatio.ToString();
-                array5[num26 += 1] = "N0 = " + formulTbl.N0.ToString();
-                array5[num26 += 1] = "rate = " + formulTbl.unitRate.ToString();
-                array5[num26 += 1] = "bQ = " + formulTbl.bQ.ToString();
+                int index = -1;
+                array5[index += 1] = "getClearbaseData";
+                array5[index += 1] = "colName = " + colDatum.Column.Name;
+                array5[index += 1] = "condition = " + condition.ToString();
+                array5[index += 1] = "direction = " + direction.ToString();
+                array5[index += 1] = "AbN = " + colDatum.Base.TensionAnchorBoltNumber.ToString();
+                array5[index += 1] = "AbV = " + colDatum.Base.AnchorBoltArrangement.ToString();
+                array5[index += 1] = "VerL = " + formulTbl.VerticalLoad.ToString();
+                array5[index += 1] = "Nu  = " + formulTbl.Nu.ToString();
+                array5[index += 1] = "Tu1 = " + formulTbl.Tu1.ToString();
+                array5[index += 1] = "Tu = " + formulTbl.Tu.ToString();
+                array5[index += 1] = "Tuh = " + (formulTbl.Tu * 0.5m).ToString();
+                array5[index += 1] = "nTu1 = " + (formulTbl.Tu1 * (decimal)colDatum.Base.TensionAnchorBoltNumber).ToString();
+                array5[index += 1] = "NRatio = " + formulTbl.NRatio.ToString();
+                array5[index += 1] = "N0 = " + formulTbl.N0.ToString();
+                array5[index += 1] = "rate = " + formulTbl.unitRate.ToString();
+                array5[index += 1] = "bQ = " + formulTbl.bQ.ToString();
                 this.OutPutSystemErrLog(array5, ex2);
                 throw;
             }

@@ -23,40 +23,39 @@ namespace Hibase
             {
                 decimal source = 0.0M;
                 decimal decimalValue = 0.0M;
-                decimal num = 0.0M;
-                decimal num2 = 0.0M;
-                decimal num6 = 0.0M;
+                decimal lastQu1 = 0.0M;
+                decimal lastAQbFactor = 0.0M;
                 // getHBLen returns a dynamic value, so a missing D, D1, D2 or D3 member fails only
                 // at run time.
                 dynamic hbLen = getHBLen(colDatum, direction);
-                decimal num17 = hbLen.D;
-                decimal num18 = hbLen.D1;
-                decimal num19 = hbLen.D2;
-                decimal num20 = hbLen.D3;
-                int num4 = 5;
+                decimal D = hbLen.D;
+                decimal D1 = hbLen.D1;
+                decimal D2 = hbLen.D2;
+                decimal D3 = hbLen.D3;
+                int thresholdCount = 5;
                 decimal unitRate = formulTbl.unitRate;
                 decimal nu = formulTbl.Nu;
                 decimal tu = formulTbl.Tu;
-                decimal num3 = (decimal)formulTbl.Tu1;
-                // num7 is half of Tu. For example, Tu = 100 gives num7 = 50. It marks the middle
-                // tension threshold.
-                decimal num7 = formulTbl.Tu * 0.5M;
-                decimal num8 = num3 * (decimal)colDatum.Base.TensionAnchorBoltNumber;
+                decimal tu1 = formulTbl.Tu1;
+                // halfTu is half of Tu. For example, Tu = 100 gives halfTu = 50. It marks the
+                // middle tension threshold.
+                decimal halfTu = formulTbl.Tu * 0.5M;
+                decimal nTu = tu1 * colDatum.Base.TensionAnchorBoltNumber;
                 decimal verticalLoad = formulTbl.VerticalLoad;
                 decimal beta = colDatum.Base.AnchorBolt.Beta;
                 decimal bQ = formulTbl.bQ;
                 decimal n0 = formulTbl.N0;
                 decimal nRatio = formulTbl.NRatio;
-                decimal dt = getdt(COLUMN_TYPE.NEO, colDatum.Base.AnchorBoltArrangement, colDatum.Base.TensionAnchorBoltNumber, num18, num19, num20, unitRate);
-                setformulTbl(num17, num18, num19, num20, dt, num8, ref formulTbl);
+                decimal dt = getdt(COLUMN_TYPE.NEO, colDatum.Base.AnchorBoltArrangement, colDatum.Base.TensionAnchorBoltNumber, D1, D2, D3, unitRate);
+                setformulTbl(D, D1, D2, D3, dt, nTu, ref formulTbl);
                 // Category 4 only needs the geometry and dt stored in formulTbl, so it stops
                 // before any zone table is built.
                 if (category == 4)
                 {
                     return;
                 }
-                decimal num21 = num17 * unitRate;
-                decimal num25 = num21 / 2.0M;
+                decimal scaledD = D * unitRate;
+                decimal halfScaledD = scaledD / 2.0M;
                 decimal value2 = 0.0M;
                 // value2 is the number of bolts that resist shear. A Full arrangement counts two
                 // more bolts than the tension bolts, so 4 tension bolts give 6. Any other
@@ -70,48 +69,48 @@ namespace Hibase
                         value2 = (colDatum.Base.TensionAnchorBoltNumber + 2);
                         break;
                 }
-                // num27 and num28 are the distances from the centroid to each bolt line, in scaled
-                // units. For example, D·rate = 400 and dt = 150 give num27 = 350 and num28 = 50.
-                decimal num27 = (num21 / 2.0M) + dt;
-                decimal num28 = (num21 / 2.0M) - dt;
+                // farDistance and nearDistance are the distances from the centroid to each bolt
+                // line, in scaled units. For example, D·rate = 400 and dt = 150 give farDistance =
+                // 350 and nearDistance = 50.
+                decimal farDistance = (scaledD / 2.0M) + dt;
+                decimal nearDistance = (scaledD / 2.0M) - dt;
                 if (category == 2)
                 {
-                    num4 = 6;
-                    source = (num27 / num21) * nu;
-                    decimalValue = (num28 / num21) * nu;
+                    thresholdCount = 6;
+                    source = (farDistance / scaledD) * nu;
+                    decimalValue = (nearDistance / scaledD) * nu;
                 }
                 else
                 {
-                    // This is the same ratio as num27 / num21. With the numbers above, source =
-                    // 350 / 400 · Nu = 0.875 Nu.
-                    source = (((num21 + (2M * dt)) / 2.0M) / num21) * nu;
-                    num = source;
-                    // This expression and num6 differ only by Math.Abs. Squaring makes them equal,
-                    // so the DecimalSqrt argument is the same for both. A ratio whose magnitude is
-                    // above 1 makes that argument negative, and DecimalSqrt then gives 0.
-                    decimal decimalSqrt = MathExtend.DecimalSqrt(1.0M - MathExtend.DecimalPow((nRatio * (-num7 - n0)) / num7, 2));
-                    num6 = MathExtend.DecimalSqrt(1.0M - MathExtend.DecimalPow(Math.Abs(nRatio * (-num7 - n0) / num7), 2));
-                    // The interaction factor is capped at Beta, so num2 never uses more than the
+                    // This is the same ratio as farDistance / scaledD. With the numbers above,
+                    // source = 350 / 400 · Nu = 0.875 Nu.
+                    source = (((scaledD + (2M * dt)) / 2.0M) / scaledD) * nu;
+                    // This expression and lastAQbFactor differ only by Math.Abs. Squaring makes them
+                    // equal, so the DecimalSqrt argument is the same for both. A ratio whose
+                    // magnitude is above 1 makes that argument negative, and DecimalSqrt then gives 0.
+                    decimal decimalSqrt = MathExtend.DecimalSqrt(1.0M - MathExtend.DecimalPow((nRatio * (-halfTu - n0)) / halfTu, 2));
+                    lastAQbFactor = MathExtend.DecimalSqrt(1.0M - MathExtend.DecimalPow(Math.Abs(nRatio * (-halfTu - n0) / halfTu), 2));
+                    // The interaction factor is capped at Beta, so lastQu1 never uses more than the
                     // Beta value.
                     if (beta < decimalSqrt)
                     {
                         decimalSqrt = beta;
                     }
-                    num2 = (value2 * decimalSqrt) * bQ;
+                    lastQu1 = (value2 * decimalSqrt) * bQ;
                 }
                 table.value = (decimal)Math.Sign(n0) * (Math.Abs(n0) * 1000M) / 1000M;
                 decimal[] values;
                 // Category 2 has six thresholds and the other categories have five. ResetQesMu and
-                // ResetqesQuG must size the arrays to num4, or the ++index writes below overrun
-                // them.
+                // ResetqesQuG must size the arrays to thresholdCount, or the ++index writes below
+                // overrun them.
                 if (category == 2)
                 {
-                    table.ResetQesMu(num4);
+                    table.ResetQesMu(thresholdCount);
                     values = table.QesMu;
                 }
                 else
                 {
-                    table.ResetqesQuG(num4);
+                    table.ResetqesQuG(thresholdCount);
                     values = table.QesQuantityG;
                 }
                 // Thresholds are written in descending order, from compression capacity Nu down to
@@ -120,15 +119,15 @@ namespace Hibase
                 int index = -1;
                 values[++index] = nu;
                 values[++index] = source;
-                values[++index] = source - num7;
+                values[++index] = source - halfTu;
                 if (category == 2)
                 {
-                    values[++index] = decimalValue - num7;
+                    values[++index] = decimalValue - halfTu;
                     values[++index] = decimalValue - tu;
                 }
                 else
                 {
-                    values[++index] = -num7;
+                    values[++index] = -halfTu;
                 }
                 values[++index] = -tu;
                 index = -1;
@@ -136,41 +135,41 @@ namespace Hibase
                 // position in QesQuantityG.
                 if (category == 1)
                 {
-                    table.Resetc(num4);
+                    table.Resetc(thresholdCount);
                     table.Coefficients[++index] = 0.0M;
                     table.Coefficients[++index] = nRatio * n0;
-                    table.Coefficients[++index] = nRatio * num;
-                    table.Coefficients[++index] = nRatio * (n0 + (value2 * num3));
+                    table.Coefficients[++index] = nRatio * source;
+                    table.Coefficients[++index] = nRatio * (n0 + (value2 * tu1));
                     table.Coefficients[++index] = 0.0M;
                     index = -1;
-                    table.Resetqu1(num4);
+                    table.Resetqu1(thresholdCount);
                     table.Quantity1[++index] = 0.0M;
                     table.Quantity1[++index] = ((2M * value2) * beta) * bQ;
                     table.Quantity1[++index] = (value2 * beta) * bQ;
                     table.Quantity1[++index] = (value2 * beta) * bQ;
-                    table.Quantity1[++index] = num2;
+                    table.Quantity1[++index] = lastQu1;
                     index = -1;
-                    table.ResetaQb(num4);
+                    table.ResetaQb(thresholdCount);
                     table.AQb[++index] = 0.0M;
                     table.AQb[++index] = value2 * bQ;
                     table.AQb[++index] = value2 * bQ;
                     table.AQb[++index] = value2 * bQ;
-                    // Only the last zone scales aQb by the interaction factor num6. The other
+                    // Only the last zone scales aQb by the interaction factor lastAQbFactor. The other
                     // zones use the full value2 · bQ.
-                    table.AQb[++index] = (value2 * bQ) * num6;
+                    table.AQb[++index] = (value2 * bQ) * lastAQbFactor;
                 }
                 else if (category == 2)
                 {
-                    table.Resetmu(num4);
+                    table.Resetmu(thresholdCount);
                     table.MuValues[++index] = 0.0M;
                     // Each MuValues entry is the moment capacity at the matching QesMu threshold.
                     // The first and last entries follow the same pattern, load · half-depth · (1 −
                     // load/Nu).
-                    table.MuValues[++index] = ((num25 * verticalLoad) * (1.0M - (verticalLoad / nu)));
-                    table.MuValues[++index] = ((-verticalLoad * dt) + ((MathExtend.DecimalPow(num27, 2) / (2.0M * num21)) * nu));
-                    table.MuValues[++index] = ((num7 * dt) + (((verticalLoad + num7) * num25) * (1.0M - ((verticalLoad + num7) / nu))));
-                    table.MuValues[++index] = (((verticalLoad + tu) * dt) + ((MathExtend.DecimalPow(num28, 2) / (2.0M * num21)) * nu));
-                    table.MuValues[++index] = (((verticalLoad + tu) * num25) * (1.0M - ((verticalLoad + tu) / nu)));
+                    table.MuValues[++index] = ((halfScaledD * verticalLoad) * (1.0M - (verticalLoad / nu)));
+                    table.MuValues[++index] = ((-verticalLoad * dt) + ((MathExtend.DecimalPow(farDistance, 2) / (2.0M * scaledD)) * nu));
+                    table.MuValues[++index] = ((halfTu * dt) + (((verticalLoad + halfTu) * halfScaledD) * (1.0M - ((verticalLoad + halfTu) / nu))));
+                    table.MuValues[++index] = (((verticalLoad + tu) * dt) + ((MathExtend.DecimalPow(nearDistance, 2) / (2.0M * scaledD)) * nu));
+                    table.MuValues[++index] = (((verticalLoad + tu) * halfScaledD) * (1.0M - ((verticalLoad + tu) / nu)));
                 }
             }
             catch (ArithmeticException exception)
@@ -195,30 +194,29 @@ namespace Hibase
         /// </summary>
         private decimal getdt(COLUMN_TYPE type, AnchorBoltArrangementSpec AbV, int AbN, decimal D1, decimal D2, decimal D3, decimal rate)
         {
-            decimal num = 0.0M;
             try
             {
-                decimal num2 = D1 * rate;
-                decimal num3 = D2 * rate;
-                decimal num4 = D3 * rate;
+                decimal scaledD1 = D1 * rate;
+                decimal scaledD2 = D2 * rate;
+                decimal scaledD3 = D3 * rate;
                 decimal d = AbN;
                 if (AbV == AnchorBoltArrangementSpec.Normal)
                 {
-                    return (num2 / 2.0M);
+                    return (scaledD1 / 2.0M);
                 }
                 if (AbV == AnchorBoltArrangementSpec.Special)
                 {
                     switch (type)
                     {
                         case COLUMN_TYPE.CLEARBASE:
-                            return ((num2 + num3) / 4.0M);
+                            return ((scaledD1 + scaledD2) / 4.0M);
 
                         case COLUMN_TYPE.ECO_NHB:
                         case COLUMN_TYPE.Grade:
                             // This is a bolt-count-weighted average of D1 and D2, then halved. For
                             // example, AbN = 4, D1 = 300 and D2 = 200 give (1200 + 400) / 6 / 2 ≈
                             // 133.33.
-                            return (((((d * num2) + (2.0M * num3)) / (d + 2.0M)) / 2.0M));
+                            return (((((d * scaledD1) + (2.0M * scaledD2)) / (d + 2.0M)) / 2.0M));
 
                         case COLUMN_TYPE.NEO:
                             // For NEO, only 2 or 4 tension bolts give a value. Any other count
@@ -227,11 +225,11 @@ namespace Hibase
                             {
                                 if (AbN == 4)
                                 {
-                                    return ((num2 + num3 + num4) / 6.0M);
+                                    return ((scaledD1 + scaledD2 + scaledD3) / 6.0M);
                                 }
                                 break;
                             }
-                            return ((num2 + num3) / 4.0M);
+                            return ((scaledD1 + scaledD2) / 4.0M);
                     }
                 }
             }
@@ -247,7 +245,7 @@ namespace Hibase
                 OutPutSystemErrLog(textArray2, exception2);
                 throw;
             }
-            return num;
+            return 0.0M;
         }
 
         private void setformulTbl(decimal D, decimal D1, decimal D2, decimal D3, decimal dt, decimal nTu1, ref FormularyTbl formulTbl)
@@ -286,8 +284,8 @@ namespace Hibase
             // the highest threshold. RemoveRange(4, 2) needs at least six enum members.
             List<QuZone> zoneArray = (from QuZone zone in Enum.GetValues(typeof(QuZone))
                                       select zone).ToList();
-            int num4 = arrayQus.Length;
-            if (num4 == 5)
+            int thresholdCount = arrayQus.Length;
+            if (thresholdCount == 5)
             {
                 zoneArray.RemoveRange(4, 2);
             }
@@ -295,7 +293,7 @@ namespace Hibase
             int index = 0;
             // Returns the zone of the first threshold that value strictly exceeds. A value equal
             // to a threshold falls through to the next one.
-            for (index = 0; index < num4; index++)
+            for (index = 0; index < thresholdCount; index++)
             {
                 if (value > arrayQus[index])
                 {
@@ -312,7 +310,7 @@ namespace Hibase
                     return zoneArray[index];
                 }
             }
-            else if ((index == num4) && ((Math.Abs(Ma) < 0.0001M) && (ns > -tu)))
+            else if ((index == thresholdCount) && ((Math.Abs(Ma) < 0.0001M) && (ns > -tu)))
             {
                 return zoneArray[index - 1];
             }
@@ -329,12 +327,12 @@ namespace Hibase
             decimal tu = formulTbl.Tu;
             List<QuZone> zoneArray = (from QuZone zone in Enum.GetValues(typeof(QuZone))
                                       select zone).ToList<QuZone>();
-            int num4 = arrayQus.Length;
+            int thresholdCount = arrayQus.Length;
             // Pin bases use only the first three enum members, so the enum needs at least six.
             zoneArray.RemoveRange(3, 3);
             zoneArray.Reverse();
             int index = 0;
-            for (index = 0; index < num4; index++)
+            for (index = 0; index < thresholdCount; index++)
             {
                 if (value > arrayQus[index])
                 {
@@ -348,7 +346,7 @@ namespace Hibase
                     return zoneArray[index];
                 }
             }
-            else if ((index == num4) && ((Math.Abs(Ma) < 0.0001M) && (ns > -tu)))
+            else if ((index == thresholdCount) && ((Math.Abs(Ma) < 0.0001M) && (ns > -tu)))
             {
                 return zoneArray[index - 1];
             }
