@@ -580,14 +580,14 @@ namespace Selvavel.HibaseNeo.Forms
                                         totalOperation++;
                                         updateProgress.Invoke();
                                     });
-                                    // Drop records whose shear is within capacity. num2 counts
-                                    // removals before index i, so the remaining records are
-                                    // renumbered without gaps. Example: with records 0 to 4 and
-                                    // record 1 removed, record 2 becomes 1.
-                                    int num2 = 0;
+                                    // Drop records whose shear is within capacity. removedCount
+                                    // counts removals before index i, so the remaining records
+                                    // are renumbered without gaps. Example: with records 0 to 4
+                                    // and record 1 removed, record 2 becomes 1.
+                                    int removedCount = 0;
                                     for (int i = 0; i < list2.Count; i++)
                                     {
-                                        list2[i].RecordNo -= num2;
+                                        list2[i].RecordNo -= removedCount;
                                         if (list2[i].Biaxial)
                                         {
                                             // Biaxial checks sum |Q|/capacity over both axes and
@@ -622,7 +622,7 @@ namespace Selvavel.HibaseNeo.Forms
                                             if (d <= 1.00m)
                                             {
                                                 list2.RemoveAt(i);
-                                                num2++;
+                                                removedCount++;
                                                 i--;
                                             }
                                         }
@@ -639,7 +639,7 @@ namespace Selvavel.HibaseNeo.Forms
                                             if (Math.Abs(((GeneralStress)list2[i].Stress).ShearForceY) <= d2)
                                             {
                                                 list2.RemoveAt(i);
-                                                num2++;
+                                                removedCount++;
                                                 i--;
                                             }
                                         }
@@ -653,7 +653,7 @@ namespace Selvavel.HibaseNeo.Forms
                                             if (Math.Abs(((GeneralStress)list2[i].Stress).ShearForceX) <= d3)
                                             {
                                                 list2.RemoveAt(i);
-                                                num2++;
+                                                removedCount++;
                                                 i--;
                                             }
                                         }
