@@ -21,8 +21,8 @@ namespace Hibase
         {
             try
             {
-                decimal source = 0.0M;
-                decimal decimalValue = 0.0M;
+                decimal farThreshold = 0.0M;
+                decimal nearThreshold = 0.0M;
                 decimal lastQu1 = 0.0M;
                 decimal lastAQbFactor = 0.0M;
                 // getHBLen returns a dynamic value, so a missing D, D1, D2 or D3 member fails only
@@ -56,17 +56,17 @@ namespace Hibase
                 }
                 decimal scaledD = D * unitRate;
                 decimal halfScaledD = scaledD / 2.0M;
-                decimal value2 = 0.0M;
-                // value2 is the number of bolts that resist shear. A Full arrangement counts two
-                // more bolts than the tension bolts, so 4 tension bolts give 6. Any other
-                // arrangement leaves it at 0.
+                decimal shearBoltCount = 0.0M;
+                // shearBoltCount is the number of bolts that resist shear. A Full arrangement
+                // counts two more bolts than the tension bolts, so 4 tension bolts give 6. Any
+                // other arrangement leaves it at 0.
                 switch (colDatum.Base.AnchorBoltArrangement)
                 {
                     case Selvavel.HibaseNeo.Models.AnchorBoltArrangementSpec.Normal:
-                        value2 = colDatum.Base.TensionAnchorBoltNumber;
+                        shearBoltCount = colDatum.Base.TensionAnchorBoltNumber;
                         break;
                     case Selvavel.HibaseNeo.Models.AnchorBoltArrangementSpec.Special:
-                        value2 = (colDatum.Base.TensionAnchorBoltNumber + 2);
+                        shearBoltCount = (colDatum.Base.TensionAnchorBoltNumber + 2);
                         break;
                 }
                 // farDistance and nearDistance are the distances from the centroid to each bolt
@@ -77,26 +77,26 @@ namespace Hibase
                 if (category == 2)
                 {
                     thresholdCount = 6;
-                    source = (farDistance / scaledD) * nu;
-                    decimalValue = (nearDistance / scaledD) * nu;
+                    farThreshold = (farDistance / scaledD) * nu;
+                    nearThreshold = (nearDistance / scaledD) * nu;
                 }
                 else
                 {
                     // This is the same ratio as farDistance / scaledD. With the numbers above,
-                    // source = 350 / 400 · Nu = 0.875 Nu.
-                    source = (((scaledD + (2M * dt)) / 2.0M) / scaledD) * nu;
+                    // farThreshold = 350 / 400 · Nu = 0.875 Nu.
+                    farThreshold = (((scaledD + (2M * dt)) / 2.0M) / scaledD) * nu;
                     // This expression and lastAQbFactor differ only by Math.Abs. Squaring makes them
                     // equal, so the DecimalSqrt argument is the same for both. A ratio whose
                     // magnitude is above 1 makes that argument negative, and DecimalSqrt then gives 0.
-                    decimal decimalSqrt = MathExtend.DecimalSqrt(1.0M - MathExtend.DecimalPow((nRatio * (-halfTu - n0)) / halfTu, 2));
+                    decimal interactionFactor = MathExtend.DecimalSqrt(1.0M - MathExtend.DecimalPow((nRatio * (-halfTu - n0)) / halfTu, 2));
                     lastAQbFactor = MathExtend.DecimalSqrt(1.0M - MathExtend.DecimalPow(Math.Abs(nRatio * (-halfTu - n0) / halfTu), 2));
                     // The interaction factor is capped at Beta, so lastQu1 never uses more than the
                     // Beta value.
-                    if (beta < decimalSqrt)
+                    if (beta < interactionFactor)
                     {
-                        decimalSqrt = beta;
+                        interactionFactor = beta;
                     }
-                    lastQu1 = (value2 * decimalSqrt) * bQ;
+                    lastQu1 = (shearBoltCount * interactionFactor) * bQ;
                 }
                 table.value = (decimal)Math.Sign(n0) * (Math.Abs(n0) * 1000M) / 1000M;
                 decimal[] values;
@@ -118,12 +118,12 @@ namespace Hibase
                 // exceeded.
                 int index = -1;
                 values[++index] = nu;
-                values[++index] = source;
-                values[++index] = source - halfTu;
+                values[++index] = farThreshold;
+                values[++index] = farThreshold - halfTu;
                 if (category == 2)
                 {
-                    values[++index] = decimalValue - halfTu;
-                    values[++index] = decimalValue - tu;
+                    values[++index] = nearThreshold - halfTu;
+                    values[++index] = nearThreshold - tu;
                 }
                 else
                 {
@@ -138,25 +138,25 @@ namespace Hibase
                     table.Resetc(thresholdCount);
                     table.Coefficients[++index] = 0.0M;
                     table.Coefficients[++index] = nRatio * n0;
-                    table.Coefficients[++index] = nRatio * source;
-                    table.Coefficients[++index] = nRatio * (n0 + (value2 * tu1));
+                    table.Coefficients[++index] = nRatio * farThreshold;
+                    table.Coefficients[++index] = nRatio * (n0 + (shearBoltCount * tu1));
                     table.Coefficients[++index] = 0.0M;
                     index = -1;
                     table.Resetqu1(thresholdCount);
                     table.Quantity1[++index] = 0.0M;
-                    table.Quantity1[++index] = ((2M * value2) * beta) * bQ;
-                    table.Quantity1[++index] = (value2 * beta) * bQ;
-                    table.Quantity1[++index] = (value2 * beta) * bQ;
+                    table.Quantity1[++index] = ((2M * shearBoltCount) * beta) * bQ;
+                    table.Quantity1[++index] = (shearBoltCount * beta) * bQ;
+                    table.Quantity1[++index] = (shearBoltCount * beta) * bQ;
                     table.Quantity1[++index] = lastQu1;
                     index = -1;
                     table.ResetaQb(thresholdCount);
                     table.AQb[++index] = 0.0M;
-                    table.AQb[++index] = value2 * bQ;
-                    table.AQb[++index] = value2 * bQ;
-                    table.AQb[++index] = value2 * bQ;
+                    table.AQb[++index] = shearBoltCount * bQ;
+                    table.AQb[++index] = shearBoltCount * bQ;
+                    table.AQb[++index] = shearBoltCount * bQ;
                     // Only the last zone scales aQb by the interaction factor lastAQbFactor. The other
-                    // zones use the full value2 · bQ.
-                    table.AQb[++index] = (value2 * bQ) * lastAQbFactor;
+                    // zones use the full shearBoltCount · bQ.
+                    table.AQb[++index] = (shearBoltCount * bQ) * lastAQbFactor;
                 }
                 else if (category == 2)
                 {
