@@ -118,7 +118,7 @@ namespace Hibase
                     return;
                 }
                 decimal threshold = 0m;
-                decimal[] array = new decimal[]
+                decimal[] thresholdPoints = new decimal[]
                 {
                 0m,
                 0m
@@ -127,7 +127,7 @@ namespace Hibase
                 {
                 0m
                 };
-                decimal[] array2 = new decimal[]
+                decimal[] momentPoints = new decimal[]
                 {
                 0m,
                 0m,
@@ -163,23 +163,24 @@ namespace Hibase
                                 // the ratio dt / (D * rate). Otherwise it scales by the ratio
                                 // itself.
                                 threshold = MathExtend.DecimalSqrt(dt / (HbLen * unitRate)) * nu;
-                                array2[0] = num8 * loadFactor;
-                                array2[1] = dt / 2m * MathExtend.DecimalSqrt(dt / (HbLen * unitRate)) * nu;
-                                array2[2] = HbLen * unitRate / 2m * (verticalLoad + halfTu) * halfTuLoadFactor;
+                                momentPoints[0] = num8 * loadFactor;
+                                momentPoints[1] = dt / 2m * MathExtend.DecimalSqrt(dt / (HbLen * unitRate)) * nu;
+                                momentPoints[2] = HbLen * unitRate / 2m * (verticalLoad + halfTu) * halfTuLoadFactor;
                             }
                             else
                             {
                                 threshold = dt / (HbLen * unitRate) * nu;
-                                array2[0] = num8 * loadFactor;
-                                array2[1] = MathExtend.DecimalPow(dt, 2) / 2m / (HbLen * unitRate) * nu;
-                                array2[2] = HbLen * unitRate / 2m * (verticalLoad + halfTu) * halfTuLoadFactor;
+                                momentPoints[0] = num8 * loadFactor;
+                                momentPoints[1] = MathExtend.DecimalPow(dt, 2) / 2m / (HbLen * unitRate) * nu;
+                                momentPoints[2] = HbLen * unitRate / 2m * (verticalLoad + halfTu) * halfTuLoadFactor;
                             }
                             break;
                         }
                     case AnchorBoltArrangementSpec.Special:
                         {
                             // Only the moment table for this arrangement gets a sixth point, which
-                            // is array[1] in the thresholds and array2[3] in the moments.
+                            // is thresholdPoints[1] in the thresholds and momentPoints[3] in the
+                            // moments.
                             if (category == 2)
                             {
                                 axisNum = 6;
@@ -207,60 +208,60 @@ namespace Hibase
                             if (condition == 2)
                             {
                                 threshold = MathExtend.DecimalSqrt(1.0m - num13) * nu;
-                                array[1] = nu / MathExtend.DecimalSqrt(2.0m) - halfTu;
+                                thresholdPoints[1] = nu / MathExtend.DecimalSqrt(2.0m) - halfTu;
                                 num23 = num11 * (verticalLoad + halfTu) / nu;
                                 num17 = MathExtend.DecimalSqrt(1m - num13) * nu;
                             }
                             else
                             {
                                 threshold = (1.0m - num13) * nu;
-                                array[1] = nu / 2.0m - halfTu;
+                                thresholdPoints[1] = nu / 2.0m - halfTu;
                                 num23 = num11 * MathExtend.DecimalSqrt((verticalLoad + halfTu) / nu);
                                 num17 = threshold;
                             }
                             // Every moment term uses the pattern (num15/2 - num19...) as a
                             // divisor. Each one fails with a division error when the squared
                             // offset equals half of num12 squared.
-                            array2[0] = (num12 / 2m - (num16 / 4m - (num12 + 2m * num18) * num19 / 3m) / (num15 / 2m - num19)) * verticalLoad;
-                            array2[1] = (num14 - (num16 / 4m - (num12 + 2m * num14) * num20 / 3m) / (num15 / 2m - num20)) * num17;
-                            array2[2] = (verticalLoad + halfTu) * (num12 / 2m - (num16 / 4m - (num12 + 2m * num21) * num22 / 3m) / (num15 / 2m - num22));
-                            array2[3] = halfTu * dt2 + (verticalLoad + halfTu) * (num12 / 2m - 2m * num23 / 3m);
+                            momentPoints[0] = (num12 / 2m - (num16 / 4m - (num12 + 2m * num18) * num19 / 3m) / (num15 / 2m - num19)) * verticalLoad;
+                            momentPoints[1] = (num14 - (num16 / 4m - (num12 + 2m * num14) * num20 / 3m) / (num15 / 2m - num20)) * num17;
+                            momentPoints[2] = (verticalLoad + halfTu) * (num12 / 2m - (num16 / 4m - (num12 + 2m * num21) * num22 / 3m) / (num15 / 2m - num22));
+                            momentPoints[3] = halfTu * dt2 + (verticalLoad + halfTu) * (num12 / 2m - 2m * num23 / 3m);
                             break;
                         }
                 }
                 // Whichever arrangement ran, its threshold becomes both the second axis point and
                 // the single Qu entry. With any other arrangement it stays 0.
-                array[0] = threshold;
+                thresholdPoints[0] = threshold;
                 qu[0] = threshold;
                 // This multiplies by 1000 and then divides by 1000 while keeping the sign, so the
                 // value comes back as N0 unchanged, with no rounding applied.
                 table.value = (decimal)Math.Sign(formulTbl.N0) * (Math.Abs(formulTbl.N0) * 1000m) / 1000m;
-                decimal[] array3;
+                decimal[] values;
                 if (category == 2)
                 {
                     table.ResetQesMu(axisNum);
-                    array3 = table.QesMu;
+                    values = table.QesMu;
                 }
                 else
                 {
                     table.ResetqesQuG(axisNum);
-                    array3 = table.QesQuantityG;
+                    values = table.QesQuantityG;
                 }
                 // The index starts at -1 and is pre-incremented, so the writes land at 0, 1, 2 and
                 // so on. The order must match the axis count: 5 points, or 6 when category 2 adds
-                // array[1].
+                // thresholdPoints[1].
                 int index = -1;
                 // Thresholds fall from Nu to -Tu. Example with Nu = 100, Qu = 60 and Tu = 40: 100,
-                // 60, 40, (array[1]), -20, -40.
-                array3[index += 1] = nu;
-                array3[index += 1] = array[0];
-                array3[index += 1] = array[0] - halfTu;
+                // 60, 40, (thresholdPoints[1]), -20, -40.
+                values[index += 1] = nu;
+                values[index += 1] = thresholdPoints[0];
+                values[index += 1] = thresholdPoints[0] - halfTu;
                 if (category == 2 && axisNum == 6)
                 {
-                    array3[index += 1] = array[1];
+                    values[index += 1] = thresholdPoints[1];
                 }
-                array3[index += 1] = -halfTu;
-                array3[index += 1] = -tu;
+                values[index += 1] = -halfTu;
+                values[index += 1] = -tu;
                 // The index is reset so the coefficient or moment table is filled again from slot
                 // 0.
                 index = -1;
@@ -294,65 +295,65 @@ namespace Hibase
                 }
                 table.Resetmu(axisNum);
                 table.MuValues[index += 1] = 0m;
-                table.MuValues[index += 1] = array2[0];
+                table.MuValues[index += 1] = momentPoints[0];
                 // Each moment adds its eccentric axial term, built from dt2, to the zone moment at
                 // the same threshold index. The last entry uses the full tension Tu.
-                table.MuValues[index += 1] = -verticalLoad * dt2 + array2[1];
-                table.MuValues[index += 1] = halfTu * dt2 + array2[2];
+                table.MuValues[index += 1] = -verticalLoad * dt2 + momentPoints[1];
+                table.MuValues[index += 1] = halfTu * dt2 + momentPoints[2];
                 if (axisNum == 6)
                 {
-                    table.MuValues[index += 1] = array2[3];
+                    table.MuValues[index += 1] = momentPoints[3];
                 }
                 table.MuValues[index += 1] = (verticalLoad + tu) * dt2;
             }
             catch (ArithmeticException ex)
             {
                 // Sixteen slots hold exactly the sixteen entries below. Adding a field means
-                // growing the array as well.
-                string[] array4 = new string[16];
+                // growing the thresholdPoints as well.
+                string[] msgs = new string[16];
                 int index = -1;
-                array4[index += 1] = "getClearbaseData";
-                array4[index += 1] = "colName = " + colDatum.Column.Name;
-                array4[index += 1] = "condition = " + condition.ToString();
-                array4[index += 1] = "direction = " + direction.ToString();
-                array4[index += 1] = "AbN = " + colDatum.Base.TensionAnchorBoltNumber.ToString();
-                array4[index += 1] = "AbV = " + colDatum.Base.AnchorBoltArrangement.ToString();
-                array4[index += 1] = "VerL = " + formulTbl.VerticalLoad.ToString();
-                array4[index += 1] = "Nu  = " + formulTbl.Nu.ToString();
-                array4[index += 1] = "Tu1 = " + formulTbl.Tu1.ToString();
-                array4[index += 1] = "Tu = " + formulTbl.Tu.ToString();
-                array4[index += 1] = "Tuh = " + (formulTbl.Tu * 0.5m).ToString();
-                array4[index += 1] = "nTu1 = " + (formulTbl.Tu1 * (decimal)colDatum.Base.TensionAnchorBoltNumber).ToString();
-                array4[index += 1] = "NRatio = " + formulTbl.NRatio.ToString();
-                array4[index += 1] = "N0 = " + formulTbl.N0.ToString();
-                array4[index += 1] = "rate = " + formulTbl.unitRate.ToString();
-                array4[index += 1] = "bQ = " + formulTbl.bQ.ToString();
-                this.OutPutSystemErrLog(array4, ex);
+                msgs[index += 1] = "getClearbaseData";
+                msgs[index += 1] = "colName = " + colDatum.Column.Name;
+                msgs[index += 1] = "condition = " + condition.ToString();
+                msgs[index += 1] = "direction = " + direction.ToString();
+                msgs[index += 1] = "AbN = " + colDatum.Base.TensionAnchorBoltNumber.ToString();
+                msgs[index += 1] = "AbV = " + colDatum.Base.AnchorBoltArrangement.ToString();
+                msgs[index += 1] = "VerL = " + formulTbl.VerticalLoad.ToString();
+                msgs[index += 1] = "Nu  = " + formulTbl.Nu.ToString();
+                msgs[index += 1] = "Tu1 = " + formulTbl.Tu1.ToString();
+                msgs[index += 1] = "Tu = " + formulTbl.Tu.ToString();
+                msgs[index += 1] = "Tuh = " + (formulTbl.Tu * 0.5m).ToString();
+                msgs[index += 1] = "nTu1 = " + (formulTbl.Tu1 * (decimal)colDatum.Base.TensionAnchorBoltNumber).ToString();
+                msgs[index += 1] = "NRatio = " + formulTbl.NRatio.ToString();
+                msgs[index += 1] = "N0 = " + formulTbl.N0.ToString();
+                msgs[index += 1] = "rate = " + formulTbl.unitRate.ToString();
+                msgs[index += 1] = "bQ = " + formulTbl.bQ.ToString();
+                this.OutPutSystemErrLog(msgs, ex);
                 // A bare throw keeps the original stack trace. The ArithmeticException catch comes
                 // first so the general catch does not take it.
                 throw;
             }
             catch (global::System.Exception ex2)
             {
-                string[] array5 = new string[16];
+                string[] msgs = new string[16];
                 int index = -1;
-                array5[index += 1] = "getClearbaseData";
-                array5[index += 1] = "colName = " + colDatum.Column.Name;
-                array5[index += 1] = "condition = " + condition.ToString();
-                array5[index += 1] = "direction = " + direction.ToString();
-                array5[index += 1] = "AbN = " + colDatum.Base.TensionAnchorBoltNumber.ToString();
-                array5[index += 1] = "AbV = " + colDatum.Base.AnchorBoltArrangement.ToString();
-                array5[index += 1] = "VerL = " + formulTbl.VerticalLoad.ToString();
-                array5[index += 1] = "Nu  = " + formulTbl.Nu.ToString();
-                array5[index += 1] = "Tu1 = " + formulTbl.Tu1.ToString();
-                array5[index += 1] = "Tu = " + formulTbl.Tu.ToString();
-                array5[index += 1] = "Tuh = " + (formulTbl.Tu * 0.5m).ToString();
-                array5[index += 1] = "nTu1 = " + (formulTbl.Tu1 * (decimal)colDatum.Base.TensionAnchorBoltNumber).ToString();
-                array5[index += 1] = "NRatio = " + formulTbl.NRatio.ToString();
-                array5[index += 1] = "N0 = " + formulTbl.N0.ToString();
-                array5[index += 1] = "rate = " + formulTbl.unitRate.ToString();
-                array5[index += 1] = "bQ = " + formulTbl.bQ.ToString();
-                this.OutPutSystemErrLog(array5, ex2);
+                msgs[index += 1] = "getClearbaseData";
+                msgs[index += 1] = "colName = " + colDatum.Column.Name;
+                msgs[index += 1] = "condition = " + condition.ToString();
+                msgs[index += 1] = "direction = " + direction.ToString();
+                msgs[index += 1] = "AbN = " + colDatum.Base.TensionAnchorBoltNumber.ToString();
+                msgs[index += 1] = "AbV = " + colDatum.Base.AnchorBoltArrangement.ToString();
+                msgs[index += 1] = "VerL = " + formulTbl.VerticalLoad.ToString();
+                msgs[index += 1] = "Nu  = " + formulTbl.Nu.ToString();
+                msgs[index += 1] = "Tu1 = " + formulTbl.Tu1.ToString();
+                msgs[index += 1] = "Tu = " + formulTbl.Tu.ToString();
+                msgs[index += 1] = "Tuh = " + (formulTbl.Tu * 0.5m).ToString();
+                msgs[index += 1] = "nTu1 = " + (formulTbl.Tu1 * (decimal)colDatum.Base.TensionAnchorBoltNumber).ToString();
+                msgs[index += 1] = "NRatio = " + formulTbl.NRatio.ToString();
+                msgs[index += 1] = "N0 = " + formulTbl.N0.ToString();
+                msgs[index += 1] = "rate = " + formulTbl.unitRate.ToString();
+                msgs[index += 1] = "bQ = " + formulTbl.bQ.ToString();
+                this.OutPutSystemErrLog(msgs, ex2);
                 throw;
             }
         }
