@@ -180,10 +180,10 @@ namespace Hibase
                 OutPutSystemErrLog(msgs, exception);
                 throw;
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                string[] textArray2 = new string[] { "getNeoData", "colName = " + colDatum.Column.Name, "condition = " + condition, "direction = " + direction, "AbN = " + colDatum.Base.TensionAnchorBoltNumber, "AbV = " + colDatum.Base.AnchorBoltArrangement.ToString(), "VerL = " + formulTbl.VerticalLoad, "Nu  = " + formulTbl.Nu, "Tu1 = " + formulTbl.Tu1, "Tu = " + formulTbl.Tu, "Tuh = " + ((formulTbl.Tu * 0.5M)), "nTu1 = " + (formulTbl.Tu1 * colDatum.Base.TensionAnchorBoltNumber), "NRatio = " + formulTbl.NRatio, "N0 = " + formulTbl.N0, "rate = " + formulTbl.unitRate, "bQ = " + formulTbl.bQ };
-                OutPutSystemErrLog(textArray2, exception2);
+                string[] msgs = new string[] { "getNeoData", "colName = " + colDatum.Column.Name, "condition = " + condition, "direction = " + direction, "AbN = " + colDatum.Base.TensionAnchorBoltNumber, "AbV = " + colDatum.Base.AnchorBoltArrangement.ToString(), "VerL = " + formulTbl.VerticalLoad, "Nu  = " + formulTbl.Nu, "Tu1 = " + formulTbl.Tu1, "Tu = " + formulTbl.Tu, "Tuh = " + ((formulTbl.Tu * 0.5M)), "nTu1 = " + (formulTbl.Tu1 * colDatum.Base.TensionAnchorBoltNumber), "NRatio = " + formulTbl.NRatio, "N0 = " + formulTbl.N0, "rate = " + formulTbl.unitRate, "bQ = " + formulTbl.bQ };
+                OutPutSystemErrLog(msgs, exception);
                 throw;
             }
         }
@@ -239,10 +239,10 @@ namespace Hibase
                 OutPutSystemErrLog(msgs, exception);
                 throw;
             }
-            catch (Exception exception2)
+            catch (Exception exception)
             {
-                string[] textArray2 = new string[] { "getdt", "type = " + type.ToString(), "AbV = " + AbV.ToString(), "AbN = " + AbN, "D1 = " + D1, "D2 = " + D2, "D3 = " + D3, "rate = " + rate };
-                OutPutSystemErrLog(textArray2, exception2);
+                string[] msgs = new string[] { "getdt", "type = " + type.ToString(), "AbV = " + AbV.ToString(), "AbN = " + AbN, "D1 = " + D1, "D2 = " + D2, "D3 = " + D3, "rate = " + rate };
+                OutPutSystemErrLog(msgs, exception);
                 throw;
             }
             return 0.0M;
