@@ -329,22 +329,18 @@ namespace Hibase
         /// <param name="GraphResult">å‡ºåŠ›çµæžœ</param>
         private void getGraphData_Areas(int CritCount, ref ParmForGraphTbl zoneTbl, ref OutputGraphData GraphResult)
         {
-            // With one division or fewer there is no boundary to draw, and the line and zone
-            // lists are emptied.
+            // The line and zone lists are emptied first. With one division or fewer there is no
+            // boundary to draw, and they stay empty.
+            GraphResult.List_TerritoryLine.Clear();
+            GraphResult.List_TerritoryZone.Clear();
             if (CritCount <= 1)
-            {
-                GraphResult.List_TerritoryLine.Clear();
-                GraphResult.List_TerritoryZone.Clear();
                 return;
-            }
 
             try
             {
                 List<TwoDirVar<TwoDirVar<decimal>>> m = GraphResult.List_TerritoryLine;
-                m.Clear();
 
                 List<EnumAndTwoDirVar<QuZone, decimal>> n = GraphResult.List_TerritoryZone;
-                n.Clear();
 
                 List<QuZone> lstQu = new List<QuZone>();
                 lstQu = Enum.GetValues(typeof(QuZone)).Cast<QuZone>().ToList();
