@@ -121,19 +121,14 @@ namespace BRARERIX.Common.Utilities.Form {
 
             // In a grid that is not a DataGridViewExt the editing control is placed like a
             // plain text cell, as in Paint.
-            if (!(DataGridView is DataGridViewExt)) {
-                base.PositionEditingControl(setLocation, setSize, cellBounds, cellClip, cellStyle,
-                    singleVerticalBorderAdded, singleHorizontalBorderAdded, isFirstDisplayedColumn,
-                    isFirstDisplayedRow);
-                return;
-            }
-            var gridView = (DataGridViewExt)DataGridView;
-            var cell = gridView.CellProperty(ColumnIndex, RowIndex);
-            if (cell.IsMerge) {
-                //結合セルの場合は結合範囲を取得
-                cellClip = cellBounds = gridView.GetMergedCellRect(ColumnIndex, RowIndex, cellBounds.Location);
-                //結合セルのサイズ変更
-                setLocation = setSize = true;
+            if (DataGridView is DataGridViewExt gridView) {
+                var cell = gridView.CellProperty(ColumnIndex, RowIndex);
+                if (cell.IsMerge) {
+                    //結合セルの場合は結合範囲を取得
+                    cellClip = cellBounds = gridView.GetMergedCellRect(ColumnIndex, RowIndex, cellBounds.Location);
+                    //結合セルのサイズ変更
+                    setLocation = setSize = true;
+                }
             }
             base.PositionEditingControl(setLocation, setSize, cellBounds, cellClip, cellStyle,
                 singleVerticalBorderAdded, singleHorizontalBorderAdded, isFirstDisplayedColumn,
