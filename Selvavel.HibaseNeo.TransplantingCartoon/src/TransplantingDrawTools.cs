@@ -330,17 +330,22 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
         }
 
         /// <summary>
+        /// Sweep of an arc given by start and stop ratios, run from stop to start. For example,
+        /// start 0.5 and stop 1 give 270 and 180, so the arc starts at 180 and sweeps 90. Ratios
+        /// that differ by a whole turn, such as the defaults 0 and 2, give a full circle.
+        /// </summary>
+        private double RatSweep(double start, double stop)
+        {
+            double sweep = (ToDegree(start) + 360 - ToDegree(stop)) % 360;
+            return (sweep == 0 && start != stop) ? 360 : sweep;
+        }
+
+        /// <summary>
         /// 始点終点割合の角度を渡せるCircle
         /// </summary>
         public void CircleRat(double x, double y, double r, double start = 0, double stop = 2)
         {
-            double start_ = ToDegree(start);
-            double stop_ = ToDegree(stop);
-            // Sweep runs from stop to start. For example, start 0.5 and stop 1 give 270 and 180,
-            // so the arc starts at 180 and sweeps 90.
-            double sweep = (start_ + 360 - stop_) % 360;
-            if (sweep == 0 && start != stop) sweep = 360;
-            Circle(x, y, r, stop_, sweep);
+            Circle(x, y, r, ToDegree(stop), RatSweep(start, stop));
         }
 
         public void CircleStep(double x, double y, double r, double start = 0, double sweep = 360)
@@ -355,11 +360,7 @@ namespace Selvavel.HibaseNeo.TransplantingCartoon
 
         public void CircleStepRat(double x, double y, double r, double start = 0, double stop = 2)
         {
-            double start_ = ToDegree(start);
-            double stop_ = ToDegree(stop);
-            double sweep = (start_ + 360 - stop_) % 360;
-            if (sweep == 0 && start != stop) sweep = 360;
-            CircleStep(x, y, r, stop_, sweep);
+            CircleStep(x, y, r, ToDegree(stop), RatSweep(start, stop));
         }
 
         #region 寸法線
