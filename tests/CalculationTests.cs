@@ -358,6 +358,20 @@ namespace Hibase.Tests
         }
 
         [Fact]
+        public void ABiaxialClearBaseOnASlabDividesTheShearByTheStrengthItReports()
+        {
+            var column = SquareColumnOfMethod("クリアベース柱脚", 300m, 20m, 30m);
+            column.CalcParam.EmbeddedSlab = true;
+            column.CalcParam.EffectiveXPlus = true;
+
+            var l = Calc(column, new CalculationParameter { Biaxial = true }).OutputList.Long;
+
+            Assert.Equal(l.Q0StrengthX + l.Q2StrengthX, l.QStrengthX);
+            Assert.True(l.Q2StrengthX > 0m);
+            Assert.Equal(Math.Round(30m / l.QStrengthX, 2), Math.Round(l.QApprovalX, 2));
+        }
+
+        [Fact]
         public void AGBaseMomentFollowsItsZonesBelowTheCompressionLimit()
         {
             var result = Calc(SquareColumnOfMethod("G柱脚", 1500m, 20m, 30m));

@@ -520,8 +520,8 @@ namespace Hibase
             IsOK = true;
             decimal num2 = Math.Abs(Q[0]);
             decimal num3 = Math.Abs(Q[1]);
-            decimal num4 = Math.Max(Qu0[0], Qu2[0]);
-            decimal num5 = Math.Max(Qu0[1], Qu2[1]);
+            decimal num4 = Qu0[0] + Qu2[0];
+            decimal num5 = Qu0[1] + Qu2[1];
             decimal num6 = Math.Max(Qu0[0], Qu0[1]);
             string str = string.Empty;
             // From the switch cases, the first flag character allows the X term and the second
