@@ -373,7 +373,7 @@ namespace Selvavel.HibaseNeo.Forms
                             DocModel.Columns[j].ColumnStress.Seismic[PressDir.XL].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.XL].NListX[2] * k - DocModel.Columns[j].ColumnStress.Long.AxialForce;
                             DocModel.Columns[j].ColumnStress.Seismic[PressDir.XR].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.XR].NListX[2] * k - DocModel.Columns[j].ColumnStress.Long.AxialForce;
                             DocModel.Columns[j].ColumnStress.Seismic[PressDir.YL].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.YL].NListY[2] * k - DocModel.Columns[j].ColumnStress.Long.AxialForce;
-                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.XR].NListY[2] * k - DocModel.Columns[j].ColumnStress.Long.AxialForce;
+                            DocModel.Columns[j].ColumnStress.Seismic[PressDir.YR].AxialForce = colDatum.CalcResult.OutputList.Short[PressDir.YR].NListY[2] * k - DocModel.Columns[j].ColumnStress.Long.AxialForce;
                             DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XL].AxialForce *= k;
                             DocModel.Columns[j].ColumnStress.Ultimate[PressDir.XR].AxialForce *= k;
                             DocModel.Columns[j].ColumnStress.Ultimate[PressDir.YL].AxialForce *= k;
@@ -628,8 +628,8 @@ namespace Selvavel.HibaseNeo.Forms
                 colResult.Add(headInfo + @"Long|X|M : " + colDatum.InputStress.Long.BendingMomentX);
                 colResult.Add(headInfo + @"Long|Y|M : " + colDatum.InputStress.Long.BendingMomentY);
                 colResult.Add(headInfo + @"Short|XL|X|M : " + (colDatum.InputStress.Long.BendingMomentX + colDatum.InputStress.Seismic[PressDir.XL].BendingMomentX));
-                colResult.Add(headInfo + @"Short|XL|Y|M : " + (colDatum.InputStress.Long.BendingMomentX + colDatum.InputStress.Seismic[PressDir.XL].BendingMomentY));
-                colResult.Add(headInfo + @"Short|YL|X|M : " + (colDatum.InputStress.Long.BendingMomentY + colDatum.InputStress.Seismic[PressDir.YL].BendingMomentX));
+                colResult.Add(headInfo + @"Short|XL|Y|M : " + (colDatum.InputStress.Long.BendingMomentY + colDatum.InputStress.Seismic[PressDir.XL].BendingMomentY));
+                colResult.Add(headInfo + @"Short|YL|X|M : " + (colDatum.InputStress.Long.BendingMomentX + colDatum.InputStress.Seismic[PressDir.YL].BendingMomentX));
                 colResult.Add(headInfo + @"Short|YL|Y|M : " + (colDatum.InputStress.Long.BendingMomentY + colDatum.InputStress.Seismic[PressDir.YL].BendingMomentY));
                 colResult.Add(headInfo + @"Ultimate|XL|X|M : " + colDatum.InputStress.Ultimate[PressDir.XL].BendingMomentX);
                 colResult.Add(headInfo + @"Ultimate|XL|Y|M : " + colDatum.InputStress.Ultimate[PressDir.XL].BendingMomentY);
