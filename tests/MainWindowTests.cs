@@ -190,6 +190,8 @@ namespace Hibase.Tests
                 Assert.False(enabled("toolStripButtonColumnCopy"));
                 Assert.False(enabled("toolStripButtonColumnDelete"));
                 Assert.False(enabled("toolStripButtonSave"));
+                // A double click on a header of the empty list (row -1) opens nothing.
+                Call(form, "gridColumns_CellDoubleClick", grid, new DataGridViewCellEventArgs(1, -1));
 
                 Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();
                 Field<ToolStripItem>(form, "toolStripButtonColumnAdd").PerformClick();

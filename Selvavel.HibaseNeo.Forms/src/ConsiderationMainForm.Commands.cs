@@ -834,8 +834,9 @@ namespace Selvavel.HibaseNeo.Forms
 
 		private void gridColumns_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
-			// Double clicks only open the editor for the current row, not header or other rows.
-			if (e.RowIndex == gridColumns.CurrentCell.RowIndex)
+			// Double clicks only open the editor for the current row, not header or other rows,
+			// and not when the list is empty and has no current cell.
+			if (gridColumns.CurrentCell != null && e.RowIndex == gridColumns.CurrentCell.RowIndex)
 			{
 				ColumnEdit();
 			}
